@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.ExceptionServices;
+using BaseWrapper;
+using FrameworkWrapper;
+
+namespace CashbookWrapper
+{
+    public unsafe partial class AdvancePaymentBase : BWBoInterface, IDisposable
+    {
+        /// <summary>
+        /// Raw pointer to the native advance payment; all members below pass it to the native
+        /// engine unchecked.
+        /// </summary>
+        public priravio.AdvancePayment* NativeBo;
+
+        #region BWBoInterface members
+        public new virtual void Delete() { }
+
+        public new virtual void Commit() { }
+
+        public new virtual void ResetBo() { }
+        public new virtual BWBoInterface Assign(BWBoInterface value)
+        {
+            // The cast throws unless value is an AdvancePayment; the native assign copies its
+            // contents into this object.
+            Module1.AssignAdvancePayment(NativeBo, ((CashbookWrapper.AdvancePayment)value).NativeBo);
+            // Keeps the wrapper reachable through the native assign so finalization cannot free
+            // NativeBo mid-call.
+            GC.KeepAlive(this);
+            BWBoInterface @this = this;
+
+            return @this;
+        }
+        public new virtual object GetObjectStruct()
+        {
+            object @this = this;
+
+            return @this;
+        }
+        #endregion BWBoInterface members
+
+        public DateTime LastChangeDate => (DateTime)GetLastChangedDate().ToDateTime();
+
+        public string LastChangeUserID => GetLastChangedUserID().ToString();
+
+        /// <summary>
+        /// Lets disposal observe corrupted-state exceptions raised by native teardown.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            // Dispose(true) frees the native object directly; the finalizer path uses the separate
+            // finalize routine.
+            if (disposing)
+            {
+                DisposeNativeBo();
+            }
+            else
+            {
+                FinalizeNativeBo();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            // After an explicit dispose the finalizer must not release the native object again.
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,881 @@
+using System;
+
+namespace CashbookWrapper
+{
+	/// <summary>
+	/// Wraps one imported remittance-advice line: the import result holds the values read from the
+	/// advice, the open item holds the matched item, and the Residue* properties give the
+	/// difference between the two.
+	/// </summary>
+	public class AdviceRemittance : BaseWrapper.BoStructBase
+	{
+		private Decimal mAdjustmentRemittanceAmount;
+
+		private bool mBOChanged;
+
+		private bool mRemoveRemittance;
+
+		private bool mHasAdjustmentPreset;
+
+		private bool mHasAdjustmentRemittanceAmount;
+
+		private bool mHasAdviceOpenItem;
+
+		private bool mAdjust;
+
+		private AdviceRemittanceImportResult mAdviceRemittanceImportResult;
+
+		private AdviceRemittanceMessageEnum mAdviceRemittanceMessage;
+
+		private int mSortNumber;
+
+		private NomledgerWrapper.TransactionPreset mAdjustmentPreset;
+
+		private PersonalAccWrapper.InvoiceAllocationOpenItem mAdviceOpenItem;
+
+		private bool mIsOK;
+
+		public Decimal AdjustmentRemittanceAmount
+		{
+			get
+			{
+				Decimal _Result = mAdjustmentRemittanceAmount;
+				return _Result;
+			}
+			// A line counts as OK as soon as either the payment or the adjustment is non-zero.
+			// Setting the adjustment recomputes that flag and overwrites any value assigned
+			// directly through IsOK.
+			set
+			{
+				int num = 0;
+				mHasAdjustmentRemittanceAmount = value != Decimal.Zero;
+				mAdjustmentRemittanceAmount = value;
+				mIsOK = OpenItemPaymentAmount != (Decimal)num || mAdjustmentRemittanceAmount != (Decimal)num;
+			}
+		}
+
+		public bool BOChanged
+		{
+			get
+			{
+				bool _Result = mBOChanged;
+				return _Result;
+			}
+			set
+			{
+				mBOChanged = value;
+			}
+		}
+
+		public bool RemoveRemittance
+		{
+			get
+			{
+				bool _Result = mRemoveRemittance;
+				return _Result;
+			}
+			set
+			{
+				mRemoveRemittance = value;
+			}
+		}
+
+		public bool HasAdjustmentPreset
+		{
+			get
+			{
+				bool _Result = mHasAdjustmentPreset;
+				return _Result;
+			}
+		}
+
+		public bool HasAdjustmentRemittanceAmount
+		{
+			get
+			{
+				bool _Result = mHasAdjustmentRemittanceAmount;
+				return _Result;
+			}
+		}
+
+		public bool HasAdviceOpenItem
+		{
+			get
+			{
+				bool _Result = mHasAdviceOpenItem;
+				return _Result;
+			}
+		}
+
+		public AdviceRemittanceImportResult AdviceRemittanceImportResult
+		{
+			get
+			{
+				AdviceRemittanceImportResult result = mAdviceRemittanceImportResult;
+				return result;
+			}
+			set
+			{
+				mAdviceRemittanceImportResult = value;
+			}
+		}
+
+		public AdviceRemittanceMessageEnum AdviceRemittanceMessage
+		{
+			get
+			{
+				AdviceRemittanceMessageEnum result = mAdviceRemittanceMessage;
+				return result;
+			}
+			set
+			{
+				mAdviceRemittanceMessage = value;
+			}
+		}
+
+		public int SortNumber
+		{
+			get
+			{
+				int result = mSortNumber;
+				return result;
+			}
+			set
+			{
+				mSortNumber = value;
+			}
+		}
+
+		public NomledgerWrapper.TransactionPreset AdjustmentPreset
+		{
+			get
+			{
+				NomledgerWrapper.TransactionPreset result = mAdjustmentPreset;
+				return result;
+			}
+			// A null preset clears HasAdjustmentPreset.
+			set
+			{
+				mHasAdjustmentPreset = ((object)value) != null;
+				mAdjustmentPreset = value;
+			}
+		}
+
+		public PersonalAccWrapper.InvoiceAllocationOpenItem AdviceOpenItem
+		{
+			get
+			{
+				PersonalAccWrapper.InvoiceAllocationOpenItem result = mAdviceOpenItem;
+				return result;
+			}
+			// The presence flag is set before the recomputation, because OpenItemPaymentAmount
+			// reads it and returns zero for a null item.
+			set
+			{
+				mHasAdviceOpenItem = ((object)value) != null;
+				mAdviceOpenItem = value;
+				int num = 0;
+				mIsOK = OpenItemPaymentAmount != (Decimal)num || AdjustmentRemittanceAmount != (Decimal)num;
+			}
+		}
+
+		public string ImportSortNumber
+		{
+			get
+			{
+				// Without an import result every import field reads as an empty string or zero,
+				// and setters do nothing.
+				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSortNumber().ToString());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceRemittanceImportResult.SetSortNumber(pValue);
+				}
+			}
+		}
+
+		public string ImportResultReferenceNumber
+		{
+			get
+			{
+				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetReferenceNumber().ToString());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceRemittanceImportResult.SetReferenceNumber(pValue);
+				}
+			}
+		}
+
+		public string ImportResultSequenceNumber
+		{
+			get
+			{
+				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSequenceNumber().ToString());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceRemittanceImportResult.SetSequenceNumber(pValue);
+				}
+			}
+		}
+
+		public Decimal ImportResultGrossAmount
+		{
+			get
+			{
+				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasGrossAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetGrossAmount().ToDecimal());
+				return result;
+			}
+			// A zero amount clears the field instead of storing 0, so the Has check in the getter
+			// then reports the amount as absent. The getter still returns zero in that case.
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					if (value != Decimal.Zero)
+					{
+						using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+						mAdviceRemittanceImportResult.SetGrossAmount(pValue);
+					}
+					else
+					{
+						mAdviceRemittanceImportResult.ClearGrossAmount();
+					}
+				}
+			}
+		}
+
+		public Decimal ImportResultDiscountAmount
+		{
+			get
+			{
+				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasDiscountAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetDiscountAmount().ToDecimal());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					if (value != Decimal.Zero)
+					{
+						using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+						mAdviceRemittanceImportResult.SetDiscountAmount(pValue);
+					}
+					else
+					{
+						mAdviceRemittanceImportResult.ClearDiscountAmount();
+					}
+				}
+			}
+		}
+
+		public Decimal ImportResultAdjustmentAmount
+		{
+			get
+			{
+				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasAdjustmentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetAdjustmentAmount().ToDecimal());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					if (value != Decimal.Zero)
+					{
+						using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+						mAdviceRemittanceImportResult.SetAdjustmentAmount(pValue);
+					}
+					else
+					{
+						mAdviceRemittanceImportResult.ClearAdjustmentAmount();
+					}
+				}
+			}
+		}
+
+		public Decimal ImportResultPaymentAmount
+		{
+			get
+			{
+				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasPaymentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetPaymentAmount().ToDecimal());
+				return result;
+			}
+			set
+			{
+				if (mAdviceRemittanceImportResult != null)
+				{
+					if (value != Decimal.Zero)
+					{
+						using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+						mAdviceRemittanceImportResult.SetPaymentAmount(pValue);
+					}
+					else
+					{
+						mAdviceRemittanceImportResult.ClearPaymentAmount();
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Positive when the linked item settles more than the import reported, and negative when
+		/// it settles less. Without an item or an import value, the missing side counts as zero.
+		/// </summary>
+		public Decimal ResiduePaymentAmount => OpenItemPaymentAmount - ImportResultPaymentAmount;
+
+		/// <summary>
+		/// The import's adjustment amount is compared against the payment arrangement, not against
+		/// AdjustmentRemittanceAmount.
+		/// </summary>
+		public Decimal ResidueAdjustmentAmount => PaymentArrangementAmount - ImportResultAdjustmentAmount;
+
+		public Decimal ResidueDiscountAmount => OpenItemDiscountAmount - ImportResultDiscountAmount;
+
+		public string OpenItemReferenceNumber
+		{
+			get
+			{
+				// Every open-item accessor needs both the presence flag and a non-null item.
+				// Without them, getters return an empty string, zero or DateTime.MinValue, and
+				// setters are silently ignored.
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetReferenceNumber().ToString());
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceOpenItem.SetReferenceNumber(pValue);
+				}
+			}
+		}
+
+		public string OpenItemSequenceNumber
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetSequenceNumber().ToString());
+				return result;
+			}
+		}
+
+		public string OpenItemProcessID
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetProcessId().ToString());
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceOpenItem.SetProcessId(pValue);
+				}
+			}
+		}
+
+		public DateTime OpenItemDocumentDate
+		{
+			get
+			{
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDocumentDate().ToDateTime()));
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VDate pValue = new BaseWrapper.VDate(value);
+					mAdviceOpenItem.SetDocumentDate(pValue);
+				}
+			}
+		}
+
+		public DateTime OpenItemDueDate
+		{
+			get
+			{
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDueDate().ToDateTime()));
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VDate pValue = new BaseWrapper.VDate(value);
+					mAdviceOpenItem.SetDueDate(pValue);
+				}
+			}
+		}
+
+		public NomledgerWrapper.OpenItemTypeEnum OpenItemType
+		{
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					mAdviceOpenItem.SetOpenItemType(value);
+				}
+			}
+		}
+
+		public string OpenItemCurrency => (!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOriginalCurrency().Code;
+
+		public Decimal OpenItemOriginalAmount
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOriginalAmount().ToDecimal());
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+					mAdviceOpenItem.SetForeignOriginalAmount(pValue);
+				}
+			}
+		}
+
+		public Decimal OpenItemOpenAmount
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOpenAmount().ToDecimal());
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VFixed pValue = new BaseWrapper.VFixed(value);
+					mAdviceOpenItem.SetForeignOpenAmount(pValue);
+				}
+			}
+		}
+
+		public Decimal OpenItemPaymentAmount
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal());
+				return result;
+			}
+			// The sign of the value is forced to match the sign of the item's open amount, so a
+			// negative open amount gets a negative settlement and a positive one gets a positive
+			// settlement. Example: open -250, value 100 gives -100. A zero open amount leaves the
+			// sign as given. Nothing is stored when no open item is attached.
+			set
+			{
+				int num = 0;
+				int num2 = -1;
+				// Unlike most setters, this one checks only for null and not mHasAdviceOpenItem.
+				// The discount percent and discount amount setters do the same.
+				if (mAdviceOpenItem != null)
+				{
+					// The open amount is read twice, once for each direction. Only one of the two
+					// flips can apply, because the open amount cannot be both below and above
+					// zero.
+					using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
+					{
+						if (vFixed < (Decimal)num && value > (Decimal)num)
+						{
+							value *= (Decimal)num2;
+						}
+					}
+					using (BaseWrapper.VFixed vFixed2 = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
+					{
+						if (vFixed2 > (Decimal)num && value < (Decimal)num)
+						{
+							value *= (Decimal)num2;
+						}
+					}
+					using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
+					mAdviceOpenItem.SetForeignSettlementAmount(pAmount, pModify: true);
+				}
+			}
+		}
+
+		public Decimal OpenItemDiscountPercent
+		{
+			get
+			{
+				// The stored percent may carry a sign, but it is always reported as a magnitude.
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasDiscountPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPercentDiscountForDisplay().abs().ToDecimal()));
+				return result;
+			}
+			// Only the magnitude is kept and it is capped at 100, so -15 becomes 15 and 250
+			// becomes 100.
+			set
+			{
+				int num = 0;
+				int num2 = -1;
+				int num3 = 100;
+				if (value < (Decimal)num)
+				{
+					value *= (Decimal)num2;
+				}
+				if (value > (Decimal)num3)
+				{
+					value = 100m;
+				}
+				if (mAdviceOpenItem != null)
+				{
+					using (BaseWrapper.VFixed pPercent = new BaseWrapper.VFixed(value))
+					{
+						mAdviceOpenItem.SetPercentDiscountForDisplay(pPercent, true);
+					}
+					// Once the percent has produced a discount amount, the settlement is reset to
+					// open minus discount. Example: open 1000 at 2% gives discount 20 and
+					// settlement 980. The false flag here differs from the true passed by the
+					// OpenItemPaymentAmount setter.
+					if (mAdviceOpenItem.IsOk() && mAdviceOpenItem.HasForeignDiscountAmount())
+					{
+						using BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignDiscountAmount());
+						using BaseWrapper.VFixed vFixed2 = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount());
+                        mAdviceOpenItem.SetForeignSettlementAmount(vFixed2 - vFixed, pModify: false);
+					}
+				}
+			}
+		}
+
+		public Decimal OpenItemDiscountAmount
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasForeignDiscountAmount()) ? Decimal.Zero : mAdviceOpenItem.GetForeignDiscountAmount().ToDecimal()));
+				return result;
+			}
+			// The order matters here. The sign is aligned to a negative open amount first, and
+			// only then is the size capped against the current settlement. If the discount exceeds
+			// the settlement in absolute terms, it becomes the settlement itself, sign included.
+			// Example: settlement -80, value 100 gives -100 and then -80.
+			set
+			{
+				int num = 0;
+				int num2 = -1;
+				if (mAdviceOpenItem == null)
+				{
+					return;
+				}
+				// IsOk is read before anything changes. The flag passed to
+				// SetForeignDiscountAmount is its inverse, so it is true only when the item was
+				// not OK before this call.
+				bool num3 = mAdviceOpenItem.IsOk();
+				using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
+				{
+					if (vFixed < (Decimal)num && value > (Decimal)num)
+					{
+						value *= (Decimal)num2;
+					}
+				}
+				Decimal d = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
+				Decimal d2 = Math.Abs(d);
+				if (Math.Abs(value) > d2)
+				{
+					value = d;
+				}
+				byte pbool = (byte)(num3 ? 0u : 1u);
+				using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
+				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, pbool != 0);
+			}
+		}
+
+		/// <summary>
+		/// Example: open 1000, payment 900, discount 20 and arrangement 30 give an adjustment of
+		/// 50. The sum is not checked, so it can go negative when the payment exceeds the open
+		/// amount.
+		/// </summary>
+		public Decimal NewAdjustmentRemittanceAmount
+		{
+			get
+			{
+				Decimal d = OpenItemDiscountAmount;
+				Decimal d2 = PaymentArrangementAmount;
+				Decimal num2 = OpenItemPaymentAmount + d + d2;
+				Decimal num3 = OpenItemOpenAmount - num2;
+				Decimal result = num3;
+				return result;
+			}
+		}
+
+		/// <summary>
+		/// This is the same sum as NewAdjustmentRemittanceAmount minus the stored
+		/// AdjustmentRemittanceAmount. It is therefore zero once that adjustment has been applied,
+		/// for example 1000 - 920 - 30 - 50 = 0.
+		/// </summary>
+		public Decimal OpenItemResiDueAmount
+		{
+			get
+			{
+				Decimal d = OpenItemDiscountAmount;
+				Decimal d2 = PaymentArrangementAmount;
+				Decimal d3 = OpenItemPaymentAmount + d;
+				Decimal d4 = OpenItemOpenAmount - d3 - d2;
+				Decimal d5 = AdjustmentRemittanceAmount;
+				Decimal d6 = d4 - d5;
+				Decimal result = d6;
+				return result;
+			}
+		}
+
+		public bool PersonalAccountIsCustomer
+		{
+			get
+			{
+				bool result = mHasAdviceOpenItem && mAdviceOpenItem != null && mAdviceOpenItem.IsCustomer();
+				return result;
+			}
+		}
+
+		public string PersonalAccountCode
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountCode().ToString());
+				return result;
+			}
+		}
+
+		public string PersonalAccountShortAddress
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountShortAddress().ToString());
+				return result;
+			}
+		}
+
+		public string ControlAccountCode
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountCode().ToString());
+				return result;
+			}
+		}
+
+		public string ControlAccountShortName
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountShortName().ToString());
+				return result;
+			}
+		}
+
+		public string TermsOfPaymentCode
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetTermsOfPaymentCode().ToString());
+				return result;
+			}
+		}
+
+		public PersonalAccWrapper.PaymentArrangementOpenItemTypeEnum PaymentArrangementOpenItemType
+		{
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					mAdviceOpenItem.SetPaymentArrangementOpenItemType(value);
+				}
+			}
+		}
+
+		public DateTime PaymentArrangementValidUntil
+		{
+			get
+			{
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime()));
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VDate pValue = new BaseWrapper.VDate(value);
+					mAdviceOpenItem.SetPaymentArrangementValidUntil(pValue);
+				}
+			}
+		}
+
+		public Decimal PaymentArrangementPercent
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementPercent().abs().ToDecimal()));
+				return result;
+			}
+			// The percent is held to the range 0 to 100, as with the discount percent.
+			set
+			{
+				int num = 0;
+				int num2 = -1;
+				int num3 = 100;
+				if (value < (Decimal)num)
+				{
+					value *= (Decimal)num2;
+				}
+				if (value > (Decimal)num3)
+				{
+					value = 100m;
+				}
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VFixed pPercent = new BaseWrapper.VFixed(value);
+					mAdviceOpenItem.SetPaymentArrangementPercent(pPercent);
+				}
+			}
+		}
+
+		public Decimal PaymentArrangementAmount
+		{
+			get
+			{
+				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementAmount()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementAmount().ToDecimal()));
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
+					mAdviceOpenItem.SetPaymentArrangementAmount(pAmount);
+				}
+			}
+		}
+
+		public string OidAccountForPaymentArrangementTransaction
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOidAccountForPaymentArrangementTransaction());
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					mAdviceOpenItem.SetOidAccountForPaymentArrangementTransaction(value);
+				}
+			}
+		}
+
+		public string AccountForPaymentArrangementTransactionCode
+		{
+			get
+			{
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : ((string)mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode()));
+				return result;
+			}
+			set
+			{
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					using BaseWrapper.VString pValue = new BaseWrapper.VString(value);
+					mAdviceOpenItem.SetAccountForPaymentArrangementTransactionCode(pValue);
+				}
+			}
+		}
+
+		public bool IsOK
+		{
+			get
+			{
+				bool _Result = mIsOK;
+				return _Result;
+			}
+			set
+			{
+				mIsOK = value;
+			}
+		}
+
+		public bool Adjust
+		{
+			get
+			{
+				bool _Result = mAdjust;
+				return _Result;
+			}
+			set
+			{
+				mAdjust = value;
+			}
+		}
+
+		public AdviceRemittance(nint value)
+		{
+			unsafe
+			{
+				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)(nint)value;
+				FillProperties(value2, pGetAddress: true);
+			}
+		}
+
+		public AdviceRemittance(AdviceRemittance value)
+		{
+			unsafe
+			{
+				// ReadProperties yields a native copy. It is loaded into this instance and then
+				// deleted here, so this constructor owns that copy and must free it.
+				void* intPtr = (void*)value.ReadProperties();
+				nint value2 = (nint)intPtr;
+				FillProperties(value2, pGetAddress: true);
+				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)(void*)(nint)intPtr;
+				if (ptr != null)
+				{
+					Module1.DeleteAdviceRemittance(ptr, 1u);
+				}
+				// This keeps the instance reachable until the native delete above has finished.
+				GC.KeepAlive(this);
+			}
+		}
+
+		public AdviceRemittance()
+		{
+			Initialize();
+		}
+
+		/// <summary>
+		/// A new line starts as changed (mBOChanged true) with an empty import result and no item.
+		/// The preset and item are cleared through their setters so that their Has flags and IsOK
+		/// are reset together.
+		/// </summary>
+		private void Initialize()
+		{
+			mAdjustmentRemittanceAmount = Decimal.Zero;
+			mBOChanged = true;
+			mRemoveRemittance = false;
+			mHasAdjustmentPreset = false;
+			mHasAdjustmentRemittanceAmount = false;
+			mHasAdviceOpenItem = false;
+			mAdviceRemittanceImportResult = new AdviceRemittanceImportResult();
+			mAdviceRemittanceMessage = AdviceRemittanceMessageEnum.ARME_NO_MESSAGE;
+			mSortNumber = 0;
+			// AdviceOpenItem must be assigned after the import result exists. Its setter
+			// recomputes IsOK, which is false at this point because both amounts read as zero.
+			AdjustmentPreset = null;
+			AdviceOpenItem = null;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using System.Runtime.ExceptionServices;
+using System.Runtime.CompilerServices;
+
+
+namespace CashbookWrapper
+{
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Runtime.CompilerServices;
+
+
+namespace CashbookWrapper
+{
+    public partial class BankStatementImportPostingSessionConverter
+    {
+        /// <summary>
+        /// Copies the native posting-session vector into managed sessions and destroys it; null
+        /// input returns null.
+        /// </summary>
+        internal unsafe static List<BankStatementImportPostingSession> Convert(std.BankStatementImportPostingVector* value)
+        {
+            List<BankStatementImportPostingSession> saved_data = null;
+            BankStatementImportPostingSession item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<BankStatementImportPostingSession>();
+                for (uint i = 0; i < Module1.GetImportPostingSessionCount((std.BankStatementImportPostingVector*)value); i++)
+                {
+                    // The session count is re-queried on each iteration.
+                    item = BankStatementImportPostingSessionMarshaler.ToManaged(*(int*)Module1.GetImportPostingSessionAt((std.BankStatementImportPostingVector*)value, i));
+                    saved_data.Add(item);
+                }
+                // The vector is destroyed after copying, so the same pointer must not be converted
+                // twice.
+                Module1.DestroyImportPostingSessionVector((std.BankStatementImportPostingVector*)value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+}

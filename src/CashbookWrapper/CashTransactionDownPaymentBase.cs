@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.InteropServices;
+using wsSystem = System;
+using PersonalAccWrapper;
+using BaseWrapper;
+using priravio;
+
+namespace CashbookWrapper
+{
+    public partial class CashTransactionDownPaymentBase : BWBoInterface, wsSystem.IDisposable
+    {
+        /// <summary>
+        /// Native pointer for the down payment; a personal-account entry receives it through
+        /// SetIsDownPayment.
+        /// </summary>
+        public unsafe priravio.CashTransactionDownPayment* NativeBo;
+
+		/// <summary>
+		/// Empty because the down payment is stored as part of the personal-account entry that
+		/// holds it.
+		/// </summary>
+		public virtual void Delete()
+		{
+		}
+		public virtual void Commit()
+		{
+		}
+		public virtual void ResetBo()
+		{
+		}
+		/// <summary>
+		/// Throws InvalidCastException unless the value is a CashTransactionDownPayment.
+		/// </summary>
+		public virtual unsafe BWBoInterface Assign(BWBoInterface value)
+        {
+            Module1.CashTransactionDownPaymentAssign(NativeBo, ((CashTransactionDownPayment)value).NativeBo);
+            wsSystem.GC.KeepAlive(this);
+            return this;
+        }
+		public virtual object GetObjectStruct()
+        {
+            return this;
+        }
+
+        public wsSystem.DateTime LastChangeDate
+        {
+			get
+			{
+                return (wsSystem.DateTime)GetLastChangedDate().ToDateTime();
+            }
+        }
+        public string LastChangeUserID
+        {
+            get 
+            {
+                return GetLastChangedUserID().ToString();
+            }
+        }
+
+        /// <summary>
+        /// An explicit dispose releases the native object, and finalization goes through
+        /// FinalizeNative.
+        /// </summary>
+        [wsSystem.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+                DisposeNative();
+            else
+                FinalizeNative();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            wsSystem.GC.SuppressFinalize(this);
+        }
+    }
+}

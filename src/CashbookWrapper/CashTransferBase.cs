@@ -1,0 +1,88 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.CompilerServices;
+
+
+namespace CashbookWrapper
+{
+    using System;
+    using BaseWrapper;
+
+    using PersonalAccWrapper;
+    using NomledgerWrapper;
+
+    public partial class CashTransferBase : BWBoInterface, System.IDisposable
+    {
+        /// <summary>
+        /// Native object owned by this wrapper; PopFront replaces it with a queued item.
+        /// </summary>
+        public unsafe priravio.CashTransfer* mBo;
+
+        public virtual void Delete() { }
+        public virtual void Commit() { }
+        public virtual void ResetBo() { }
+
+
+        public virtual unsafe BWBoInterface Assign(BWBoInterface value)
+        {
+            // The argument must be a CashTransfer, or the cast throws; the native data is copied
+            // into this object's native object.
+            Module1.ikb(mBo, ((CashTransfer)value).mBo);
+            System.GC.KeepAlive(this);
+            BWBoInterface retVal = this;
+            return retVal;
+        }
+
+        public virtual object GetObjectStruct()
+        {
+            object retVal = this;
+            return retVal;
+        }
+
+        public new System.DateTime LastChangeDate
+        {
+            get
+            {
+                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
+                return retVal;
+            }
+        }
+        public new string LastChangeUserID
+        {
+            get
+            {
+                string retVal = GetLastChangedUserID().ToString();
+                return retVal;
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+
+
+                ljs();
+            }
+            else
+            {
+
+
+                ljt();
+            }
+        }
+
+
+        public void Dispose()
+        {
+            Dispose(true);
+
+
+            GC.SuppressFinalize(this);
+        }
+
+
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+
+
+namespace CashbookWrapper
+{
+    using System;
+    using BaseWrapper;
+
+    using PersonalAccWrapper;
+    using NomledgerWrapper;
+    using System.Runtime.InteropServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.CompilerServices;
+
+    ///<summary>
+    ///	See also <see cref="CashTransfer"/>
+    ///</summary>
+    public partial class CashTransferWithBatchTotalsBase : BWBoInterface, System.IDisposable
+    {
+        /// <summary>
+        /// Native object owned by this wrapper; it is replaced when the object is popped from a
+        /// callback queue.
+        /// </summary>
+        public unsafe priravio.CashTransferWithBatchTotals* mBo;
+
+        public virtual void Delete() { }
+        public virtual void Commit() { }
+        public virtual void ResetBo() { }
+
+        public virtual unsafe BWBoInterface Assign(BWBoInterface value)
+        {
+            // The argument must be a CashTransferWithBatchTotals; any other BWBoInterface throws
+            // an InvalidCastException at the cast.
+            Module1.ijo(mBo, ((CashTransferWithBatchTotals)value).mBo);
+            System.GC.KeepAlive(this);
+            BWBoInterface retVal = this;
+            return retVal;
+        }
+
+        public virtual object GetObjectStruct()
+        {
+            object retVal = this;
+            return retVal;
+        }
+
+        public new System.DateTime LastChangeDate
+        {
+            get
+            {
+                // Converts the native last-change date to a DateTime on every read.
+                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
+                return retVal;
+            }
+        }
+        public new string LastChangeUserID
+        {
+            get
+            {
+                string retVal = GetLastChangedUserID().ToString();
+                return retVal;
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+
+
+                ljq();
+            }
+            else
+            {
+
+
+                ljr();
+            }
+        }
+
+
+        public void Dispose()
+        {
+            Dispose(true);
+
+
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public partial class CashTransferWithBatchTotals : CashTransferWithBatchTotalsBase, NomledgerWrapper.IBOTotals<CashTransfer>
+    {
+        public void SetTransaction(CashTransfer arg)
+        {
+            // The transaction is passed by its native pointer, so the argument's native object
+            // must still be alive.
+            unsafe {Module1.ijw(mBo, arg.mBo); }
+            System.GC.KeepAlive(this);
+        }
+
+        public void SetTotals(NomledgerWrapper.Totals arg)
+        {
+            // The totals are passed by native pointer and must be valid for the call.
+            unsafe {Module1.ijy(mBo, (priravio.Totals*)(arg.mBo)); }
+            System.GC.KeepAlive(this);
+        }
+    }
+}

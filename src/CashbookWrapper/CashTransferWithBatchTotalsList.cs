@@ -1,0 +1,7 @@
+namespace CashbookWrapper
+{
+    using BaseWrapper;
+	
+    using PersonalAccWrapper;
+    using NomledgerWrapper;
+}

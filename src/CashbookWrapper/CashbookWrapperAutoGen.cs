@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Runtime.CompilerServices;
+
+using BaseWrapper;
+using PersonalAccWrapper;
+using NomledgerWrapper;
+
+namespace CashbookWrapper
+{
+	using System;
+
+    public class InvoiceAllocationConverter
+    {
+        /// <summary>
+        /// Copies the native allocation vector and destroys it; null input returns null.
+        /// </summary>
+        internal unsafe static List<PersonalAccWrapper.InvoiceAllocation> Convert(std.aqh* value)
+        {
+            List<PersonalAccWrapper.InvoiceAllocation> saved_data = null;
+            PersonalAccWrapper.InvoiceAllocation item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<PersonalAccWrapper.InvoiceAllocation>();
+                // The count is queried on each pass, so the vector must not change while the loop
+                // runs.
+                for (uint i = 0; i < Module1.ejq(value); i++)
+                {
+                    item = InvoiceAllocationMarshaler.ToManaged(*(int*)Module1.ejp(value, i));
+                    saved_data.Add(item);
+                }
+                // Frees the native vector after copying, so the caller must not reuse it.
+                Module1.ekp(value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+
+    public class CashSeveralAccountEntryConverter
+    {
+        /// <summary>
+        /// Same pattern for multi-account cash entries: copy every element, then destroy the
+        /// vector.
+        /// </summary>
+        internal unsafe static List<CashSeveralAccountEntry> Convert(std.aqi* value)
+        {
+            List<CashSeveralAccountEntry> saved_data = null;
+            CashSeveralAccountEntry item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<CashSeveralAccountEntry>();
+                for (uint i = 0; i < Module1.ejk(value); i++)
+                {
+                    // Each 32-bit element is taken as the native item pointer.
+                    item = CashSeveralAccountEntryMarshaler.ToManaged(*(int*)Module1.ejj(value, i));
+                    saved_data.Add(item);
+                }
+                Module1.eko(value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+
+    public class ObjectIDConverter
+    {
+        /// <summary>
+        /// Converts native object IDs and releases the vector; null input returns null.
+        /// </summary>
+        internal unsafe static List<BaseWrapper.ObjectID> Convert(std.aqj* value)
+        {
+            List<BaseWrapper.ObjectID> saved_data = null;
+            BaseWrapper.ObjectID item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<BaseWrapper.ObjectID>();
+                for (uint i = 0; i < Module1.ObjectIdVectorSize(value); i++)
+                {
+                    item = ObjectIDMarshaler.ToManaged(*(int*)Module1.ObjectIdVectorAt(value, i));
+                    saved_data.Add(item);
+                }
+                // The vector is destroyed only after every ID has been copied out.
+                Module1.ekn(value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+
+    public class NominalLedgerEntryConverter
+    {
+        /// <summary>
+        /// Copies nominal ledger entries and then destroys the native vector; a zero count returns
+        /// an empty list.
+        /// </summary>
+        internal unsafe static List<NomledgerWrapper.NominalLedgerEntry> Convert(std.aqk* value)
+        {
+            List<NomledgerWrapper.NominalLedgerEntry> saved_data = null;
+            NomledgerWrapper.NominalLedgerEntry item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<NomledgerWrapper.NominalLedgerEntry>();
+                for (uint i = 0; i < Module1.NominalLedgerEntryVectorSize(value); i++)
+                {
+                    item = NominalLedgerEntryMarshaler.ToManaged(*(int*)Module1.NominalLedgerEntryVectorAt(value, i));
+                    saved_data.Add(item);
+                }
+                // After this call the native pointer is invalid.
+                Module1.ekm(value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace CashbookWrapper
+{
+    using System;
+    using BaseWrapper;
+    using FrameworkWrapper;
+    
+    public unsafe partial class PaymentSessionBankAccountBase : BWBoInterface, IDisposable {
+        /// <summary>
+        /// Points to the native bank-account entry of a payment session.
+        /// </summary>
+        public priravio.PaymentSessionBankAccount* BankAccountBo;
+        
+        #region IDisposable Support
+        
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+            if (disposing) {
+                llw();
+            } else {
+                llx();
+            }
+        }
+        
+        public void Dispose() {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+        public virtual void Delete() {
+        }
+        public virtual void Commit() {
+        }
+        public virtual void ResetBo() {
+        }
+        public virtual BWBoInterface Assign(BWBoInterface value) {
+            // The value must be a PaymentSessionBankAccount, or the cast throws.
+            Module1.jgf(BankAccountBo, ((CashbookWrapper.PaymentSessionBankAccount)(value)).BankAccountBo);
+            GC.KeepAlive(this);
+            return this;
+        }
+
+        public virtual object GetObjectStruct()
+        {
+            return this;
+        }
+
+        public DateTime LastChangeDate
+        {
+            get
+            {
+                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
+                return dTime;
+            }
+        }
+
+        public string LastChangeUserID
+        {
+            get
+            {
+                string lastUserID = GetLastChangedUserID().ToString();
+                return lastUserID;
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace CashbookWrapper
+{
+    using System;
+    using BaseWrapper;
+    using FrameworkWrapper;
+    
+    public unsafe partial class PaymentSessionQuery : IDisposable {
+        /// <summary>
+        /// Points to the native session query. Each setter adds one criterion to it.
+        /// </summary>
+        public priravio.PaymentSessionQuery* QueryBo;
+        
+        public void SetName(VString s)
+        {
+            // Passes the native VString pointer without making a copy, so the caller's VString
+            // must stay alive until the call has returned.
+            Module1.jwm(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetShowAllSessions(bool showAllSessions)
+        {
+            Module1.jwn(this.QueryBo, showAllSessions);
+            GC.KeepAlive(this);
+        }
+        
+        public void SetFromDate(VDate arg)
+        {
+            Module1.jwo(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetToDate(VDate arg)
+        {
+            Module1.jwp(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetDueDateFrom(VDate arg)
+        {
+            Module1.jwq(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetDueDateTo(VDate arg)
+        {
+            Module1.jwr(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetBillNumberFrom(VString arg)
+        {
+            Module1.jws(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetBillNumberTo(VString arg)
+        {
+            Module1.jwt(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetPersonalAccountCode(VString s)
+        {
+            Module1.jwu(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            GC.KeepAlive(this);
+        }
+        
+        public void SetPaymentCountry(PaymentCountryEnum paymentCountry)
+        {
+            Module1.jwv(this.QueryBo, paymentCountry);
+            GC.KeepAlive(this);
+        }
+        
+        #region IDisposable Support
+        
+        /// <summary>
+        /// Disposal from Dispose() and disposal from the finalizer each call their own native
+        /// cleanup routine.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+            if (disposing) {
+                lls();
+            } else {
+                llt();
+            }
+        }
+        
+        public void Dispose() {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+namespace CashbookWrapper
+{
+    using BaseWrapper;
+    using PersonalAccWrapper;
+    using NomledgerWrapper;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.CompilerServices;
+}

@@ -1,0 +1,5 @@
+namespace CashbookWrapper
+{
+    using BaseWrapper;
+    using PersonalAccWrapper;
+}

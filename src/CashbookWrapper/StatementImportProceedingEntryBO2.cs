@@ -1,0 +1,6 @@
+namespace CashbookWrapper
+{
+	using BaseWrapper;
+	
+	using PersonalAccWrapper;
+}

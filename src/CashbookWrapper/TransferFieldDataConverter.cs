@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Runtime.CompilerServices;
+
+
+namespace CashbookWrapper
+{
+    public class TransferFieldDataConverter
+    {
+        /// <summary>
+        /// Converts a native field vector into new managed objects and destroys the vector; null
+        /// input returns null.
+        /// </summary>
+        internal unsafe static List<PersonalAccWrapper.TransferFieldData> ConvertNewBO(std.TransferFieldDataVector* value)
+        {
+            List<PersonalAccWrapper.TransferFieldData> saved_data = null;
+            PersonalAccWrapper.TransferFieldData item;
+            item = null;
+            if (value != null)
+            {
+                saved_data = new List<PersonalAccWrapper.TransferFieldData>();
+                for (uint i = 0; i < Module1.GetTransferFieldCount((std.TransferFieldDataVector*)value); i++)
+                {
+                    item = new PersonalAccWrapper.TransferFieldData();
+                    // Each element is read as a 32-bit value that is used as a pointer, so this
+                    // only works in a 32-bit process.
+                    var item_pointer = (System.IntPtr)(*(int*)Module1.GetTransferFieldAt((std.TransferFieldDataVector*)value, i));
+                    // FillProperties is called with the native pointer and true; the vector it
+                    // came from is destroyed after the loop.
+                    item.FillProperties(item_pointer,true);
+                    saved_data.Add(item);
+                }
+                // The vector is freed only after every item has been filled.
+                Module1.DestroyTransferFieldDataVector((std.TransferFieldDataVector*)value);
+                return saved_data;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,538 @@
+using System;
+using BaseWrapper;
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionCallbackBase : VCallbackBase, ICallback, System.IDisposable
+  {
+    /// <summary>
+    /// Native feedback host that streams CashTransaction records.
+    /// </summary>
+    public unsafe NativeCashbookBaseStructs.FeedbackHostA* mCallback;
+    private unsafe BWFeedback* mBWFeedback;
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public virtual unsafe bool IsFinished()
+    {
+      // The result of IsFeedbackHostAActive is returned as-is for IsFinished.
+      bool retValue = Module1.IsFeedbackHostAActive(mCallback);
+      GC.KeepAlive(obj: this);
+      return retValue;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public virtual unsafe bool HasData()
+    {
+      bool retValue = Module1.HasPendingReferenceA(this.mCallback);
+      GC.KeepAlive(obj: this);
+      return retValue;
+    }
+    
+    /// <summary>
+    /// Creates one managed CashTransaction for each record dequeued from the native host.
+    /// </summary>
+    public virtual unsafe object PopFront()
+    {
+      object retValue = null;
+      CashbookWrapper.CashTransaction data = null;
+      data = new CashbookWrapper.CashTransaction();
+      priravio.CashTransaction* guardedInit;
+      void* tmpObject;
+
+      // Any native object the new CashTransaction's constructor may have allocated is freed first.
+      // Otherwise it would leak when mBo is replaced by the dequeued record.
+      guardedInit = data.mBo;
+      if(guardedInit != null)
+      {
+        tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, (UInt32) 1);
+      }
+      // The wrapper takes the pointer returned by ctb as its mBo, so the native record is then
+      // released through that wrapper's Dispose or finalizer.
+      data.mBo = Module1.ctb(this.mCallback);
+      GC.KeepAlive(obj: this);
+      retValue = (object) data;
+      return retValue;
+    }
+    
+    public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
+    {
+      Module1.SetFeedbackHostAFlag(mCallback, value);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public virtual Type GetBOType()
+    {
+      return typeof(CashbookWrapper.CashTransaction);
+    }
+    
+    /// <summary>
+    /// The three Check methods skip the native call once mCallback is null, so they are no-ops
+    /// without a host.
+    /// </summary>
+    public override unsafe void CheckPutData()
+    {
+      if (mCallback != null)
+      {
+        Module1.ctd(this.mCallback);
+      }
+
+      GC.KeepAlive(this);
+    }
+    
+    public override unsafe void CheckFinished()
+    {
+      if (mCallback != null)
+      {
+        Module1.cte(this.mCallback);
+      }
+
+      GC.KeepAlive(obj: this);
+    }
+    
+    public override unsafe void CheckException()
+    {
+      if (mCallback != null)
+      {
+        Module1.ctf(this.mCallback);
+      }
+
+      GC.KeepAlive(obj: this);
+    }
+    
+    /// <summary>
+    /// The host pointer is stored through SetNativeCallback rather than assigned to the field
+    /// directly.
+    /// </summary>
+    public unsafe CashTransactionCallbackBase(NativeCashbookBaseStructs.FeedbackHostA* value)
+    {
+      SetNativeCallback(value);
+    }
+    
+    /// <summary>
+    /// Disposing releases through lgi, while the finalizer path releases through lgj.
+    /// </summary>
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+      {
+        this.lgi();
+        return;
+      }
+
+      this.lgj();
+    }
+    
+    /// <summary>
+    /// Sealed, so subclasses cannot bypass the Dispose(bool) release path.
+    /// </summary>
+    public override sealed void Dispose()
+    {
+      this.Dispose(A_0: true);
+      GC.SuppressFinalize(obj: this);
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  /// <summary>
+  /// Concrete callback type that adds nothing beyond the base class.
+  /// </summary>
+  public class CashTransactionCallback : CashTransactionCallbackBase
+  {
+    public unsafe CashTransactionCallback(NativeCashbookBaseStructs.FeedbackHostA* value) : base(value)
+    {
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionWithBatchTotalsCallbackBase : VCallbackBase, ICallback, System.IDisposable
+  {
+    /// <summary>
+    /// Native feedback host that streams CashTransactionWithBatchTotals records.
+    /// </summary>
+    public unsafe NativeCashbookBaseStructs.FeedbackHostB* mCallback;
+    private unsafe BWFeedback* mBWFeedback;
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public virtual unsafe bool IsFinished()
+    {
+      bool retValue = (bool) Module1.IsFeedbackHostBActive(this.mCallback);
+      GC.KeepAlive(obj: this);
+      return retValue;
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public virtual unsafe bool HasData()
+    {
+      bool retValue = (bool) Module1.HasPendingReferenceB(this.mCallback);
+      GC.KeepAlive(obj: this);
+      return retValue;
+    }
+    
+    /// <summary>
+    /// This mirrors CashTransactionCallbackBase.PopFront: the constructor-made native object is
+    /// freed, and then the record returned by cti is adopted.
+    /// </summary>
+    public virtual unsafe object PopFront()
+    {
+      object retValue = null;
+      CashbookWrapper.CashTransactionWithBatchTotals data = null;
+      data = new CashbookWrapper.CashTransactionWithBatchTotals();
+      priravio.CashTransactionWithBatchTotals* guardedInit;
+      void* tmpObject;
+
+      guardedInit = data.mBo;
+      if(guardedInit != null)
+      {
+        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, (UInt32) 1);
+      }
+      data.mBo = Module1.cti(this.mCallback);
+      GC.KeepAlive(obj: this);
+      retValue = (object) data;
+      return retValue;
+    }
+    
+    public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
+    {
+      Module1.SetFeedbackHostBFlag(mCallback, value);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public virtual Type GetBOType()
+    {
+      return typeof(CashbookWrapper.CashTransactionWithBatchTotals);
+    }
+    
+    public override unsafe void CheckPutData()
+    {
+      if (mCallback != null)
+      {
+        Module1.ctk(this.mCallback);
+      }
+
+      GC.KeepAlive(this);
+    }
+    
+    public override unsafe void CheckFinished()
+    {
+      if (mCallback != null)
+      {
+        Module1.ctl(this.mCallback);
+      }
+
+      GC.KeepAlive(obj: this);
+    }
+    
+    public override unsafe void CheckException()
+    {
+      if (mCallback != null)
+      {
+        Module1.ctm(this.mCallback);
+      }
+
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe CashTransactionWithBatchTotalsCallbackBase(NativeCashbookBaseStructs.FeedbackHostB* value)
+    {
+      SetNativeCallback(value);
+    }
+    
+    /// <summary>
+    /// Disposing releases through lgk, while the finalizer path releases through lgl.
+    /// </summary>
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+      {
+        this.lgk();
+        return;
+      }
+
+      this.lgl();
+    }
+    
+    public override sealed void Dispose()
+    {
+      this.Dispose(A_0: true);
+      GC.SuppressFinalize(obj: this);
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public class CashTransactionWithBatchTotalsCallback : CashTransactionWithBatchTotalsCallbackBase
+  {
+    public unsafe CashTransactionWithBatchTotalsCallback(NativeCashbookBaseStructs.FeedbackHostB* value) : base(value)
+    {
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionFilter : System.IDisposable
+  {
+    public unsafe priravio.CashTransactionFilter* mBo;
+    
+    public unsafe void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
+    {
+      Module1.igv(mBo, (priravio.TransactionFilter*) arg.mBo);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe void SetProcessId(BaseWrapper.VString arg)
+    {
+      Module1.igx(mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      GC.KeepAlive(obj: this);
+    }
+    
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public unsafe bool HasCashAccount()
+    {
+      bool retValue = Module1.igz(mBo);
+      GC.KeepAlive(obj: this);
+      return retValue;
+    }
+    
+    /// <summary>
+    /// A temporary native BankAccount is built from arg, passed to iha, and then deleted. iha must
+    /// therefore copy the account rather than keep the pointer.
+    /// </summary>
+    public unsafe void SetCashAccount(PersonalAccWrapper.BankAccount arg)
+    {
+      priravio.BankAccount* guardedInit;
+      priravio.BankAccount* tmpObject;
+
+      // A null arg throws NullReferenceException here, before any native state changes.
+      tmpObject = (priravio.BankAccount*) (void*) arg.ReadProperties();
+      Module1.iha(mBo, tmpObject);
+      guardedInit = tmpObject;
+      if(guardedInit != null)
+      {
+        guardedInit = (priravio.BankAccount*) Module1.ScalarDeleteBankAccount(guardedInit, (UInt32) 1);
+      }
+
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe void ClearCashAccount()
+    {
+      Module1.ihb(mBo);
+      GC.KeepAlive(obj: this);
+    }
+    
+    /// <summary>
+    /// The from and until dates are set separately, but ClearValueDate removes the value-date range
+    /// as one step.
+    /// </summary>
+    public unsafe void SetValueFromDate(BaseWrapper.VDate arg)
+    {
+      Module1.ihc(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe void SetValueUntilDate(BaseWrapper.VDate arg)
+    {
+      Module1.ihd(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe void ClearValueDate()
+    {
+      Module1.ihe(mBo);
+      GC.KeepAlive(obj: this);
+    }
+    
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+      {
+        this.lgm();
+        return;
+      }
+
+      this.lgn();
+    }
+    
+    public void Dispose()
+    {
+      this.Dispose(A_0: true);
+      GC.SuppressFinalize(obj: this);
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionWithBatchTotalsBase : BWBoInterface, System.IDisposable
+  {
+    public unsafe priravio.CashTransactionWithBatchTotals* mBo;
+    
+    public virtual void Delete()
+    {
+    }
+    
+    public virtual void Commit()
+    {
+    }
+    
+    public virtual void ResetBo()
+    {
+    }
+    
+    /// <summary>
+    /// The cast throws unless value is a CashTransactionWithBatchTotals.
+    /// </summary>
+    public virtual unsafe BWBoInterface Assign(BWBoInterface value)
+    {
+      Module1.hci(mBo, ((CashbookWrapper.CashTransactionWithBatchTotals) value).mBo);
+      GC.KeepAlive(obj: this);
+      return (BWBoInterface) this;
+    }
+    
+    public virtual object GetObjectStruct()
+    {
+      return (object) this;
+    }
+    
+    public DateTime LastChangeDate
+    {
+      get
+      {
+        return (DateTime) GetLastChangedDate().ToDateTime();
+      }
+    }
+    
+    public string LastChangeUserID
+    {
+      get
+      {
+        return GetLastChangedUserID().ToString();
+      }
+    }
+  }
+  public partial class CashTransactionWithBatchTotalsBase
+  {
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+      {
+        this.lgo();
+        return;
+      }
+
+      this.lgp();
+    }
+    
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize(obj: this);
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionWithBatchTotals : CashTransactionWithBatchTotalsBase, NomledgerWrapper.IBOTotals<CashTransaction>
+  {
+    /// <summary>
+    /// Only the native pointer is passed, so arg must not be disposed before ihk returns.
+    /// </summary>
+    public unsafe void SetTransaction(CashbookWrapper.CashTransaction arg)
+    {
+      Module1.ihk(mBo, arg.mBo);
+      GC.KeepAlive(obj: this);
+    }
+    
+    public unsafe void SetTotals(NomledgerWrapper.Totals arg)
+    {
+      Module1.ihm(mBo, (priravio.Totals*) arg.mBo);
+      GC.KeepAlive(obj: this);
+    }
+  }
+}
+
+namespace CashbookWrapper
+{
+  public partial class CashTransactionBase : BWBoInterface, System.IDisposable
+  {
+    public unsafe priravio.CashTransaction* mBo;
+    
+    public virtual void Delete()
+    {
+    }
+    
+    public virtual void Commit()
+    {
+    }
+    
+    public virtual void ResetBo()
+    {
+    }
+    
+    /// <summary>
+    /// The cast throws unless value is a CashTransaction. Only native state is copied, and this
+    /// wrapper is returned.
+    /// </summary>
+    public virtual unsafe BWBoInterface Assign(BWBoInterface value)
+    {
+      Module1.hds(this.mBo, ((CashbookWrapper.CashTransaction) value).mBo);
+      GC.KeepAlive(obj: this);
+      return (BWBoInterface) this;
+    }
+    
+    public virtual object GetObjectStruct()
+    {
+      return (object) this;
+    }
+    
+    public DateTime LastChangeDate
+    {
+      get
+      {
+        return (DateTime) this.GetLastChangedDate().ToDateTime();
+      }
+    }
+    
+    public string LastChangeUserID
+    {
+      get
+      {
+        return this.GetLastChangedUserID().ToString();
+      }
+    }
+  }
+  public partial class CashTransactionBase
+  {
+    /// <summary>
+    /// Disposing releases through lgq, while the finalizer path releases through lgr.
+    /// </summary>
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+      {
+        this.lgq();
+        return;
+      }
+
+      this.lgr();
+    }
+    
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize(obj: this);
+    }
+  }
+}
