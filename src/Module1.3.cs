@@ -273,7 +273,7 @@ internal partial class Module1
         var end = (CashTransaction***)((nint)(CashTransactionVectorBase*)vector + 4);
         ConstructCashTransactionAt(GetCashTransactionVectorBase(vector), LoadCashTransactionPtr(*end), CopyCashTransactionPtr(value));
         DestroyCashTransactionRange(vector, *end, *end);
-        *end = (CashTransaction**)((nint)*end + 4);
+        *end = (CashTransaction**)((nint)(*end) + 4);
     }
 
     internal static unsafe BankEntryReconciliation** GetBankEntryReconciliationAt(BankEntryReconciliationVector *vector, uint position)
@@ -320,7 +320,7 @@ internal partial class Module1
         var end = (BankEntryReconciliation***)((nint)(BankEntryReconciliationVectorBase*)vector + 4);
         ConstructBankEntryReconciliationAt(GetBankEntryVectorBase(vector), LoadBankEntryReconciliationPtr(*end), CopyBankEntryReconciliationPtr(value));
         DestroyBankEntryRange(vector, *end, *end);
-        *end = (BankEntryReconciliation**)((nint)*end + 4);
+        *end = (BankEntryReconciliation**)((nint)(*end) + 4);
     }
 
     internal static unsafe BankReconciliation** GetBankReconciliationAt(BankReconciliationVector *vector, uint position)

@@ -1080,7 +1080,7 @@ internal partial class Module1
         // while no other thread can change it.
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)c + 52));
         int v3;
-        if (GetBankStatementKeyAnalysisCount((std.KeyAnalysisList*)((nint)b + 8)) > 0)
+        if (GetBankStatementKeyAnalysisCount((std.KeyAnalysisMap*)((nint)b + 8)) > 0)
         {
             v3 = 1;
         }
@@ -1106,7 +1106,7 @@ internal partial class Module1
         // 8.
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)c + 52));
         int v3;
-        if (GetPostingSessionCount((std.PostingSessionList*)((nint)b + 8)) > 0)
+        if (GetPostingSessionCount((std.PostingSessionMap*)((nint)b + 8)) > 0)
         {
             v3 = 1;
         }
@@ -1129,7 +1129,7 @@ internal partial class Module1
         // Same locked read for import sessions: the lock is held only for the count check.
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)c + 52));
         int v3;
-        if (GetImportSessionCount((std.ImportSessionList*)((nint)b + 8)) > 0)
+        if (GetImportSessionCount((std.ImportSessionMap*)((nint)b + 8)) > 0)
         {
             v3 = 1;
         }

@@ -4,6 +4,7 @@ using NativeCashbookBaseStructs;
 using std;
 using stdext;
 using priravio;
+using FileContent = NativeCashbookBaseStructs.FileContent;
 
 internal partial class Module1
 {

@@ -45,7 +45,7 @@ internal partial class Module1
 	internal static unsafe uint GetGrowthCapacity(std.VectorBase* vector, uint _Newsize)
 	{
 		uint ptr = GetVectorCount(vector);
-		uint ptr2 = GetMaxVectorSize(vector);
+		uint ptr2 = GetMaxVectorSize((std.AllocatorTag*)vector);
 		// The test is written as current > max - current/2, so that the sum current + current/2 is
 		// never formed when it could pass max or wrap around. For example, with a max of 100 and a
 		// current of 70, 70 > 65, so 100 is returned.

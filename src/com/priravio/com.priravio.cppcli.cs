@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace com.priravio.accounting.bankreconciliation
+{
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct BankEntryReconciliationStruct
+    {
+    }
+}
+
+namespace com.priravio.accounting.bankstatementposting
+{
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct BankStatementIdentificationFieldStruct
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct BankStatementOiIdentificationFieldStruct
+    {
+    }
+}
+
+namespace com.priravio.accounting.cashtransaction
+{
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct CashTransactionStruct
+    {
+    }
+}
+
+namespace com.priravio.accounting.invoiceallocation
+{
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct InvoiceAllocationStruct
+    {
+    }
+}
+
+namespace com.priravio.accounting.payment
+{
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct PaymentSessionBankAccountStruct
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct PaymentStruct
+    {
+    }
+}
+
+namespace com.priravio.framework.analysiscode
+{
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    public struct AnalysisCodePresetStruct
+    {
+    }
+}
+
+namespace com.priravio.serverbase.language
+{
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    public struct LocalizedStringStruct
+    {
+    }
+}
+
+namespace com.priravio.serverbase.query
+{
+    [StructLayout(LayoutKind.Sequential, Size=16), CLSCompliant(false), NativeCppClass]
+    public struct ObjectStruct
+    {
+    }
+}
