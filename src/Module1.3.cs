@@ -912,7 +912,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructCashTransactionAt(CashTransactionAllocator* allocator, CashTransaction** _Ptr, CashTransaction** _UArgs)
     {
-        *(int*)AllocateAt(4u, GetVoidPointerCashTransaction(_Ptr)) = *(int*)CopyCashTransactionPtr(_UArgs);
+        *(int*)AllocateAt(4u, LoadCashTransactionPtr(_Ptr)) = *(int*)CopyCashTransactionPtr(_UArgs);
     }
 
     /// <summary>
@@ -940,7 +940,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructBankEntryReconciliationAt(BankEntryReconciliationAllocator* allocator, BankEntryReconciliation** _Ptr, BankEntryReconciliation** _UArgs)
     {
-        *(int*)AllocateAt(4u, GetVoidPointerBankEntry(_Ptr)) = *(int*)CopyBankEntryReconciliationPtr(_UArgs);
+        *(int*)AllocateAt(4u, LoadBankEntryReconciliationPtr(_Ptr)) = *(int*)CopyBankEntryReconciliationPtr(_UArgs);
     }
 
     /// <summary>

@@ -655,11 +655,11 @@ internal partial class Module1
 		priravio.Attribute*** ptr2 = (priravio.Attribute***)((nint)ptr + 4);
 		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
 		{
-			EmplaceAttribute(vector, PassThroughAttribute(_Val));
+			EmplaceAttribute(vector, IdentityAttributeElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateAttribute(vector, *ptr2, PassThroughAttribute(_Val));
+			ReallocateAttribute(vector, *ptr2, IdentityAttributeElementPointer(_Val));
 		}
 	}
 
@@ -667,7 +667,7 @@ internal partial class Module1
 	{
 		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
 		priravio.Attribute*** ptr2 = (priravio.Attribute***)((nint)ptr + 4);
-		StoreAttributeSlot(GetAttributeProxy(vector), ForwardAttributePtr(*ptr2), PassThroughAttribute(_Val));
+		ConstructAttributeElement(GetAttributeProxy(vector), IdentityAttributePointer(*ptr2), IdentityAttributeElementPointer(_Val));
 		NoOpAttributeRange(vector, *ptr2, *ptr2);
 		*(int*)ptr2 += 4;
 	}
@@ -683,11 +683,11 @@ internal partial class Module1
 		priravio.PersonalAccountShort*** ptr2 = (priravio.PersonalAccountShort***)((nint)ptr + 4);
 		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
 		{
-			EmplaceShortAccount(vector, PassThroughAccountPtr(_Val));
+			EmplaceShortAccount(vector, IdentityPersonalAccountElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateShortAccount(vector, *ptr2, PassThroughAccountPtr(_Val));
+			ReallocateShortAccount(vector, *ptr2, IdentityPersonalAccountElementPointer(_Val));
 		}
 	}
 
@@ -695,7 +695,7 @@ internal partial class Module1
 	{
 		std.ShortAccountStorage* ptr = (std.ShortAccountStorage*)vector;
 		priravio.PersonalAccountShort*** ptr2 = (priravio.PersonalAccountShort***)((nint)ptr + 4);
-		StoreAccountSlot(GetShortAccountProxy(vector), ForwardAccountPtr(*ptr2), PassThroughAccountPtr(_Val));
+		ConstructPersonalAccountElement(GetShortAccountProxy(vector), IdentityPersonalAccountPointer(*ptr2), IdentityPersonalAccountElementPointer(_Val));
 		NoOpShortAccountRange(vector, *ptr2, *ptr2);
 		*(int*)ptr2 += 4;
 	}
@@ -731,11 +731,11 @@ internal partial class Module1
 		priravio.DunningLetter*** ptr2 = (priravio.DunningLetter***)((nint)ptr + 4);
 		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
 		{
-			EmplaceDunningLetter(vector, PassThroughLetterPtr(_Val));
+			EmplaceDunningLetter(vector, IdentityDunningLetterElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateDunningLetter(vector, *ptr2, PassThroughLetterPtr(_Val));
+			ReallocateDunningLetter(vector, *ptr2, IdentityDunningLetterElementPointer(_Val));
 		}
 	}
 
@@ -743,7 +743,7 @@ internal partial class Module1
 	{
 		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
 		priravio.DunningLetter*** ptr2 = (priravio.DunningLetter***)((nint)ptr + 4);
-		StoreLetterSlot(GetDunningLetterProxy(vector), ForwardLetterPtr(*ptr2), PassThroughLetterPtr(_Val));
+		ConstructDunningLetterElement(GetDunningLetterProxy(vector), IdentityDunningLetterPointer(*ptr2), IdentityDunningLetterElementPointer(_Val));
 		NoOpDunningLetterRange(vector, *ptr2, *ptr2);
 		*(int*)ptr2 += 4;
 	}
@@ -1041,7 +1041,7 @@ internal partial class Module1
 
 	internal static unsafe void PlaceOpenItemList(std.OpenItemListAllocator* allocator, priravio.DunningLetterOpenItemList** _Ptr, priravio.DunningLetterOpenItemList** _Val)
 	{
-		*(int*)AllocateAt(4u, OpenItemIterToPointer(_Ptr)) = *(int*)PassOpenItemListPointer(_Val);
+		*(int*)AllocateAt(4u, PassOpenItemListCursor(_Ptr)) = *(int*)PassOpenItemListPointer(_Val);
 	}
 
 	/// <summary>
@@ -1067,6 +1067,6 @@ internal partial class Module1
 
 	internal static unsafe void PlaceSession(std.SessionAllocator* allocator, priravio.DunningLetterSession** _Ptr, priravio.DunningLetterSession** _Val)
 	{
-		*(int*)AllocateAt(4u, SessionIterToPointer(_Ptr)) = *(int*)PassSessionPointer(_Val);
+		*(int*)AllocateAt(4u, PassSessionCursor(_Ptr)) = *(int*)PassSessionPointer(_Val);
 	}
 }

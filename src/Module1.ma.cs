@@ -122,7 +122,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void AppendAttributeElement(std.AttributeBackout* _This, priravio.Attribute** _Val)
     {
-        ConstructAttributeElement(_This->al, ForwardAttributePtr(_This->last), IdentityAttributeElementPointer(_Val));
+        ConstructAttributeElement(_This->al, IdentityAttributePointer(_This->last), IdentityAttributeElementPointer(_Val));
         _This->last = _This->last + 1;
     }
 
@@ -143,7 +143,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void AppendPersonalAccountElement(std.PersonalAccountBackout* _This, priravio.PersonalAccountShort** _Val)
     {
-        ConstructPersonalAccountElement(_This->al, ForwardAccountPtr(_This->last), IdentityPersonalAccountElementPointer(_Val));
+        ConstructPersonalAccountElement(_This->al, IdentityPersonalAccountPointer(_This->last), IdentityPersonalAccountElementPointer(_Val));
         _This->last = _This->last + 1;
     }
 
@@ -164,7 +164,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void AppendDunningLetterElement(std.DunningLetterBackout* _This, priravio.DunningLetter** _Val)
     {
-        ConstructDunningLetterElement(_This->al, ForwardLetterPtr(_This->last), IdentityDunningLetterElementPointer(_Val));
+        ConstructDunningLetterElement(_This->al, IdentityDunningLetterPointer(_This->last), IdentityDunningLetterElementPointer(_Val));
         _This->last = _This->last + 1;
     }
 
@@ -180,7 +180,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ConstructSessionElement(std.SessionAllocator* allocator, priravio.DunningLetterSession** _Ptr, priravio.DunningLetterSession** _Val)
     {
-        *(priravio.DunningLetterSession**)AllocateAt(4U, SessionIterToPointer(_Ptr)) = *IdentitySessionElementPointer(_Val);
+        *(priravio.DunningLetterSession**)AllocateAt(4U, PassSessionCursor(_Ptr)) = *IdentitySessionElementPointer(_Val);
     }
 
     internal unsafe static priravio.DunningLetterOpenItemList** IdentityOpenItemListElementPointer(priravio.DunningLetterOpenItemList** _Arg)
@@ -195,7 +195,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ConstructOpenItemListElement(std.OpenItemListAllocator* allocator, priravio.DunningLetterOpenItemList** _Ptr, priravio.DunningLetterOpenItemList** _Val)
     {
-        *(priravio.DunningLetterOpenItemList**)AllocateAt(4U, OpenItemIterToPointer(_Ptr)) = *IdentityOpenItemListElementPointer(_Val);
+        *(priravio.DunningLetterOpenItemList**)AllocateAt(4U, PassOpenItemListCursor(_Ptr)) = *IdentityOpenItemListElementPointer(_Val);
     }
 
     internal unsafe static priravio.Attribute** IdentityAttributeElementPointer(priravio.Attribute** _Arg)
@@ -209,7 +209,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ConstructAttributeElement(std.AttributeAllocator* allocator, priravio.Attribute** _Ptr, priravio.Attribute** _Val)
     {
-        *(priravio.Attribute**)AllocateAt(4U, AttributeIterToPointer(_Ptr)) = *IdentityAttributeElementPointer(_Val);
+        *(priravio.Attribute**)AllocateAt(4U, IdentityAttributePointer(_Ptr)) = *IdentityAttributeElementPointer(_Val);
     }
 
     internal unsafe static priravio.PersonalAccountShort** IdentityPersonalAccountElementPointer(priravio.PersonalAccountShort** _Arg)
@@ -223,7 +223,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ConstructPersonalAccountElement(std.ShortAccountAllocator* allocator, priravio.PersonalAccountShort** _Ptr, priravio.PersonalAccountShort** _Val)
     {
-        *(priravio.PersonalAccountShort**)AllocateAt(4U, AccountIterToPointer(_Ptr)) = *IdentityPersonalAccountElementPointer(_Val);
+        *(priravio.PersonalAccountShort**)AllocateAt(4U, IdentityPersonalAccountPointer(_Ptr)) = *IdentityPersonalAccountElementPointer(_Val);
     }
 
     internal unsafe static priravio.DunningLetter** IdentityDunningLetterElementPointer(priravio.DunningLetter** _Arg)
@@ -237,7 +237,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ConstructDunningLetterElement(std.DunningLetterAllocator* allocator, priravio.DunningLetter** _Ptr, priravio.DunningLetter** _Val)
     {
-        *(priravio.DunningLetter**)AllocateAt(4U, LetterIterToPointer(_Ptr)) = *IdentityDunningLetterElementPointer(_Val);
+        *(priravio.DunningLetter**)AllocateAt(4U, IdentityDunningLetterPointer(_Ptr)) = *IdentityDunningLetterElementPointer(_Val);
     }
 
     /// <summary>

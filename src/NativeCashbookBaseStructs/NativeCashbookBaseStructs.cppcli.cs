@@ -64,6 +64,11 @@ namespace NativeCashbookBaseStructs
     {
     }
 
+    [StructLayout(LayoutKind.Sequential, Size=28), CLSCompliant(false), NativeCppClass]
+    public struct ObjectID
+    {
+    }
+
     [StructLayout(LayoutKind.Sequential, Size=92), CLSCompliant(false), NativeCppClass]
     public struct ReceiverBase
     {

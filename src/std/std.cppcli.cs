@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace std
 {
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct AdvancePaymentQueue
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct AdvancePaymentSessionQueue
     {
     }
@@ -123,12 +123,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct BankEntryReconciliationIterator
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct BankEntryReconciliationList
     {
     }
@@ -148,7 +148,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct BankReconciliationShortVectorBase
     {
     }
@@ -158,7 +158,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct BankReconciliationVectorBase
     {
     }
@@ -273,12 +273,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct CashTransactionIterator
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct CashTransactionList
     {
     }
@@ -293,12 +293,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct CashTransactionWithBatchTotalsList
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct CharBufferRange
     {
     }
@@ -328,7 +328,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct CriticalSectionHolder
     {
     }
@@ -431,7 +431,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct ErrorListStorage
     {
     }
@@ -464,7 +464,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct FeedbackCounter
     {
     }
@@ -509,12 +509,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItemQueue
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSessionQueue
     {
     }
@@ -547,22 +547,22 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct IdentificationSet
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct IdentificationTree
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct ImportSessionMap
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct ImportSessionTree
     {
     }
@@ -587,7 +587,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct InvoiceAllocationIterator
     {
     }
@@ -602,12 +602,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct KeyAnalysisMap
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct KeyAnalysisTree
     {
     }
@@ -622,7 +622,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
     public struct MapIterator
     {
     }
@@ -632,7 +632,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct NarrowStringCursor
     {
     }
@@ -672,7 +672,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
     public struct NodeResult
     {
     }
@@ -771,12 +771,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct PostingSessionMap
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=20), CLSCompliant(false), NativeCppClass]
     public struct PostingSessionTree
     {
     }
@@ -844,7 +844,7 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
     public struct SetIterator
     {
     }
@@ -1078,12 +1078,12 @@ namespace std
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
     public struct exception
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=8), CLSCompliant(false), NativeCppClass]
     public struct exception_ptr
     {
     }

@@ -90,4 +90,21 @@ internal partial class Module1
     {
         throw new ArgumentException("Invalid parameter passed to a C runtime function.");
     }
+
+    /// <summary>
+    /// std::_Xout_of_range: the standard library's range error (a vector index at or past the
+    /// count), raised as the managed exception that stands for it.
+    /// </summary>
+    internal static void _Xout_of_range(string message)
+    {
+        throw new ArgumentOutOfRangeException(null, message);
+    }
+
+    /// <summary>
+    /// std::_Xlength_error: a container asked to grow past its maximum size.
+    /// </summary>
+    internal static void _Xlength_error(string message)
+    {
+        throw new ArgumentException(message);
+    }
 }

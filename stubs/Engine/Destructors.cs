@@ -423,11 +423,6 @@ internal partial class Module1
         NativeStore.Destroy(self);
     }
 
-    internal static unsafe void isn(priravio.DunningProposalPrintOption* self)
-    {
-        NativeStore.Destroy(self);
-    }
-
     internal static unsafe void ktb(priravio.BacsPaymentRunListPrintOption* self)
     {
         NativeStore.Destroy(self);
