@@ -211,7 +211,7 @@ internal partial class Module1
     {
         if (DecrementWeakRef((jf*)(_Handle + 4)) == 0)
         {
-            NativeStore.Delete((void*)_Handle, 12u);
+            delete((void*)_Handle, 12u);
         }
     }
 
