@@ -10,7 +10,8 @@ build:
 
 test:
 	dotnet build -nologo -v q tests/CashbookWrapper.Tests/CashbookWrapper.Tests.csproj
-	MONO_IOMAP=all tools/run32 $(TESTS)/xunit.console.exe $(TESTS)/CashbookWrapper.Tests.dll -noshadow -parallel none
+	MONO_IOMAP=all tools/run32 $(TESTS)/xunit.console.exe $(TESTS)/CashbookWrapper.Tests.dll -noshadow -parallel none -xml $(TESTS)/results.xml
+	@sed -n 's/.*<assembly [^>]* passed="\([0-9]*\)" failed="\([0-9]*\)".*/\1 passed, \2 failed/p' $(TESTS)/results.xml
 
 example:
 	dotnet build -nologo -v q examples/Example/Example.csproj
