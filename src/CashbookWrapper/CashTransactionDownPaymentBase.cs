@@ -15,6 +15,45 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.CashTransactionDownPayment* NativeBo;
 
+        public unsafe CashTransactionDownPaymentBase()
+        {
+            NativeBo = Module1.ConstructCashTransactionDownPayment();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NativeBo));
+            wsSystem.GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(NativeBo));
+            wsSystem.GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native down payment once; later calls find it null.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (NativeBo != null)
+            {
+                Module1.DeleteCashTransactionDownPayment(NativeBo);
+                NativeBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DisposeNative();
+        }
+
 		/// <summary>
 		/// Empty because the down payment is stored as part of the personal-account entry that
 		/// holds it.

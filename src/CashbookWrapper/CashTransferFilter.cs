@@ -17,6 +17,33 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.CashTransferFilter* mBo;
 
+        public CashTransferFilter()
+        {
+            unsafe {mBo = Module1.ConstructCashTransferFilter(); }
+        }
+
+        /// <summary>
+        /// Frees the native filter once; later calls find it null.
+        /// </summary>
+        private void ljo()
+        {
+            unsafe {
+            if (mBo != null)
+            {
+                Module1.DeleteCashTransferFilter(mBo);
+                mBo = null;
+            }
+            }
+        }
+
+        /// <summary>
+        /// The native filter holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void ljp()
+        {
+            ljo();
+        }
+
         public void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
         {
             unsafe {Module1.imk(mBo, (priravio.TransactionFilter*)(arg.mBo)); }

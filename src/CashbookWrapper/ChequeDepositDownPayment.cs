@@ -15,6 +15,45 @@ namespace CashbookWrapper
         /// The native down payment is owned by this wrapper and freed on Dispose.
         /// </summary>
         public unsafe global::priravio.ChequeDepositDownPayment* mBo;
+
+        public unsafe ChequeDepositDownPaymentBase()
+        {
+            mBo = Module1.ConstructChequeDepositDownPayment();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native down payment once; later calls find it null.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteChequeDepositDownPayment(mBo);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DestroyNative();
+        }
         public virtual void Delete()
         {
         }

@@ -20,6 +20,45 @@ namespace CashbookWrapper
         /// native pointers.
         /// </summary>
         public unsafe global::priravio.ChequeDepositEntry* mBo;
+
+        public unsafe ChequeDepositEntryBase()
+        {
+            mBo = Module1.ConstructChequeDepositEntry();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native entry once; later calls find it null.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteChequeDepositEntry(mBo);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DestroyNative();
+        }
         public virtual void Delete()
         {
         }

@@ -16,6 +16,45 @@ namespace CashbookWrapper
         /// Owned native filter; it is released through Dispose or the finalizer path.
         /// </summary>
         unsafe public global::priravio.ChequeDepositTransactionFilter* mBo;
+
+        public ChequeDepositTransactionFilter()
+        {
+            mBo = Module1.ConstructChequeDepositTransactionFilter();
+        }
+
+        public VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native filter once; later calls find it null.
+        /// </summary>
+        private void DestroyNative()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteChequeDepositTransactionFilter(mBo);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DestroyNative();
+        }
         public bool HasAccount()
         {
             var ret = Module1.hasAccount(mBo);

@@ -11,6 +11,40 @@ public partial class DunningLetterBase : global::BaseWrapper.BWBoInterface, glob
     /// </summary>
     public unsafe global::priravio.DunningLetter* NativeBo;
 
+    public unsafe global::BaseWrapper.VDate GetLastChangedDate()
+    {
+        global::BaseWrapper.VDate date = new global::BaseWrapper.VDateTime(Module1.GetLastChangedDate(NativeBo));
+        global::System.GC.KeepAlive(this);
+        return date;
+    }
+
+    public unsafe global::BaseWrapper.VString GetLastChangedUserID()
+    {
+        global::BaseWrapper.VString user = new global::BaseWrapper.VString(Module1.GetLastChangedUserID(NativeBo));
+        global::System.GC.KeepAlive(this);
+        return user;
+    }
+
+    /// <summary>
+    /// Frees the native letter once; later calls find it null.
+    /// </summary>
+    private unsafe void lko()
+    {
+        if (NativeBo != null)
+        {
+            Module1.DisposeDunningLetter(NativeBo, 1u);
+            NativeBo = null;
+        }
+    }
+
+    /// <summary>
+    /// The native object holds no managed reference, so the finalizer path frees it as well.
+    /// </summary>
+    private void lkp()
+    {
+        lko();
+    }
+
     public virtual void Delete()
     {
     }

@@ -13,6 +13,45 @@ namespace CashbookWrapper
 		/// through Dispose.
 		/// </summary>
 		public unsafe global::priravio.ExecuteChequeOpenItemAllocation* mBo;
+
+		public unsafe ExecuteChequeOpenItemAllocationBase()
+		{
+			mBo = Module1.ConstructExecuteChequeOpenItemAllocation();
+		}
+
+		public unsafe VDate GetLastChangedDate()
+		{
+			VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+			GC.KeepAlive(this);
+			return date;
+		}
+
+		public unsafe VString GetLastChangedUserID()
+		{
+			VString user = new VString(Module1.GetLastChangedUserID(mBo));
+			GC.KeepAlive(this);
+			return user;
+		}
+
+		/// <summary>
+		/// Frees the native allocation once; later calls find it null.
+		/// </summary>
+		private unsafe void DestroyNative()
+		{
+			if (mBo != null)
+			{
+				Module1.DeleteExecuteChequeOpenItemAllocation(mBo);
+				mBo = null;
+			}
+		}
+
+		/// <summary>
+		/// The native object holds no managed reference, so the finalizer path frees it as well.
+		/// </summary>
+		private void FinalizeNative()
+		{
+			DestroyNative();
+		}
 		/// <summary>
 		/// Delete, Commit and ResetBo do nothing for this object; persistence is left to the native
 		/// owner.

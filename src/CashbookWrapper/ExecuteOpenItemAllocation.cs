@@ -13,6 +13,45 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.ExecuteOpenItemAllocation* NativeBo;
 
+        public unsafe ExecuteOpenItemAllocationBase()
+        {
+            NativeBo = Module1.ConstructExecuteOpenItemAllocation();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NativeBo));
+            wsSystem.GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(NativeBo));
+            wsSystem.GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native allocation once; later calls find it null.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (NativeBo != null)
+            {
+                Module1.DeleteExecuteOpenItemAllocation(NativeBo);
+                NativeBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DisposeNative();
+        }
+
 		public virtual void Delete()
 		{
 		}

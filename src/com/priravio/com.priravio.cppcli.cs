@@ -31,6 +31,13 @@ namespace com.priravio.accounting.cashtransaction
     }
 }
 
+namespace com.priravio.accounting.dunningletter
+{
+    public enum DunningLetterErrorMessageEnum
+    {
+    }
+}
+
 namespace com.priravio.accounting.invoiceallocation
 {
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
