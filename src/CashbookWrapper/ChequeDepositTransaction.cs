@@ -605,6 +605,37 @@ System.Collections.Generic.List<ChequeDepositEntry> ret;	if(value == null) {
 	}
 return ret;
 }
+
+/// <summary>
+/// A new native list holding a native copy of each entry, in list order; the setter it is handed
+/// to takes it over.
+/// </summary>
+internal static unsafe std.VectorBase* Convert (System.Collections.Generic.List<ChequeDepositEntry> value) {
+	std.VectorBase* ret = global::Module1.NewChequeDeposits();
+	foreach (ChequeDepositEntry entry in value) {
+		priravio.ChequeDepositEntry* copy = global::Module1.ConstructChequeDepositEntry();
+		global::Module1.assign( copy, entry.mBo );
+		global::Module1.PushBackChequeDeposit( ret, &copy );
+		GC.KeepAlive( entry );
+	}
+return ret;
+}
+}
+
+/// <summary>
+/// Turns one native entry of a list into a managed ChequeDepositEntry holding its own copy; a zero
+/// pointer gives null.
+/// </summary>
+internal class ChequeDepositEntryConverter {
+internal static unsafe ChequeDepositEntry ToManaged (int value) {
+	if(value == 0) {
+		return null;
+	}
+	ChequeDepositEntry ret = new ChequeDepositEntry();
+	global::Module1.assign( ret.mBo, (priravio.ChequeDepositEntry*)value );
+	GC.KeepAlive( ret );
+return ret;
+}
 }
 }
 namespace CashbookWrapper {
@@ -616,6 +647,21 @@ public partial class DunningLetterSessionCallbackBase : VCallbackBase, ICallback
 	/// </summary>
 	public unsafe NativeCashbookBaseStructs.FeedbackSession* mCallback;
 	private unsafe BWFeedback* mBWFeedback;
+protected override unsafe void StoreNativeCallback (void* value) {
+	mCallback = (NativeCashbookBaseStructs.FeedbackSession*)value;
+}
+
+/// <summary>
+/// Detaches from the feedback session and frees the feedback; the session belongs to the engine.
+/// </summary>
+private void DestroyCallback () {
+	ReleaseNative();
+}
+
+private void FinalizeCallback () {
+	FinalizeNative();
+}
+
 [return: System.Runtime.InteropServices.MarshalAs( System.Runtime.InteropServices.UnmanagedType.U1 )]
 public virtual unsafe bool  IsFinished () {
 bool __result;
@@ -713,7 +759,6 @@ protected virtual void Dispose ( [System.Runtime.InteropServices.MarshalAs( Syst
 		try {
 			FinalizeCallback();
 		} finally {
-			base.Finalize ();
 		}
 	}
 }
@@ -748,6 +793,21 @@ public partial class DunningLetterReportCallbackBase : VCallbackBase, ICallback,
 	/// </summary>
 	public unsafe NativeCashbookBaseStructs.FeedbackCache* mCallback;
 	private unsafe BWFeedback* mBWFeedback;
+protected override unsafe void StoreNativeCallback (void* value) {
+	mCallback = (NativeCashbookBaseStructs.FeedbackCache*)value;
+}
+
+/// <summary>
+/// Detaches from the feedback cache and frees the feedback; the cache belongs to the engine.
+/// </summary>
+private void DestroyCallback () {
+	ReleaseNative();
+}
+
+private void FinalizeCallback () {
+	FinalizeNative();
+}
+
 [return: System.Runtime.InteropServices.MarshalAs( System.Runtime.InteropServices.UnmanagedType.U1 )]
 public virtual unsafe bool  IsFinished () {
 bool __result;
@@ -818,7 +878,6 @@ protected virtual void Dispose ( [System.Runtime.InteropServices.MarshalAs( Syst
 		try {
 			FinalizeCallback();
 		} finally {
-			base.Finalize ();
 		}
 	}
 }

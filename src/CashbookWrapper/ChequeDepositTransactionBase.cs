@@ -17,6 +17,45 @@ namespace CashbookWrapper
         /// after freeing any default instance.
         /// </summary>
         public unsafe global::priravio.ChequeDepositTransaction* mBo;
+
+        public unsafe ChequeDepositTransactionBase()
+        {
+            mBo = Module1.ConstructChequeDepositTransaction();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native transaction once; later calls find it null.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteChequeDepositTransaction(mBo, 1u);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            DestroyNative();
+        }
         public virtual void Delete()
         {
         }

@@ -23,6 +23,19 @@ namespace CashbookWrapper
         /// </summary>
         unsafe public global::NativeCashbookBaseStructs.CallbackQueue* mCallback;
         private unsafe BWFeedback* mBWFeedback;
+
+        protected override unsafe void StoreNativeCallback(void* value)
+        {
+            mCallback = (global::NativeCashbookBaseStructs.CallbackQueue*)value;
+        }
+
+        /// <summary>
+        /// Detaches from the queue and frees the feedback; the queue belongs to the engine.
+        /// </summary>
+        private void DestroyNative()
+        {
+            ReleaseNative();
+        }
         public virtual unsafe bool IsFinished()
         {
             // Finished status is taken from the queue's initialized flag.

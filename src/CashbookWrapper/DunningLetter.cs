@@ -8,6 +8,11 @@ namespace CashbookWrapper;
 
 public class DunningLetter : DunningLetterBase
 {
+    public unsafe DunningLetter()
+    {
+        NativeBo = Module1.ConstructDunningLetter();
+    }
+
     /// <summary>
     /// Operator-style assignment that copies the other letter's native state into this letter and
     /// returns this one, so assignments can be chained; bo must not be null.

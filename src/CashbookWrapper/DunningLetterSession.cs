@@ -13,6 +13,11 @@ namespace CashbookWrapper
     /// </summary>
     public unsafe class DunningLetterSession : DunningLetterSessionBase
     {
+        public DunningLetterSession()
+        {
+            NativeBo = Module1.ConstructDunningLetterSession();
+        }
+
         /// <summary>
         /// SpecialName marks this as the assignment operator of the wrapper's source language. It
         /// copies the native state of bo into this object's native object, not the wrapper

@@ -13,11 +13,36 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.DunningLetterSessionQuery* NativeBo;
 
+        public unsafe DunningLetterSessionQuery()
+        {
+            NativeBo = Module1.ConstructDunningLetterSessionQuery();
+        }
+
+        /// <summary>
+        /// Frees the native query once; later calls find it null.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (NativeBo != null)
+            {
+                Module1.DisposeSessionQuery(NativeBo, 1u);
+                NativeBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            ReleaseNative();
+        }
+
         public unsafe void SetName(VString s)
         {
             // The VString's native buffer is passed by pointer. The caller keeps ownership of the
             // VString, and this wrapper does not dispose it.
-            Module1.SetQueryName(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)s.mBo);
+            Module1.SetQueryName(this.NativeBo, (NativeCashbookBaseStructs.VString*)s.mBo);
             // Keeps this wrapper reachable until the native call returns, so its finalizer cannot
             // release NativeBo while the call is still using it.
             GC.KeepAlive(this);
@@ -31,13 +56,13 @@ namespace CashbookWrapper
 		
         public unsafe void SetFromDate(VDate arg)
         {
-            Module1.SetQueryFromDate(this.NativeBo, (priravio.NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.SetQueryFromDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
             GC.KeepAlive(this);
         }
 		
         public unsafe void SetToDate(VDate arg)
         {
-            Module1.SetQueryToDate(this.NativeBo, (priravio.NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.SetQueryToDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
             GC.KeepAlive(this);
         }
 		
@@ -76,6 +101,41 @@ namespace CashbookWrapper
         /// DunningProposalPrintOption, so this field is shared by that subclass.
         /// </summary>
         public unsafe priravio.DunningProposalPrintOption* NativeBo;
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NativeBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(NativeBo));
+            GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Destroys and frees the native print option once; later calls find it null.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (NativeBo != null)
+            {
+                priravio.DunningProposalPrintOption.Destroy(NativeBo);
+                Module1.delete(NativeBo, (uint)sizeof(priravio.DunningProposalPrintOption));
+                NativeBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void FinalizeNative()
+        {
+            ReleaseNative();
+        }
 
         public virtual void Delete()
         {
@@ -154,6 +214,11 @@ namespace CashbookWrapper
     /// </summary>
     public class DunningProposalPrintOption : BaseBo
     {
+        public unsafe DunningProposalPrintOption()
+        {
+            NativeBo = Module1.ConstructDunningProposalPrintOption();
+        }
+
         public unsafe void SetPrintAddress(bool value)
         {
             Module1.SetOptionPrintAddress(this.NativeBo, value);
@@ -230,6 +295,21 @@ namespace CashbookWrapper
             // Released only after every element is filled. An exception inside the loop leaves the
             // vector unreleased.
             Module1.ReleaseOpenItemListVector(value);
+            return returnValue;
+        }
+
+        /// <summary>
+        /// A new native list holding the native form (ReadProperties) of each item, in list order;
+        /// the setter it is handed to takes it over.
+        /// </summary>
+        internal static unsafe std.OpenItemListVector* ConvertNewBO(List<DunningLetterOpenItemList> value)
+        {
+            std.OpenItemListVector* returnValue = Module1.NewOpenItemListVector();
+            foreach (DunningLetterOpenItemList item in value)
+            {
+                priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)item.ReadProperties();
+                Module1.PushBackOpenItemList(returnValue, &nativeItem);
+            }
             return returnValue;
         }
     }
@@ -325,6 +405,22 @@ namespace CashbookWrapper
             Module1.ReleaseAttributeVector(value);
             return returnValue;
         }
+
+        /// <summary>
+        /// A new native list holding a copy of each attribute, in list order; the setter it is
+        /// handed to takes it over.
+        /// </summary>
+        internal static unsafe std.AttributeVector* Convert(List<FrameworkWrapper.Attribute> value)
+        {
+            std.AttributeVector* returnValue = Module1.NewAttributeVector();
+            foreach (FrameworkWrapper.Attribute item in value)
+            {
+                priravio.Attribute* nativeItem = Module1.CopyAttribute(item.mBo);
+                Module1.PushBackAttribute(returnValue, &nativeItem);
+                GC.KeepAlive(item);
+            }
+            return returnValue;
+        }
     }
 	
     internal class ReservedWrapperG
@@ -337,14 +433,54 @@ namespace CashbookWrapper
 	
     internal partial class AttributeMarshaler
     {
+        /// <summary>
+        /// A managed attribute holding its own copy of the native one; a zero pointer gives null.
+        /// </summary>
+        internal static unsafe FrameworkWrapper.Attribute ToManaged(int value)
+        {
+            if (value == 0)
+            {
+                return null;
+            }
+            FrameworkWrapper.Attribute result = new FrameworkWrapper.Attribute();
+            Module1.AssignAttribute(result.mBo, (priravio.Attribute*)value);
+            return result;
+        }
     }
 	
     internal partial class DunningLetterMarshaler
     {
+        /// <summary>
+        /// A managed letter holding its own copy of the native one; a zero pointer gives null.
+        /// </summary>
+        internal static unsafe DunningLetter ToManaged(int value)
+        {
+            if (value == 0)
+            {
+                return null;
+            }
+            DunningLetter result = new DunningLetter();
+            Module1.iwl(result.NativeBo, (priravio.DunningLetter*)value);
+            GC.KeepAlive(result);
+            return result;
+        }
     }
 	
     internal partial class DunningLetterErrorMarshaler
     {
+        /// <summary>
+        /// A managed error holding its own copy of the native one; a zero pointer gives null.
+        /// </summary>
+        internal static unsafe DunningLetterErrorList ToManaged(int value)
+        {
+            if (value == 0)
+            {
+                return null;
+            }
+            DunningLetterErrorList result = new DunningLetterErrorList();
+            result.NativeBo = Module1.CopyDunningLetterErrorList((priravio.DunningLetterErrorList*)value);
+            return result;
+        }
     }
 }
 

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 namespace NativeCashbookBaseStructs
 {
     [StructLayout(LayoutKind.Sequential, Size=92), CLSCompliant(false), NativeCppClass]
+    public struct CallbackQueue
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=92), CLSCompliant(false), NativeCppClass]
     public struct FeedbackCache
     {
     }

@@ -23,6 +23,11 @@ internal partial class Module1
         NativeStore.Destroy(self);
     }
 
+    internal static unsafe void DestructChequeDepositTransaction(priravio.ChequeDepositTransaction* self)
+    {
+        NativeStore.Destroy(self);
+    }
+
     internal static unsafe void DestructConversionRate(priravio.ConversionRate* self)
     {
         NativeStore.Destroy(self);

@@ -3,8 +3,10 @@
 // its workers fill with business objects; the callback classes read it through Module1 (closed
 // flag at 48, lock at 52, running flag at 84, feedback at 88, a deque of object pointers at 8).
 // Here a test or the example plays the engine: New makes an empty queue, Push puts a copy of a
-// business object's block at the back, Finish marks the queue closed.
+// business object's block at the back, Finish marks the queue closed, Fail stores a worker's
+// exception that the callback's CheckException rethrows (Module1.TakeQueueException).
 using System;
+using System.Collections.Generic;
 
 internal static unsafe class ResultQueue
 {
@@ -81,4 +83,38 @@ internal static unsafe class ResultQueue
     {
         *((byte*)queue + 48) = 1;
     }
+
+    private static readonly Dictionary<IntPtr, Exception> failures = new Dictionary<IntPtr, Exception>();
+
+    /// <summary>
+    /// Stores the exception a worker of the engine ran into while filling the queue.
+    /// </summary>
+    public static void Fail(void* queue, Exception exception)
+    {
+        lock (failures)
+        {
+            failures[(IntPtr)queue] = exception;
+        }
+    }
+
+    /// <summary>
+    /// The stored exception, taken out of the queue (null if there is none).
+    /// </summary>
+    internal static Exception Take(void* queue)
+    {
+        lock (failures)
+        {
+            Exception exception;
+            if (failures.TryGetValue((IntPtr)queue, out exception))
+            {
+                failures.Remove((IntPtr)queue);
+            }
+            return exception;
+        }
+    }
+}
+
+internal partial class Module1
+{
+    internal static unsafe Exception TakeQueueException(void* queue) => ResultQueue.Take(queue);
 }

@@ -47,4 +47,79 @@ namespace NomledgerWrapper
             mBo = Module1.ConstructNominalLedgerEntry();
         }
     }
+
+    /// <summary>
+    /// A transaction of this library that the nominal ledger posts (commit, delete, batches); the
+    /// ledger calls none of its members here.
+    /// </summary>
+    public interface IAccountingTransaction<TTransaction, TWithBatchTotals>
+    {
+    }
+
+    /// <summary>
+    /// The batch-totals view of a transaction.
+    /// </summary>
+    public interface IBOTotals<TTransaction>
+    {
+    }
+
+    /// <summary>
+    /// A nominal batch that transactions are committed into; they stay unjournalized there until
+    /// the batch is posted.
+    /// </summary>
+    public class Batch
+    {
+    }
+
+    public unsafe class NominalTransactionBase
+    {
+        public priravio.NominalTransactionBase* mBo;
+    }
+
+    /// <summary>
+    /// The nominal transaction base that owns a native object; the transactions take only this kind.
+    /// </summary>
+    public unsafe class NominalTransactionBaseHandle : NominalTransactionBase
+    {
+        public NominalTransactionBaseHandle()
+        {
+            mBo = Module1.ConstructNominalTransactionBase();
+        }
+    }
+
+    public unsafe class FinancialYear
+    {
+        public priravio.FinancialYear* mBo;
+    }
+
+    /// <summary>
+    /// The financial year that owns a native object; the transactions take only this kind.
+    /// </summary>
+    public unsafe class FinancialYearHandle : FinancialYear
+    {
+        public FinancialYearHandle()
+        {
+            mBo = Module1.ConstructFinancialYear();
+        }
+    }
+
+    public unsafe class ForeignCurrencyRate
+    {
+        public priravio.ForeignCurrencyRate* mBo;
+
+        public ForeignCurrencyRate()
+        {
+            mBo = Module1.ConstructForeignCurrencyRate();
+        }
+    }
+
+    public unsafe class Totals
+    {
+        public priravio.Totals* mBo;
+
+        public Totals()
+        {
+            mBo = Module1.ConstructTotals();
+        }
+    }
 }

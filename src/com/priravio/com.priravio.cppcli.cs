@@ -36,6 +36,10 @@ namespace com.priravio.accounting.dunningletter
     public enum DunningLetterErrorMessageEnum
     {
     }
+
+    public enum DunningLetterPrintAdvisorEnum
+    {
+    }
 }
 
 namespace com.priravio.accounting.invoiceallocation
