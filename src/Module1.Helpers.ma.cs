@@ -531,4 +531,18 @@ internal partial class Module1
         }
         return _This;
     }
+
+    /// <summary>
+    /// Always destructs the payment session filter. If bit 0 of flags is set, it also frees the
+    /// block, as the sibling Destroy*Entry functions do.
+    /// </summary>
+    internal unsafe static void* DestroyPaymentSessionFilter(priravio.GeneratePaymentSessionFilter* _This, uint flags)
+    {
+        DestructGeneratePaymentSessionFilter(_This);
+        if ((flags & 1U) != 0U)
+        {
+            delete(_This, (uint)sizeof(priravio.GeneratePaymentSessionFilter));
+        }
+        return _This;
+    }
 }

@@ -13,6 +13,14 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.AdvancePayment* NativeBo;
 
+        /// <summary>
+        /// Creates the native advance payment that this wrapper owns.
+        /// </summary>
+        public AdvancePaymentBase()
+        {
+            NativeBo = Module1.ConstructAdvancePayment();
+        }
+
         #region BWBoInterface members
         public new virtual void Delete() { }
 
@@ -66,6 +74,41 @@ namespace CashbookWrapper
             Dispose(true);
             // After an explicit dispose the finalizer must not release the native object again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void DisposeNativeBo()
+        {
+            FinalizeNativeBo();
+        }
+
+        /// <summary>
+        /// Frees the native advance payment once; a second call finds null and does nothing.
+        /// </summary>
+        private void FinalizeNativeBo()
+        {
+            priravio.AdvancePayment* bo = NativeBo;
+            NativeBo = null;
+            if (bo != null)
+            {
+                Module1.DestroyAdvancePaymentEntry(bo, 1u);
+            }
+        }
+
+        public VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NativeBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(NativeBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

@@ -303,6 +303,88 @@ namespace CashbookWrapper
 				mSplitPayment = value;
 			}
 		}
+		
+		/// <summary>
+		/// Copies identity, stamp and every field of the native entry, which the caller still
+		/// owns; with bWithCopy the state filled in also becomes the snapshot ResetBo returns to.
+		/// </summary>
+		public override unsafe void FillProperties(IntPtr nativeClass, [MarshalAs(UnmanagedType.U1)] bool bWithCopy)
+		{
+			priravio.GeneratePaymentErrorlist* p = (priravio.GeneratePaymentErrorlist*)(void*)nativeClass;
+			FillOidTs(nativeClass);
+			mOidPersonalAccount = NativeValue.TakeString(Module1.ErrorlistGetOidPersonalAccount(p));
+			mPersonalAccountCode = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountCode(p));
+			mPersonalAccountShortAddress = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountShortAddress(p));
+			mPersonalAccountControlAccountCode = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountControlAccountCode(p));
+			mPersonalAccountControlAccountShortName = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountControlAccountShortName(p));
+			mIsOneOffAccount = Module1.ErrorlistGetIsOneOffAccount(p);
+			mPersonalAccountName = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountName(p));
+			mPersonalAccountAddress = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountAddress(p));
+			mPersonalAccountPostcode = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountPostcode(p));
+			mPersonalAccountTown = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountTown(p));
+			mPersonalAccountCountryCode = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountCountryCode(p));
+			mCurrencyCode = NativeValue.TakeString(Module1.ErrorlistGetCurrencyCode(p));
+			mPersonalAccountAssociationName = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountAssociationName(p));
+			mPersonalAccountAssociationCode = NativeValue.TakeString(Module1.ErrorlistGetPersonalAccountAssociationCode(p));
+			mMessage = Module1.ErrorlistGetMessage(p);
+			mReferenceNumber = NativeValue.TakeString(Module1.ErrorlistGetReferenceNumber(p));
+			mSequenceNumber = NativeValue.TakeString(Module1.ErrorlistGetSequenceNumber(p));
+			mSplitPayment = Module1.ErrorlistGetSplitPayment(p);
+			if (bWithCopy)
+			{
+				MakeBoCopy();
+			}
+			System.GC.KeepAlive(this);
+		}
+		
+		/// <summary>
+		/// Builds a new native entry from this object; the caller owns it and frees it with
+		/// DestroyErrorlistEntry.
+		/// </summary>
+		public override unsafe IntPtr ReadProperties()
+		{
+			priravio.GeneratePaymentErrorlist* p = Module1.ConstructErrorlist();
+			using (VString value = new VString(ObjectID)) Module1.ErrorlistSetObjectID(p, value.mBo);
+			Module1.ErrorlistSetVersion(p, Version);
+			using (VDate value = new VDate(TimeStamp)) Module1.ErrorlistSetTimeStamp(p, value.mVDate);
+			using (VString value = new VString(LastUserID)) Module1.ErrorlistSetLastUserID(p, value.mBo);
+			using (VString value = new VString(mOidPersonalAccount)) Module1.ErrorlistSetOidPersonalAccount(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountCode)) Module1.ErrorlistSetPersonalAccountCode(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountShortAddress)) Module1.ErrorlistSetPersonalAccountShortAddress(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountControlAccountCode)) Module1.ErrorlistSetPersonalAccountControlAccountCode(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountControlAccountShortName)) Module1.ErrorlistSetPersonalAccountControlAccountShortName(p, value.mBo);
+			Module1.ErrorlistSetIsOneOffAccount(p, mIsOneOffAccount);
+			using (VString value = new VString(mPersonalAccountName)) Module1.ErrorlistSetPersonalAccountName(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountAddress)) Module1.ErrorlistSetPersonalAccountAddress(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountPostcode)) Module1.ErrorlistSetPersonalAccountPostcode(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountTown)) Module1.ErrorlistSetPersonalAccountTown(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountCountryCode)) Module1.ErrorlistSetPersonalAccountCountryCode(p, value.mBo);
+			using (VString value = new VString(mCurrencyCode)) Module1.ErrorlistSetCurrencyCode(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountAssociationName)) Module1.ErrorlistSetPersonalAccountAssociationName(p, value.mBo);
+			using (VString value = new VString(mPersonalAccountAssociationCode)) Module1.ErrorlistSetPersonalAccountAssociationCode(p, value.mBo);
+			Module1.ErrorlistSetMessage(p, mMessage);
+			using (VString value = new VString(mReferenceNumber)) Module1.ErrorlistSetReferenceNumber(p, value.mBo);
+			using (VString value = new VString(mSequenceNumber)) Module1.ErrorlistSetSequenceNumber(p, value.mBo);
+			Module1.ErrorlistSetSplitPayment(p, mSplitPayment);
+			System.GC.KeepAlive(this);
+			return (IntPtr)p;
+		}
+		
+		/// <summary>
+		/// Takes the identity and stamp (ObjectID, Version, TimeStamp, LastUserID) from the native
+		/// entry and hands the entry back.
+		/// </summary>
+		public override unsafe IntPtr FillOidTs(IntPtr nativeClass)
+		{
+			priravio.GeneratePaymentErrorlist* p = (priravio.GeneratePaymentErrorlist*)(void*)nativeClass;
+			ObjectID = NativeValue.TakeString(Module1.ErrorlistGetObjectID(p));
+			Version = Module1.ErrorlistGetVersion(p);
+			TimeStamp = NativeValue.TakeDate(Module1.ErrorlistGetTimeStamp(p));
+			LastUserID = NativeValue.TakeString(Module1.ErrorlistGetLastUserID(p));
+			System.GC.KeepAlive(this);
+			return nativeClass;
+		}
+		
 		private string mOidPersonalAccount;
 		private string mPersonalAccountCode;
 		private string mPersonalAccountShortAddress;

@@ -10,6 +10,13 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.NewPayment* NewPaymentBo;
         
+        /// <summary>
+        /// Creates the native new-payment object that this wrapper owns.
+        /// </summary>
+        public NewPaymentBase() {
+            NewPaymentBo = Module1.ConstructNewPayment();
+        }
+        
         #region IDisposable Support
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
@@ -61,6 +68,36 @@ namespace CashbookWrapper
                 string lastUserID = GetLastChangedUserID().ToString();
                 return lastUserID;
             }
+        }
+        
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void llu() {
+            llv();
+        }
+        
+        /// <summary>
+        /// Frees the native new-payment object once; a second call finds null and does nothing.
+        /// </summary>
+        private void llv() {
+            priravio.NewPayment* bo = NewPaymentBo;
+            NewPaymentBo = null;
+            if (bo != null) {
+                Module1.DestroyNewPaymentEntry(bo, 1u);
+            }
+        }
+        
+        public VDate GetLastChangedDate() {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NewPaymentBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+        
+        public VString GetLastChangedUserID() {
+            VString user = new VString(Module1.GetLastChangedUserID(NewPaymentBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

@@ -10,6 +10,13 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.PaymentOptions* OptionsBo;
         
+        /// <summary>
+        /// Creates the native payment options that this wrapper owns.
+        /// </summary>
+        public PaymentOptionsBase() {
+            OptionsBo = Module1.ConstructPaymentOptions();
+        }
+        
         #region IDisposable Support
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
@@ -61,6 +68,36 @@ namespace CashbookWrapper
                 string lastUserID = GetLastChangedUserID().ToString();
                 return lastUserID;
             }
+        }
+        
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void lly() {
+            llz();
+        }
+        
+        /// <summary>
+        /// Frees the native payment options once; a second call finds null and does nothing.
+        /// </summary>
+        private void llz() {
+            priravio.PaymentOptions* bo = OptionsBo;
+            OptionsBo = null;
+            if (bo != null) {
+                Module1.DestroyPaymentOptionsEntry(bo, 1u);
+            }
+        }
+        
+        public VDate GetLastChangedDate() {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(OptionsBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+        
+        public VString GetLastChangedUserID() {
+            VString user = new VString(Module1.GetLastChangedUserID(OptionsBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

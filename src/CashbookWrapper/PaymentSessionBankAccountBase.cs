@@ -10,6 +10,13 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.PaymentSessionBankAccount* BankAccountBo;
         
+        /// <summary>
+        /// Creates the native bank-account entry that this wrapper owns.
+        /// </summary>
+        public PaymentSessionBankAccountBase() {
+            BankAccountBo = Module1.ConstructPaymentSessionBankAccount();
+        }
+        
         #region IDisposable Support
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
@@ -60,6 +67,36 @@ namespace CashbookWrapper
                 string lastUserID = GetLastChangedUserID().ToString();
                 return lastUserID;
             }
+        }
+        
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void llw() {
+            llx();
+        }
+        
+        /// <summary>
+        /// Frees the native bank-account entry once; a second call finds null and does nothing.
+        /// </summary>
+        private void llx() {
+            priravio.PaymentSessionBankAccount* bo = BankAccountBo;
+            BankAccountBo = null;
+            if (bo != null) {
+                Module1.DestroyBankAccountSessionEntry(bo, 1u);
+            }
+        }
+        
+        public VDate GetLastChangedDate() {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(BankAccountBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+        
+        public VString GetLastChangedUserID() {
+            VString user = new VString(Module1.GetLastChangedUserID(BankAccountBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

@@ -11,6 +11,13 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.GeneratePaymentSessionFilter* FilterBo;
         
+        /// <summary>
+        /// Creates the native filter that this wrapper owns.
+        /// </summary>
+        public PaymentSessionFilterBase() {
+            FilterBo = Module1.ConstructGeneratePaymentSessionFilter();
+        }
+        
         #region IDisposable Support
         
         /// <summary>
@@ -70,6 +77,36 @@ namespace CashbookWrapper
                 string lastUserID = GetLastChangedUserID().ToString();
                 return lastUserID;
             }
+        }
+        
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void llq() {
+            llr();
+        }
+        
+        /// <summary>
+        /// Frees the native filter once; a second call finds null and does nothing.
+        /// </summary>
+        private void llr() {
+            priravio.GeneratePaymentSessionFilter* bo = FilterBo;
+            FilterBo = null;
+            if (bo != null) {
+                Module1.DestroyPaymentSessionFilter(bo, 1u);
+            }
+        }
+        
+        public VDate GetLastChangedDate() {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(FilterBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+        
+        public VString GetLastChangedUserID() {
+            VString user = new VString(Module1.GetLastChangedUserID(FilterBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

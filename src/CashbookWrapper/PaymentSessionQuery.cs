@@ -10,6 +10,14 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.PaymentSessionQuery* QueryBo;
         
+        /// <summary>
+        /// Creates the native query, with no criterion yet, that this wrapper owns.
+        /// </summary>
+        public PaymentSessionQuery()
+        {
+            QueryBo = Module1.ConstructPaymentSessionQuery();
+        }
+        
         public void SetName(VString s)
         {
             // Passes the native VString pointer without making a copy, so the caller's VString
@@ -90,6 +98,24 @@ namespace CashbookWrapper
         public void Dispose() {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void lls() {
+            llt();
+        }
+        
+        /// <summary>
+        /// Frees the native query once; a second call finds null and does nothing.
+        /// </summary>
+        private void llt() {
+            priravio.PaymentSessionQuery* bo = QueryBo;
+            QueryBo = null;
+            if (bo != null) {
+                Module1.DestroyPaymentQuery(bo, 1u);
+            }
         }
         #endregion
     }

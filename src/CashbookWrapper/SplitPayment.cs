@@ -4,7 +4,7 @@ using BasicCostingWrapper;
 using FrameworkWrapper;
 using NomledgerWrapper;
 using PersonalAccWrapper;
-using VWE.Framework.Base.Classes;
+using DRADAZO.Framework.Base.Classes;
 
 namespace CashbookWrapper
 {

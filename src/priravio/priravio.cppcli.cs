@@ -9,7 +9,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=592), CLSCompliant(false), NativeCppClass]
     public struct AdvancePayment
     {
     }
@@ -344,7 +344,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=168), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentErrorlist
     {
     }
@@ -374,7 +374,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct NewPayment
     {
     }
@@ -419,7 +419,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=124), CLSCompliant(false), NativeCppClass]
     public struct PaymentOptions
     {
     }
@@ -439,12 +439,12 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=420), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionBankAccount
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionQuery
     {
     }
@@ -474,7 +474,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=132), CLSCompliant(false), NativeCppClass]
     public struct RefusalReason
     {
     }
@@ -494,7 +494,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=628), CLSCompliant(false), NativeCppClass]
     public struct SplitPayment
     {
     }

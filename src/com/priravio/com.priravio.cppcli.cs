@@ -41,6 +41,34 @@ namespace com.priravio.accounting.invoiceallocation
 
 namespace com.priravio.accounting.payment
 {
+    // The engine's own payment enumerations; the wrapper's enums of the same names cast to them
+    // member for member.
+    public enum BankAccountModeOfPaymentEnum
+    {
+        BAMPE_ALL,
+        BAMPE_BACS,
+        BAMPE_CHEQUE,
+        BAMPE_BANKCOLLECTION,
+        BAMPE_DIRECTDEBIT,
+        BAMPE_BACS_BILLOFEXCHANGE,
+        BAMPE_CHEQUE_BILLOFEXCHANGE,
+        BAMPE_BILLOFEXCHANGE,
+        BAMPE_BILLOFEXCHANGE_ACCEPTED
+    }
+
+    public enum RoundPaymentAmountEnum
+    {
+        RPAE_NOROUNDING,
+        RPAE_010,
+        RPAE_100
+    }
+
+    public enum SplitPaymentTypeEnum
+    {
+        SPTE_ADVICE,
+        SPTE_NEW_PAYMENT
+    }
+
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionBankAccountStruct
     {
