@@ -1,4 +1,6 @@
 using System;
+using BaseWrapper;
+using CashbookWrapper;
 
 namespace Example
 {
@@ -8,7 +10,60 @@ namespace Example
         private static int Main()
         {
             Console.WriteLine("CashbookWrapper example, {0}-bit process", IntPtr.Size * 8);
+            PaymentRun();
             return 0;
+        }
+
+        // Payment-run building blocks: options, an advance payment, a split payment with its
+        // snapshot, the payment-run filter and an error list entry.
+        private static void PaymentRun()
+        {
+            using (PaymentOptions options = new PaymentOptions())
+            using (NomledgerWrapper.RefusalReasonBo reason = new NomledgerWrapper.RefusalReasonBo("RR-01"))
+            {
+                options.SetAsPerOpenItem(true);
+                options.SetLine1(reason);
+                Console.WriteLine("Payment options: as per open item {0}, line 1 {1}, line 2 {2}", options.GetAsPerOpenItem(), options.HasLine1(), options.HasLine2n());
+            }
+
+            using (AdvancePayment advance = new AdvancePayment())
+            using (VFixed amount = new VFixed(1150.00m))
+            using (VFixed rate = new VFixed(1.15m))
+            using (VString account = new VString("K10001"))
+            {
+                advance.SetAmount(amount);
+                advance.SetRate(rate);
+                advance.SetIsInversRate(true);
+                advance.SetCurrencyDecimalPlaces(2);
+                advance.SetPersonalAccountCode(account);
+                Console.WriteLine("Advance payment: inverse rate {0}, personal account {1}, nominal account {2}, decimals {3}", advance.IsInversRate(), advance.HasPersonalAccount(), advance.HasNominalAccount(), advance.GetCurrencyDecimalPlaces());
+            }
+
+            SplitPayment split = new SplitPayment();
+            split.PersonalAccountCode = "K10001";
+            split.Amount = 250.40m;
+            split.MakeBoCopy();
+            split.Amount = 99m;
+            Console.Write("Split payment: amount {0} after a change, ", split.Amount);
+            split.ResetBo();
+            Console.WriteLine("{0} after ResetBo", split.Amount);
+
+            using (GeneratePaymentSessionFilter filter = new GeneratePaymentSessionFilter())
+            using (VDate executeDate = new VDate(new DateTime(2024, 5, 31)))
+            {
+                filter.SetExecuteDate(executeDate);
+                filter.SetInvoicesDue(true);
+                filter.SetEntryLimit(500);
+                filter.SetRoundPaymentAmount(RoundPaymentAmountEnum.RPAE_100);
+                filter.SetCurrency(new FrameworkWrapper.VCurrency { ObjectID = "EUR" });
+                Console.WriteLine("Payment-run filter: invoices due {0}, entry limit {1}, rounding {2}, currency {3}", filter.GetInvoicesDue(), filter.GetEntryLimit(), filter.GetRoundPaymentAmount(), filter.HasCurrency());
+            }
+
+            GeneratePaymentErrorlist error = new GeneratePaymentErrorlist();
+            error.PersonalAccountCode = "K20002";
+            error.Message = GeneratePaymentErrormessageEnum.GPET_BANKACCOUNTNUMBER_MISSING;
+            GeneratePaymentErrorlist copy = new GeneratePaymentErrorlist(error);
+            Console.WriteLine("Error list entry: {0} {1}", copy.PersonalAccountCode, copy.Message);
         }
     }
 }
