@@ -68,6 +68,7 @@ namespace CashbookWrapper
 
         public BankStatementEntryBase()
         {
+            unsafe { NativeEntryBo = Module1.ConstructEngineObject<priravio.BankStatementEntry>(); }
         }
 
         /// <summary>
@@ -93,6 +94,53 @@ namespace CashbookWrapper
             Dispose(true);
             // Suppress finalization.
             GC.SuppressFinalize(this);
+        }
+        public unsafe BaseWrapper.VDate GetLastChangedDate()
+        {
+            BaseWrapper.VDate returnValue = new BaseWrapper.VDateTime(Module1.GetLastChangedDate(this.NativeEntryBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        public unsafe BaseWrapper.VString GetLastChangedUserID()
+        {
+            BaseWrapper.VString returnValue = new BaseWrapper.VString(Module1.GetLastChangedUserID(this.NativeEntryBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        /// <summary>
+        /// Fills this object from a native object: with bWithCopy a copy of it, else the object
+        /// itself, which this object then owns and frees.
+        /// </summary>
+        public unsafe void FillProperties(System.IntPtr nativeClass, bool bWithCopy)
+        {
+            if (bWithCopy) {
+              priravio.BankStatementEntry.op_Assign_(this.NativeEntryBo, (priravio.BankStatementEntry*)nativeClass);
+            } else {
+              this.ReleaseOnDispose();
+              this.NativeEntryBo = (priravio.BankStatementEntry*)nativeClass;
+            }
+            System.GC.KeepAlive(this);
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void ReleaseOnDispose()
+        {
+            if (this.NativeEntryBo != null) {
+              Module1.DisposeStatementEntry(this.NativeEntryBo, 1u);
+              this.NativeEntryBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void ReleaseOnFinalize()
+        {
+            this.ReleaseOnDispose();
+        }
+        ~BankStatementEntryBase()
+        {
+            this.Dispose(false);
         }
     }
 

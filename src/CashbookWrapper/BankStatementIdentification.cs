@@ -1,4 +1,5 @@
 using System;
+using BaseWrapper;
 using System.Collections.Generic;
 using System.Text;
 
@@ -18,6 +19,7 @@ namespace CashbookWrapper
         #region Constructors
         public BankStatementIdentificationBase()
         {
+            unsafe { this.mBo = Module1.ConstructEngineObject<priravio.BankStatementIdentification>(); }
         }
         #endregion
         #region Properties
@@ -71,6 +73,39 @@ namespace CashbookWrapper
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+        public unsafe BaseWrapper.VDate GetLastChangedDate()
+        {
+            BaseWrapper.VDate returnValue = new BaseWrapper.VDateTime(Module1.GetLastChangedDate(this.mBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        public unsafe BaseWrapper.VString GetLastChangedUserID()
+        {
+            BaseWrapper.VString returnValue = new BaseWrapper.VString(Module1.GetLastChangedUserID(this.mBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.mBo != null) {
+              Module1.DisposeStatementIdentification(this.mBo, 1u);
+              this.mBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void Finalize_()
+        {
+            this.Release();
+        }
+        ~BankStatementIdentificationBase()
+        {
+            this.Dispose(false);
         }
         #endregion
     }

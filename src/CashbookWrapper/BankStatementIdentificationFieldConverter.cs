@@ -39,5 +39,26 @@ namespace CashbookWrapper
                 return null;
             }
         }
+        /// <summary>
+        /// Creates a native vector of copies of the items, in list order, that the caller owns and
+        /// must destroy; a null list returns null, not an empty vector.
+        /// </summary>
+        unsafe internal static std.BankStatementIdentificationFieldVector* Convert(List<BankStatementIdentificationField> values)
+        {
+            if(values != null)
+            {
+                var res = Module1.NewPointerVector<std.BankStatementIdentificationFieldVector>();
+                foreach (BankStatementIdentificationField value in values)
+                {
+                    priravio.BankStatementIdentificationField* item = Module1.CopyEngineObject(value.mBo);
+                    Module1.AddIdentificationField(res, &item);
+                }
+                return res;
+            }
+            else
+            {
+                return null;
+            }
+        }
     }
 }

@@ -111,6 +111,31 @@ namespace CashbookWrapper
             // Suppress finalization.
             GC.SuppressFinalize(this);
         }
+        public unsafe BankStatementIdentificationFilter()
+        {
+            this.NativeFilterBo = Module1.ConstructEngineObject<priravio.BankStatementIdentificationFilter>();
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void ReleaseOnDispose()
+        {
+            if (this.NativeFilterBo != null) {
+              Module1.DisposeIdentificationFilter(this.NativeFilterBo, 1u);
+              this.NativeFilterBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void ReleaseOnFinalize()
+        {
+            this.ReleaseOnDispose();
+        }
+        ~BankStatementIdentificationFilter()
+        {
+            this.Dispose(false);
+        }
         #endregion
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using BaseWrapper;
 
 namespace CashbookWrapper
 {
@@ -16,6 +17,7 @@ namespace CashbookWrapper
         #region Constructors
         public BankStatementImportPostingSessionBase()
         {
+            unsafe { this.mBo = Module1.ConstructEngineObject<priravio.BankStatementImportPostingSession>(); }
         }
         #endregion
         #region Properties
@@ -70,6 +72,53 @@ namespace CashbookWrapper
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+        public unsafe BaseWrapper.VDate GetLastChangedDate()
+        {
+            BaseWrapper.VDate returnValue = new BaseWrapper.VDateTime(Module1.GetLastChangedDate(this.mBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        public unsafe BaseWrapper.VString GetLastChangedUserID()
+        {
+            BaseWrapper.VString returnValue = new BaseWrapper.VString(Module1.GetLastChangedUserID(this.mBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        /// <summary>
+        /// Fills this object from a native object: with bWithCopy a copy of it, else the object
+        /// itself, which this object then owns and frees.
+        /// </summary>
+        public unsafe void FillProperties(System.IntPtr nativeClass, bool bWithCopy)
+        {
+            if (bWithCopy) {
+              priravio.BankStatementImportPostingSession.op_Assign_(this.mBo, (priravio.BankStatementImportPostingSession*)nativeClass);
+            } else {
+              this.Release();
+              this.mBo = (priravio.BankStatementImportPostingSession*)nativeClass;
+            }
+            System.GC.KeepAlive(this);
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.mBo != null) {
+              Module1.DisposeImportPostingSession(this.mBo, 1u);
+              this.mBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void Finalize_()
+        {
+            this.Release();
+        }
+        ~BankStatementImportPostingSessionBase()
+        {
+            this.Dispose(false);
         }
         #endregion
     }

@@ -36,5 +36,26 @@ namespace CashbookWrapper
                 return null;
             }
         }
+        /// <summary>
+        /// Creates a native vector of copies of the items, in list order, that the caller owns and
+        /// must destroy; a null list returns null, not an empty vector.
+        /// </summary>
+        unsafe internal static std.BankStatementImportPostingVector* Convert(List<BankStatementImportPostingSession> values)
+        {
+            if(values != null)
+            {
+                var res = Module1.NewPointerVector<std.BankStatementImportPostingVector>();
+                foreach (BankStatementImportPostingSession value in values)
+                {
+                    priravio.BankStatementImportPostingSession* item = Module1.CopyEngineObject(value.mBo);
+                    Module1.AddImportPostingSession(res, &item);
+                }
+                return res;
+            }
+            else
+            {
+                return null;
+            }
+        }
     }
 }

@@ -73,6 +73,31 @@ namespace CashbookWrapper
             // Suppresses finalization so the native object is not released twice.
             System.GC.SuppressFinalize(this);
         }
+        public unsafe BankStatementImportSessionQuery()
+        {
+            this.mBo = Module1.ConstructEngineObject<priravio.BankStatementImportSessionQuery>();
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.mBo != null) {
+              Module1.DisposeImportSessionQuery(this.mBo, 1u);
+              this.mBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void Finalize_()
+        {
+            this.Release();
+        }
+        ~BankStatementImportSessionQuery()
+        {
+            this.Dispose(false);
+        }
         #endregion
     }
 }

@@ -35,5 +35,26 @@ namespace CashbookWrapper
                 return null;
             }
         }
+        /// <summary>
+        /// Creates a native vector of copies of the items, in list order, that the caller owns and
+        /// must destroy; a null list returns null, not an empty vector.
+        /// </summary>
+        unsafe internal static std.BankStatementOIIdentificationFieldVector* Convert(List<BankStatementOIIdentificationField> values)
+        {
+            if(values != null)
+            {
+                var res = Module1.NewPointerVector<std.BankStatementOIIdentificationFieldVector>();
+                foreach (BankStatementOIIdentificationField value in values)
+                {
+                    priravio.BankStatementOIIdentificationField* item = Module1.CopyEngineObject(value.mBo);
+                    Module1.AddOiIdentificationField(res, &item);
+                }
+                return res;
+            }
+            else
+            {
+                return null;
+            }
+        }
     }
 }

@@ -38,5 +38,26 @@ namespace CashbookWrapper
                 return null;
             }
         }
+        /// <summary>
+        /// Creates a native vector of copies of the items, in list order, that the caller owns and
+        /// must destroy; a null list returns null, not an empty vector.
+        /// </summary>
+        unsafe internal static std.InvoiceAllocationVector* Convert(List<PersonalAccWrapper.InvoiceAllocationOpenItem> values)
+        {
+            if(values != null)
+            {
+                var res = Module1.NewPointerVector<std.InvoiceAllocationVector>();
+                foreach (PersonalAccWrapper.InvoiceAllocationOpenItem value in values)
+                {
+                    priravio.InvoiceAllocationOpenItem* item = Module1.CopyEngineObject(value.mBo);
+                    Module1.AddOpenItem(res, &item);
+                }
+                return res;
+            }
+            else
+            {
+                return null;
+            }
+        }
     }
 }

@@ -75,6 +75,7 @@ namespace CashbookWrapper
 
         public PersonalAccountAllocationBase()
         {
+            unsafe { NativeAllocationBo = Module1.ConstructEngineObject<priravio.PersonalAccountAllocation>(); }
         }
 
         /// <summary>
@@ -101,6 +102,39 @@ namespace CashbookWrapper
             Dispose(true);
             // Suppress finalization.
             GC.SuppressFinalize(this);
+        }
+        public unsafe BaseWrapper.VDate GetLastChangedDate()
+        {
+            BaseWrapper.VDate returnValue = new BaseWrapper.VDateTime(Module1.GetLastChangedDate(this.NativeAllocationBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        public unsafe BaseWrapper.VString GetLastChangedUserID()
+        {
+            BaseWrapper.VString returnValue = new BaseWrapper.VString(Module1.GetLastChangedUserID(this.NativeAllocationBo));
+            System.GC.KeepAlive(this);
+            return returnValue;
+        }
+        /// <summary>
+        /// Frees the native object; a second call does nothing.
+        /// </summary>
+        private unsafe void ReleaseOnDispose()
+        {
+            if (this.NativeAllocationBo != null) {
+              Module1.DisposePersonalAccountAllocation(this.NativeAllocationBo, 1u);
+              this.NativeAllocationBo = null;
+            }
+        }
+        /// <summary>
+        /// The native object holds no managed references, so the finalizer frees it as well.
+        /// </summary>
+        private void ReleaseOnFinalize()
+        {
+            this.ReleaseOnDispose();
+        }
+        ~PersonalAccountAllocationBase()
+        {
+            this.Dispose(false);
         }
     }
 

@@ -40,5 +40,26 @@ namespace CashbookWrapper
                 return null;
             }
         }
+        /// <summary>
+        /// Creates a native vector of copies of the items, in list order, that the caller owns and
+        /// must destroy; a null list returns null, not an empty vector.
+        /// </summary>
+        unsafe internal static std.TransferFieldDataVector* ConvertNewBO(List<PersonalAccWrapper.TransferFieldData> values)
+        {
+            if(values != null)
+            {
+                var res = Module1.NewPointerVector<std.TransferFieldDataVector>();
+                foreach (PersonalAccWrapper.TransferFieldData value in values)
+                {
+                    priravio.TransferFieldData* item = Module1.CopyEngineObject(value.mBo);
+                    Module1.AddTransferField(res, &item);
+                }
+                return res;
+            }
+            else
+            {
+                return null;
+            }
+        }
     }
 }

@@ -95,27 +95,27 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=396), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementEntry
+    public partial struct BankStatementEntry
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=212), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentification
+    public partial struct BankStatementIdentification
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationField
+    public partial struct BankStatementIdentificationField
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationFilter
+    public partial struct BankStatementIdentificationFilter
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportPostingSession
+    public partial struct BankStatementImportPostingSession
     {
     }
 
@@ -125,7 +125,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=16), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSessionQuery
+    public partial struct BankStatementImportSessionQuery
     {
     }
 
@@ -140,7 +140,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=156), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementOIIdentificationField
+    public partial struct BankStatementOIIdentificationField
     {
     }
 
@@ -450,7 +450,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=148), CLSCompliant(false), NativeCppClass]
-    public struct PersonalAccountAllocation
+    public partial struct PersonalAccountAllocation
     {
     }
 

@@ -21,6 +21,34 @@ namespace com.priravio.accounting.bankstatementposting
     public struct BankStatementOiIdentificationFieldStruct
     {
     }
+
+    public enum ConcatenateReasonsOfPaymentEnum
+    {
+    }
+
+    public enum OpenItemFieldComparisonEnum
+    {
+    }
+
+    public enum OpenItemFieldEnum
+    {
+    }
+
+    public enum PaymentTypeFilterEnum
+    {
+    }
+
+    public enum ReadUntilCharacterTypeEnum
+    {
+    }
+
+    public enum SearchJoinTypeEnum
+    {
+    }
+
+    public enum SearchOperationTypeEnum
+    {
+    }
 }
 
 namespace com.priravio.accounting.cashtransaction

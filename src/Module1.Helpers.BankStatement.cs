@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// A new empty pointer vector: first, last and end (offsets 0, 4 and 8) null, no buffer.
+    /// </summary>
+    internal unsafe static T* NewPointerVector<T>() where T : unmanaged
+    {
+        int* storage = (int*)@new(12u);
+        storage[0] = 0;
+        storage[1] = 0;
+        storage[2] = 0;
+        return (T*)storage;
+    }
+
+    /// <summary>
+    /// A new file content vector holding copies of the contents of source; empty when source is
+    /// null.
+    /// </summary>
+    internal unsafe static std.FileContentVector* dta(std.FileContentVector* source)
+    {
+        std.FileContentVector* result = NewPointerVector<std.FileContentVector>();
+        for (uint i = 0u; source != null && i < FileContentCount(source); i++)
+        {
+            dtb(result, (priravio.FileContent*)(*FileContentAt(source, i)));
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Appends a copy of content at the end of the vector, which owns it from then on
+    /// (DestroyFileContentVector frees it).
+    /// </summary>
+    internal unsafe static void dtb(std.FileContentVector* vector, priravio.FileContent* content)
+    {
+        NativeCashbookBaseStructs.FileContent* copy = CopyFileContent(content);
+        AddFileContent(vector, &copy);
+    }
+
+    /// <summary>
+    /// A new vector of two-byte strings (24 bytes each) holding the list's strings in order; null
+    /// for a null list. The buffer has exactly the room of the strings.
+    /// </summary>
+    internal unsafe static std.StringVector* ConvertStringList(List<string> values)
+    {
+        if (values == null)
+        {
+            return null;
+        }
+        std.StringVector* vector = NewPointerVector<std.StringVector>();
+        if (values.Count > 0)
+        {
+            std.ElementNode24* first = AllocateElements(null, (uint)values.Count);
+            for (int i = 0; i < values.Count; i++)
+            {
+                std.ElementNode24* element = (std.ElementNode24*)((byte*)first + i * 24);
+                cfj(element);
+                fixed (char* chars = values[i] ?? string.Empty)
+                {
+                    AssignBufferChars(element, chars);
+                }
+            }
+            *(int*)vector = (int)first;
+            *(int*)((byte*)vector + 4) = (int)first + values.Count * 24;
+            *(int*)((byte*)vector + 8) = (int)first + values.Count * 24;
+        }
+        return vector;
+    }
+}

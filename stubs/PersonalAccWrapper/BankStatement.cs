@@ -1,0 +1,46 @@
+// Stand-in for the personal account wrapper assembly, a sibling of this library: the classes that
+// the bank statement wrappers take or hand back. Each holds its engine object (mBo), made by the
+// engine stand-in; only the members the wrappers call are here.
+using System;
+
+namespace PersonalAccWrapper
+{
+    /// <summary>
+    /// A transfer field of a bank statement entry (a field of the bank's record).
+    /// </summary>
+    public unsafe class TransferFieldData
+    {
+        public priravio.TransferFieldData* mBo = Module1.ConstructEngineObject<priravio.TransferFieldData>();
+
+        /// <summary>
+        /// With bWithCopy the engine object is copied, else this object takes it over.
+        /// </summary>
+        public void FillProperties(IntPtr nativeClass, bool bWithCopy)
+        {
+            Module1.FillEngineObject(ref mBo, (priravio.TransferFieldData*)nativeClass, bWithCopy);
+        }
+    }
+
+    /// <summary>
+    /// An open item that an allocation settles.
+    /// </summary>
+    public unsafe class InvoiceAllocationOpenItem
+    {
+        public priravio.InvoiceAllocationOpenItem* mBo = Module1.ConstructEngineObject<priravio.InvoiceAllocationOpenItem>();
+
+        public void FillProperties(IntPtr nativeClass, bool bWithCopy)
+        {
+            Module1.FillEngineObject(ref mBo, (priravio.InvoiceAllocationOpenItem*)nativeClass, bWithCopy);
+        }
+    }
+
+    public unsafe class PersonalAccountAssociationShort
+    {
+        public priravio.PersonalAccountAssociationShort* mBo = Module1.ConstructEngineObject<priravio.PersonalAccountAssociationShort>();
+    }
+
+    public unsafe class PersonalAccountOneOff
+    {
+        public priravio.PersonalAccountOneOff* mBo = Module1.ConstructEngineObject<priravio.PersonalAccountOneOff>();
+    }
+}
