@@ -22,6 +22,8 @@ namespace com.priravio.accounting.bankstatementposting
     {
     }
 
+    // The engine's enumerations: the wrappers cast the enums of CInternalEnums.cs to them by
+    // numeric value and back, and name no member.
     public enum ConcatenateReasonsOfPaymentEnum
     {
     }
