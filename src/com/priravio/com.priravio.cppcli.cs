@@ -21,6 +21,36 @@ namespace com.priravio.accounting.bankstatementposting
     public struct BankStatementOiIdentificationFieldStruct
     {
     }
+
+    // The engine's enumerations: the wrappers cast the enums of CInternalEnums.cs to them by
+    // numeric value and back, and name no member.
+    public enum ConcatenateReasonsOfPaymentEnum
+    {
+    }
+
+    public enum OpenItemFieldComparisonEnum
+    {
+    }
+
+    public enum OpenItemFieldEnum
+    {
+    }
+
+    public enum PaymentTypeFilterEnum
+    {
+    }
+
+    public enum ReadUntilCharacterTypeEnum
+    {
+    }
+
+    public enum SearchJoinTypeEnum
+    {
+    }
+
+    public enum SearchOperationTypeEnum
+    {
+    }
 }
 
 namespace com.priravio.accounting.cashtransaction
