@@ -828,7 +828,7 @@ namespace CashbookWrapper
 			unsafe
 			{
 				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)(nint)value;
-				FillProperties(value2, pGetAddress: true);
+				FillProperties(value2, bWithCopy: true);
 			}
 		}
 
@@ -840,7 +840,7 @@ namespace CashbookWrapper
 				// deleted here, so this constructor owns that copy and must free it.
 				void* intPtr = (void*)value.ReadProperties();
 				nint value2 = (nint)intPtr;
-				FillProperties(value2, pGetAddress: true);
+				FillProperties(value2, bWithCopy: true);
 				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)(void*)(nint)intPtr;
 				if (ptr != null)
 				{
@@ -876,6 +876,86 @@ namespace CashbookWrapper
 			// recomputes IsOK, which is false at this point because both amounts read as zero.
 			AdjustmentPreset = null;
 			AdviceOpenItem = null;
+		}
+
+		/// <summary>
+		/// Loads this line from a native remittance, copying every value (the caller keeps and
+		/// frees nativeClass). With bWithCopy the loaded state is also kept as the snapshot that
+		/// ResetBo returns to.
+		/// </summary>
+		public override void FillProperties(IntPtr nativeClass, bool bWithCopy)
+		{
+			unsafe
+			{
+				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)(void*)nativeClass;
+				mAdviceRemittanceImportResult = Module1.AdviceRemittanceHasImportResult(ptr) ? new AdviceRemittanceImportResult(Module1.AdviceRemittanceGetImportResult(ptr)) : null;
+				mAdviceRemittanceMessage = (AdviceRemittanceMessageEnum)Module1.AdviceRemittanceGetMessage(ptr);
+				mSortNumber = Module1.AdviceRemittanceGetSortNumber(ptr);
+				AdjustmentPreset = Module1.AdviceRemittanceHasAdjustmentPreset(ptr) ? new NomledgerWrapper.TransactionPreset(Module1.AdviceRemittanceGetAdjustmentPreset(ptr)) : null;
+				AdviceOpenItem = Module1.AdviceRemittanceHasOpenItem(ptr) ? new PersonalAccWrapper.InvoiceAllocationOpenItem(Module1.AdviceRemittanceGetOpenItem(ptr)) : null;
+				AdjustmentRemittanceAmount = Module1.AdviceRemittanceGetAdjustmentAmount(ptr);
+				mBOChanged = Module1.AdviceRemittanceIsChanged(ptr);
+				mRemoveRemittance = Module1.AdviceRemittanceIsRemove(ptr);
+				mAdjust = Module1.AdviceRemittanceIsAdjust(ptr);
+				// Read last: the setters above recompute IsOK, which may have been set directly.
+				mIsOK = Module1.AdviceRemittanceIsOK(ptr);
+				base.ObjectID = Module1.AdviceRemittanceGetObjectID(ptr);
+				base.Version = Module1.AdviceRemittanceGetVersion(ptr);
+				base.LastUserID = Module1.GetLastChangedUserID(ptr);
+				base.TimeStamp = Module1.GetLastChangedDate(ptr);
+				GC.KeepAlive(this);
+			}
+			if (bWithCopy)
+			{
+				MakeBoCopy();
+			}
+		}
+
+		/// <summary>
+		/// A new native remittance holding this line's values; the caller deletes it.
+		/// </summary>
+		public override IntPtr ReadProperties()
+		{
+			unsafe
+			{
+				priravio.AdviceRemittance* ptr = Module1.ConstructAdviceRemittance();
+				if (mAdviceRemittanceImportResult != null)
+				{
+					Module1.AdviceRemittanceSetImportResult(ptr, mAdviceRemittanceImportResult.mBo);
+				}
+				if (mHasAdjustmentPreset && mAdjustmentPreset != null)
+				{
+					Module1.AdviceRemittanceSetAdjustmentPreset(ptr, mAdjustmentPreset.mBo);
+				}
+				if (mHasAdviceOpenItem && mAdviceOpenItem != null)
+				{
+					Module1.AdviceRemittanceSetOpenItem(ptr, mAdviceOpenItem.mBo);
+				}
+				Module1.AdviceRemittanceSetMessage(ptr, (int)mAdviceRemittanceMessage);
+				Module1.AdviceRemittanceSetSortNumber(ptr, mSortNumber);
+				Module1.AdviceRemittanceSetAdjustmentAmount(ptr, mAdjustmentRemittanceAmount);
+				Module1.AdviceRemittanceSetChanged(ptr, mBOChanged);
+				Module1.AdviceRemittanceSetRemove(ptr, mRemoveRemittance);
+				Module1.AdviceRemittanceSetAdjust(ptr, mAdjust);
+				Module1.AdviceRemittanceSetOK(ptr, mIsOK);
+				FillOidTs((IntPtr)ptr);
+				GC.KeepAlive(this);
+				return (IntPtr)ptr;
+			}
+		}
+
+		/// <summary>
+		/// Writes the ObjectID, version and last change stamp into the native remittance and hands
+		/// it back.
+		/// </summary>
+		public override IntPtr FillOidTs(IntPtr nativeClass)
+		{
+			unsafe
+			{
+				Module1.AdviceRemittanceSetOidTs((priravio.AdviceRemittance*)(void*)nativeClass, base.ObjectID, base.Version, base.LastUserID, base.TimeStamp);
+				GC.KeepAlive(this);
+				return nativeClass;
+			}
 		}
 	}
 }

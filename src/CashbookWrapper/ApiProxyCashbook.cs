@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
+using BaseWrapper;
 using BasicCostingWrapper;
 using FrameworkWrapper;
 using HostInterface;

@@ -1,0 +1,5 @@
+// Stand-in for the basic costing wrapper assembly, a sibling of this library. The advice files
+// import its namespace (ApiProxyCashbook.cs) but call nothing of it, so it declares no type.
+namespace BasicCostingWrapper
+{
+}
