@@ -102,6 +102,14 @@ namespace CashbookWrapper.Tests
                 query.SetPaymentAmountFrom(payment);
                 query.SetAdviceStatus(AdviceStatusEnum.ASE_POSTED);
 
+                using (CustomerAdviceOptionsFilter filter = new CustomerAdviceOptionsFilter())
+                using (CustomerAdviceOptionsFilter other = new CustomerAdviceOptionsFilter())
+                {
+                    filter.SetCompany(new CompanyShort { ObjectID = "COMPANY-1" });
+                    filter.SetCode(number);
+                    Assert.Same(other, other.op_Assign(filter));
+                }
+
                 company.SetBankAccount(new BankAccountShort { ObjectID = "BANK-1" });
                 company.SetAdviceNoAssignment(AdviceNoAssignmentEnum.ASE_MANUALLY);
                 company.SetSequenceNo(new SequenceNoShort());
@@ -152,6 +160,35 @@ namespace CashbookWrapper.Tests
                     item.Dispose();
                 }
             }
+        }
+
+        [Fact]
+        public void OpenItemAmountsFollowTheSignOfTheOpenAmountAndPercentsAreCapped()
+        {
+            AdviceRemittance remittance = new AdviceRemittance();
+            Assert.False(remittance.IsOK);
+            InvoiceAllocationOpenItem item = new InvoiceAllocationOpenItem();
+            using (VFixed open = new VFixed(-250m))
+            {
+                item.SetForeignOpenAmount(open);
+            }
+            remittance.AdviceOpenItem = item;
+            remittance.OpenItemPaymentAmount = 100m;
+            Assert.Equal(-100m, remittance.OpenItemPaymentAmount);
+            Assert.True(remittance.HasAdviceOpenItem);
+
+            remittance.OpenItemDiscountPercent = -15m;
+            Assert.Equal(15m, remittance.OpenItemDiscountPercent);
+            remittance.OpenItemDiscountPercent = 250m;
+            Assert.Equal(100m, remittance.OpenItemDiscountPercent);
+
+            // Setting the adjustment recomputes IsOK from the payment and the adjustment.
+            remittance.IsOK = false;
+            remittance.AdjustmentRemittanceAmount = 0m;
+            Assert.True(remittance.IsOK);
+            remittance.AdviceOpenItem = null;
+            Assert.False(remittance.IsOK);
+            Assert.Equal(0m, remittance.OpenItemPaymentAmount);
         }
 
         [Fact]
