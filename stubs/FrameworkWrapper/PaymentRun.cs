@@ -35,6 +35,8 @@ namespace FrameworkWrapper
     /// </summary>
     public class VCurrency : BWObjectStruct
     {
+        public string Code { get; set; }
+
         /// <summary>
         /// Builds a new native currency from this object; the caller owns the result.
         /// </summary>

@@ -3,11 +3,6 @@
 // stand-in; only the members the wrappers call are here.
 namespace NomledgerWrapper
 {
-    public unsafe class TransactionPreset
-    {
-        public priravio.TransactionPreset* mBo = Module1.ConstructEngineObject<priravio.TransactionPreset>();
-    }
-
     public unsafe class NominalLedgerItemMedium
     {
         public priravio.NominalLedgerItemMedium* mBo = Module1.ConstructEngineObject<priravio.NominalLedgerItemMedium>();

@@ -20,22 +20,4 @@ namespace PersonalAccWrapper
             Module1.FillEngineObject(ref mBo, (priravio.TransferFieldData*)nativeClass, bWithCopy);
         }
     }
-
-    /// <summary>
-    /// An open item that an allocation settles.
-    /// </summary>
-    public unsafe class InvoiceAllocationOpenItem
-    {
-        public priravio.InvoiceAllocationOpenItem* mBo = Module1.ConstructEngineObject<priravio.InvoiceAllocationOpenItem>();
-
-        public void FillProperties(IntPtr nativeClass, bool bWithCopy)
-        {
-            Module1.FillEngineObject(ref mBo, (priravio.InvoiceAllocationOpenItem*)nativeClass, bWithCopy);
-        }
-    }
-
-    public unsafe class PersonalAccountAssociationShort
-    {
-        public priravio.PersonalAccountAssociationShort* mBo = Module1.ConstructEngineObject<priravio.PersonalAccountAssociationShort>();
-    }
 }
