@@ -19,6 +19,11 @@ namespace CashbookWrapper
 	/// </summary>
 	public class BankStatementImportSession : BankStatementImportSessionBase
 	{
+		public unsafe BankStatementImportSession()
+		{
+			mBo = Module1.ConstructBankStatementImportSession();
+		}
+
         /// <summary>
         /// Assignment is done on the native side; the managed wrapper keeps its own native pointer,
         /// and the returned reference is this instance, not the argument.

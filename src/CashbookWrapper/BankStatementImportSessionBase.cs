@@ -1,4 +1,5 @@
 using System;
+using BaseWrapper;
 
 namespace CashbookWrapper
 {

@@ -9,6 +9,10 @@ namespace CashbookWrapper
     /// </summary>
     public class BankStatementPostingSession : CashbookWrapper.BankStatementPostingSessionBase
     {
+        public unsafe BankStatementPostingSession()
+        {
+            NativeSessionBo = Module1.ConstructBankStatementPostingSession();
+        }
         #region Methods
         /// <summary>
         /// Copies the state of the given session into this session's native object and returns this

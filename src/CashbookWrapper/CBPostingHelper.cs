@@ -94,5 +94,10 @@ namespace CashbookWrapper
         /// A new native string vector of the analysis codes, in list order.
         /// </summary>
         internal static unsafe std.StringVector* ConvertAnalysisCodes(List<string> codes) => Module1.ConvertStringList(codes);
+
+        /// <summary>
+        /// Copies the state of the other posting session into this one.
+        /// </summary>
+        internal static unsafe void BankStatementPostingSession_op_Assign(priravio.BankStatementPostingSession* session, priravio.BankStatementPostingSession* value) => priravio.BankStatementPostingSession.op_Assign_(session, value);
     }
 }

@@ -14,6 +14,24 @@ namespace CashbookWrapper
     public class InvoiceAllocationConverter
     {
         /// <summary>
+        /// A new native vector holding a copy of each allocation in list order, owned by the receiver;
+        /// null gives null.
+        /// </summary>
+        internal unsafe static std.aqh* Convert(List<PersonalAccWrapper.InvoiceAllocation> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.aqh* result = Module1.NewPointerVector<std.aqh>();
+            foreach (PersonalAccWrapper.InvoiceAllocation item in value)
+            {
+                Module1.PushBackPointer(result, Module1.CopyInvoiceAllocation(item.mBo));
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Copies the native allocation vector and destroys it; null input returns null.
         /// </summary>
         internal unsafe static List<PersonalAccWrapper.InvoiceAllocation> Convert(std.aqh* value)
@@ -45,6 +63,24 @@ namespace CashbookWrapper
     public class CashSeveralAccountEntryConverter
     {
         /// <summary>
+        /// A new native vector holding a copy of each entry in list order, owned by the receiver;
+        /// null gives null.
+        /// </summary>
+        internal unsafe static std.aqi* Convert(List<CashSeveralAccountEntry> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.aqi* result = Module1.NewPointerVector<std.aqi>();
+            foreach (CashSeveralAccountEntry item in value)
+            {
+                Module1.PushBackPointer(result, Module1.CopyCashSeveralAccountEntry(item.NativeBo));
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Same pattern for multi-account cash entries: copy every element, then destroy the
         /// vector.
         /// </summary>
@@ -75,6 +111,24 @@ namespace CashbookWrapper
     public class ObjectIDConverter
     {
         /// <summary>
+        /// A new native vector holding a copy of each ID in list order, owned by the receiver;
+        /// null gives null.
+        /// </summary>
+        internal unsafe static std.aqj* Convert(List<BaseWrapper.ObjectID> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.aqj* result = Module1.NewPointerVector<std.aqj>();
+            foreach (BaseWrapper.ObjectID item in value)
+            {
+                Module1.PushBackPointer(result, Module1.ConstructObjectID(item.ToString()));
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Converts native object IDs and releases the vector; null input returns null.
         /// </summary>
         internal unsafe static List<BaseWrapper.ObjectID> Convert(std.aqj* value)
@@ -103,6 +157,24 @@ namespace CashbookWrapper
 
     public class NominalLedgerEntryConverter
     {
+        /// <summary>
+        /// A new native vector holding a copy of each entry in list order, owned by the receiver;
+        /// null gives null.
+        /// </summary>
+        internal unsafe static std.aqk* Convert(List<NomledgerWrapper.NominalLedgerEntry> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.aqk* result = Module1.NewPointerVector<std.aqk>();
+            foreach (NomledgerWrapper.NominalLedgerEntry item in value)
+            {
+                Module1.PushBackPointer(result, Module1.CopyNominalLedgerEntry(item.mBo));
+            }
+            return result;
+        }
+
         /// <summary>
         /// Copies nominal ledger entries and then destroys the native vector; a zero count returns
         /// an empty list.

@@ -81,6 +81,25 @@ namespace CashbookWrapper
     public class BankEntryReconciliationConverter
     {
         /// <summary>
+        /// A new native vector of the entries' own native objects in list order (they are
+        /// referenced, not copied), owned by the receiver; null gives null.
+        /// </summary>
+        internal static unsafe std.BankEntryReconciliationVector* Convert(global::System.Collections.Generic.List<BankEntryReconciliation> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.BankEntryReconciliationVector* result = Module1.NewPointerVector<std.BankEntryReconciliationVector>();
+            foreach (BankEntryReconciliation item in value)
+            {
+                priravio.BankEntryReconciliation* element = item.NativeBo;
+                Module1.PushBackBankEntryReconciliation(result, &element);
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Same contract as the other converters: null gives null, and a non-null vector is copied
         /// element by element and then destroyed.
         /// </summary>
@@ -108,6 +127,25 @@ namespace CashbookWrapper
     }
     public class CashTransactionConverter
     {
+        /// <summary>
+        /// A new native vector of the transactions' own native objects in list order (they are
+        /// referenced, not copied), owned by the receiver; null gives null.
+        /// </summary>
+        internal static unsafe std.CashTransactionVector* Convert(global::System.Collections.Generic.List<CashTransaction> value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            std.CashTransactionVector* result = Module1.NewPointerVector<std.CashTransactionVector>();
+            foreach (CashTransaction item in value)
+            {
+                priravio.CashTransaction* element = item.mBo;
+                Module1.PushBackCashTransaction(result, &element);
+            }
+            return result;
+        }
+
         /// <summary>
         /// Same contract as the other converters: null gives null, and a non-null vector is copied
         /// element by element and then destroyed.
@@ -152,7 +190,7 @@ namespace CashbookWrapper
         /// Native queue that carries key analysis results. Every member below passes it straight to
         /// native calls.
         /// </summary>
-        public NativeCashbookBaseStructs.KeyAnalysisCallbackQueue* mCallback;
+        public NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* mCallback;
         private BWFeedback* mBWFeedback;
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsFinished()
@@ -250,7 +288,7 @@ namespace CashbookWrapper
         /// Attaches the native queue through the base class. This object takes it over and releases
         /// it on Dispose or in the finalizer.
         /// </summary>
-        public BankStatementKeyAnalysisNativeCallback(NativeCashbookBaseStructs.KeyAnalysisCallbackQueue* value)
+        public BankStatementKeyAnalysisNativeCallback(NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* value)
             : base()
         {
             SetNativeCallback(value);
@@ -291,7 +329,7 @@ namespace CashbookWrapper
     /// </summary>
     public class BankStatementKeyAnalysisCallback : BankStatementKeyAnalysisNativeCallback
     {
-        public unsafe BankStatementKeyAnalysisCallback(NativeCashbookBaseStructs.KeyAnalysisCallbackQueue* value)
+        public unsafe BankStatementKeyAnalysisCallback(NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* value)
             : base(value)
         {
         }
@@ -301,7 +339,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Native queue that carries posting session results.
         /// </summary>
-        public NativeCashbookBaseStructs.PostingSessionCallbackQueue* mCallback;
+        public NativeCashbookBaseStructs.SynchronizedPostingSessionCollection* mCallback;
         private BWFeedback* mBWFeedback;
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsFinished()
@@ -384,7 +422,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Takes over the native queue. It is released on Dispose or in the finalizer.
         /// </summary>
-        public BankStatementPostingSessionNativeCallback(NativeCashbookBaseStructs.PostingSessionCallbackQueue* value)
+        public BankStatementPostingSessionNativeCallback(NativeCashbookBaseStructs.SynchronizedPostingSessionCollection* value)
             : base()
         {
             SetNativeCallback(value);
@@ -418,7 +456,7 @@ namespace CashbookWrapper
     }
     public class BankStatementPostingSessionCallback : BankStatementPostingSessionNativeCallback
     {
-        public unsafe BankStatementPostingSessionCallback(NativeCashbookBaseStructs.PostingSessionCallbackQueue* value)
+        public unsafe BankStatementPostingSessionCallback(NativeCashbookBaseStructs.SynchronizedPostingSessionCollection* value)
             : base(value)
         {
         }
@@ -428,7 +466,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Native queue that carries import session results.
         /// </summary>
-        public NativeCashbookBaseStructs.ImportSessionCallbackQueue* mCallback;
+        public NativeCashbookBaseStructs.SynchronizedImportSessionCollection* mCallback;
         private BWFeedback* mBWFeedback;
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsFinished()
@@ -510,7 +548,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Takes over the native queue. It is released on Dispose or in the finalizer.
         /// </summary>
-        public BankStatementImportSessionNativeCallback(NativeCashbookBaseStructs.ImportSessionCallbackQueue* value)
+        public BankStatementImportSessionNativeCallback(NativeCashbookBaseStructs.SynchronizedImportSessionCollection* value)
             : base()
         {
             SetNativeCallback(value);
@@ -544,7 +582,7 @@ namespace CashbookWrapper
     }
     public class BankStatementImportSessionCallback : BankStatementImportSessionNativeCallback
     {
-        public unsafe BankStatementImportSessionCallback(NativeCashbookBaseStructs.ImportSessionCallbackQueue* value)
+        public unsafe BankStatementImportSessionCallback(NativeCashbookBaseStructs.SynchronizedImportSessionCollection* value)
             : base(value)
         {
         }

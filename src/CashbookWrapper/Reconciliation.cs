@@ -92,6 +92,11 @@ namespace CashbookWrapper
 
 	public class BankStatementData : BankStatementDataBase
 	{
+		public unsafe BankStatementData()
+		{
+			this.NativeBo = Module1.ConstructBankStatementData();
+		}
+
 		public unsafe void SetBankCodeOrSwift(VString arg)
 		{
 			Module1.ibh(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
@@ -438,6 +443,11 @@ namespace CashbookWrapper
 
 	public class BankEntryReconciliation : BankEntryReconciliationBase
 	{
+		public unsafe BankEntryReconciliation()
+		{
+			this.NativeBo = Module1.ConstructBankEntryReconciliation();
+		}
+
 		/// <summary>
 		/// Creates the print job for the non-reconciled entries report. ReadProperties produces a
 		/// native copy of the language, and that copy is freed only after the native call returns.
@@ -546,6 +556,11 @@ namespace CashbookWrapper
 
 	public class BankReconciliationShort : BankReconciliationShortBase
 	{
+		public unsafe BankReconciliationShort()
+		{
+			this.NativeBo = Module1.ConstructBankReconciliationShort();
+		}
+
 		/// <summary>
 		/// Passes the full reconciliation's native pointer directly, so that object must remain
 		/// alive as long as the engine uses it.
@@ -703,6 +718,11 @@ namespace CashbookWrapper
 
 	public class BankReconciliation : BankReconciliationBase
 	{
+		public unsafe BankReconciliation()
+		{
+			this.NativeBo = Module1.ConstructBankReconciliation();
+		}
+
 		/// <summary>
 		/// ReadProperties yields a temporary native copy of the account. It is deleted right after
 		/// the call, so the engine must copy it.
@@ -1095,6 +1115,11 @@ namespace CashbookWrapper
 
 	public class NotReconciliatedReportFilter : NotReconciliatedReportFilterBase
 	{
+		public unsafe NotReconciliatedReportFilter()
+		{
+			this.NativeBo = Module1.ConstructNotReconciliatedReportFilter();
+		}
+
 		/// <summary>
 		/// The temporary native account copy is freed after the call, as in
 		/// BankReconciliation.SetBankAccount.
@@ -1214,6 +1239,11 @@ namespace CashbookWrapper
 
 	public class NotReconciliatedReport : NotReconciliatedReportBase
 	{
+		public unsafe NotReconciliatedReport()
+		{
+			this.NativeBo = Module1.ConstructNotReconciliatedReport();
+		}
+
 		/// <summary>
 		/// Stores the filter's native pointer, so the filter must stay alive while this report uses
 		/// it.

@@ -120,7 +120,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=348), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSession
+    public partial struct BankStatementImportSession
     {
     }
 
@@ -150,12 +150,17 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=400), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSession
+    public partial struct BankStatementPostingSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=24), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSessionQuery
+    public partial struct BankStatementPostingSessionQuery
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct Batch
     {
     }
 
@@ -256,6 +261,11 @@ namespace priravio
 
     [StructLayout(LayoutKind.Sequential, Size=36), CLSCompliant(false), NativeCppClass]
     public struct ConversionRate
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct ConversionTable
     {
     }
 
@@ -366,6 +376,11 @@ namespace priravio
 
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSessionFilter
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct InvoiceAllocation
     {
     }
 

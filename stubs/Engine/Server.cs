@@ -3,6 +3,7 @@
 // "ObjectID" and "Version"); an object never committed has no stamp and reads as the empty date
 // and the empty user.
 using System;
+using System.Collections.Generic;
 
 internal partial class Module1
 {
@@ -17,4 +18,161 @@ internal partial class Module1
     /// committed.
     /// </summary>
     internal static unsafe string GetLastChangedUserID(void* bo) => NativeStore.Get<string>(bo, "LastUserID") ?? string.Empty;
+}
+
+/// <summary>
+/// The server's store of committed cash transactions (a copy of each committed block by its
+/// ObjectID), and the reports it writes from them.
+/// </summary>
+internal partial class Module1
+{
+    private static readonly Dictionary<string, IntPtr> committedCashTransactions = new Dictionary<string, IntPtr>();
+
+    private static int lastCashTransactionNumber;
+
+    private static int lastReportNumber;
+
+    /// <summary>
+    /// Commits the transaction: a new one gets an ObjectID, a committed one keeps it; the version
+    /// goes up by one and the time and user of the commit are stamped. A finished transaction
+    /// committed with journalize set is journalized. The server keeps a copy.
+    /// </summary>
+    internal static unsafe void CommitCashTransaction(priravio.CashTransaction* bo, DateTime cancelDate, string cancelText, bool journalize)
+    {
+        lock (committedCashTransactions)
+        {
+            string oid = NativeStore.Get<string>(bo, "ObjectID");
+            if (string.IsNullOrEmpty(oid))
+            {
+                oid = "CT" + (++lastCashTransactionNumber).ToString("D8");
+                NativeStore.Set(bo, "ObjectID", oid);
+            }
+            NativeStore.Set(bo, "Version", NativeStore.Get<int>(bo, "Version") + 1);
+            NativeStore.Set(bo, "TimeStamp", DateTime.Now);
+            NativeStore.Set(bo, "LastUserID", Environment.UserName);
+            if (journalize && !NativeStore.Get<bool>(bo, "Unfinished"))
+            {
+                NativeStore.Set(bo, "Journalized", true);
+            }
+            if (cancelDate != DateTime.MinValue)
+            {
+                NativeStore.Set(bo, "CancelDate", cancelDate);
+                NativeStore.Set(bo, "CancelText", cancelText ?? string.Empty);
+            }
+            IntPtr previous;
+            if (committedCashTransactions.TryGetValue(oid, out previous))
+            {
+                NativeStore.Delete((void*)previous, (uint)sizeof(priravio.CashTransaction));
+            }
+            committedCashTransactions[oid] = (IntPtr)NativeStore.Copy(bo, (uint)sizeof(priravio.CashTransaction));
+        }
+    }
+
+    /// <summary>
+    /// Commits the transaction into a batch: the batch counts it and adds its total to its own,
+    /// and the transaction carries the batch's totals so far.
+    /// </summary>
+    internal static unsafe void CommitCashTransaction(priravio.CashTransaction* bo, priravio.Batch* batch, bool journalize)
+    {
+        CommitCashTransaction(bo, DateTime.MinValue, string.Empty, journalize);
+        NativeStore.Set(batch, "Count", NativeStore.Get<int>(batch, "Count") + 1);
+        NativeStore.Set(batch, "Total", NativeStore.Get<decimal>(batch, "Total") + NativeStore.Get<decimal>(bo, "Total"));
+        NativeStore.Set(bo, "Totals", NativeStore.Get<decimal>(batch, "Total"));
+    }
+
+    /// <summary>
+    /// Deletes the transaction. A delete with a cancel date is a cancellation: the server keeps
+    /// the transaction, marked cancelled with that date and text; a plain delete removes it.
+    /// </summary>
+    internal static unsafe void DeleteCashTransaction(priravio.CashTransaction* bo, DateTime cancelDate, string cancelText)
+    {
+        lock (committedCashTransactions)
+        {
+            string oid = NativeStore.Get<string>(bo, "ObjectID") ?? string.Empty;
+            IntPtr stored;
+            bool committed = committedCashTransactions.TryGetValue(oid, out stored);
+            if (cancelDate == DateTime.MinValue)
+            {
+                if (committed)
+                {
+                    NativeStore.Delete((void*)stored, (uint)sizeof(priravio.CashTransaction));
+                    committedCashTransactions.Remove(oid);
+                }
+                return;
+            }
+            foreach (void* block in committed ? new[] { (void*)bo, (void*)stored } : new[] { (void*)bo })
+            {
+                NativeStore.Set(block, "Cancelled", true);
+                NativeStore.Set(block, "CancelDate", cancelDate);
+                NativeStore.Set(block, "CancelText", cancelText ?? string.Empty);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reposts the transaction with the cancel data: the committed transaction is cancelled with
+    /// the cancel data's date and text, and this one is committed as a new transaction that
+    /// reverses it.
+    /// </summary>
+    internal static unsafe void RepostCashTransaction(priravio.CashTransaction* bo, priravio.CancelData* cancelData, bool journalize)
+    {
+        string original = NativeStore.Get<string>(bo, "ObjectID") ?? string.Empty;
+        DeleteCashTransaction(bo, NativeStore.Get<DateTime>(cancelData, "CancelDate"), NativeStore.Get<string>(cancelData, "CancelText"));
+        NativeStore.Clear(bo, "ObjectID");
+        NativeStore.Clear(bo, "Version");
+        NativeStore.Set(bo, "Cancelled", false);
+        NativeStore.Set(bo, "OidReverseTransaction", original);
+        CommitCashTransaction(bo, DateTime.MinValue, string.Empty, journalize);
+    }
+
+    /// <summary>
+    /// PrintNonReconciledEntriesReport: writes the committed transactions (the entries not yet
+    /// reconciled) that are not cancelled and that the filter's set fields select (bank account, currency,
+    /// transaction date to), one a line into a text file, and hands back the print job (a block
+    /// holding the file's name and the number of entries).
+    /// </summary>
+    internal static unsafe void* hhy(priravio.NotReconciliatedReportFilter* filter, NativeCashbookBaseStructs.Language* language, FrameworkWrapper.ReportExportFormatEnum format)
+    {
+        List<string> lines = new List<string>();
+        lock (committedCashTransactions)
+        {
+            foreach (KeyValuePair<string, IntPtr> entry in committedCashTransactions)
+            {
+                void* bo = (void*)entry.Value;
+                if (NativeStore.Get<bool>(bo, "Cancelled")
+                    || NativeStore.Has(filter, "BankAccount") && NestedID(filter, "BankAccount") != NestedID(bo, "BankAccount")
+                    || NativeStore.Has(filter, "Currency") && NestedID(filter, "Currency") != NestedID(bo, "BankAccount", "Currency")
+                    || NativeStore.Has(filter, "TransactionDateTo") && NativeStore.Get<DateTime>(bo, "TransactionDate") > NativeStore.Get<DateTime>(filter, "TransactionDateTo"))
+                {
+                    continue;
+                }
+                lines.Add(string.Join("\t", entry.Key, NativeStore.Get<DateTime>(bo, "TransactionDate").ToString("yyyy-MM-dd"), NativeStore.Get<string>(bo, "ReferenceNumber"),
+                    (NativeStore.Get<bool>(bo, "Payment") ? -1 : 1) * NativeStore.Get<decimal>(bo, "Total")));
+            }
+        }
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "NonReconciledEntries-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-" + System.Threading.Interlocked.Increment(ref lastReportNumber) + ".txt");
+        System.IO.File.WriteAllLines(file, lines);
+        void* job = NativeStore.New(4u);
+        NativeStore.Set(job, "FileName", file);
+        NativeStore.Set(job, "Format", format);
+        NativeStore.Set(job, "Entries", lines.Count);
+        return job;
+    }
+
+    /// <summary>
+    /// The ObjectID of the object nested in the block along the path of fields (kept as copied
+    /// blocks, a currency in its bank account); null where a field is not set.
+    /// </summary>
+    private static unsafe string NestedID(void* block, params string[] path)
+    {
+        foreach (string field in path)
+        {
+            if (block == null || !NativeStore.Has(block, field))
+            {
+                return null;
+            }
+            block = (void*)NativeStore.Get<IntPtr>(block, field);
+        }
+        return NativeStore.Get<string>(block, "ObjectID");
+    }
 }

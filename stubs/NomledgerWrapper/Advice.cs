@@ -23,7 +23,22 @@ namespace NomledgerWrapper
         }
     }
 
-    public unsafe class TransactionPreset : __n1d7edbb3c0b217d4ee95a9f3
+    /// <summary>
+    /// The transaction preset under the name the bank statement options cast it to.
+    /// </summary>
+    public unsafe class TransactionPresetBase : __n1d7edbb3c0b217d4ee95a9f3
+    {
+        protected TransactionPresetBase()
+        {
+        }
+
+        internal TransactionPresetBase(priravio.TransactionPreset* value)
+            : base(value)
+        {
+        }
+    }
+
+    public unsafe class TransactionPreset : TransactionPresetBase
     {
         public TransactionPreset()
         {

@@ -1,6 +1,6 @@
-// Stand-in for the personal account wrapper assembly, a sibling of this library: the bank account
-// and the one-off personal account that the cash transfer and cheque deposit classes hand on to the
-// engine. Each creates its native object through the engine (stubs/Engine/Siblings.cs); called
+// Stand-in for the personal account wrapper assembly, a sibling of this library: the bank account,
+// the one-off personal account and the invoice allocation that the cash transaction, cash transfer
+// and cheque deposit classes hand on to the engine. Each creates its native object through the engine (stubs/Engine/Siblings.cs); called
 // members only.
 using System;
 
@@ -41,5 +41,10 @@ namespace PersonalAccWrapper
         {
             mBo = Module1.ConstructPersonalAccountOneOff();
         }
+    }
+
+    public unsafe class InvoiceAllocation
+    {
+        public priravio.InvoiceAllocation* mBo = Module1.ConstructInvoiceAllocation();
     }
 }

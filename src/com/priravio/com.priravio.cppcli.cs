@@ -12,6 +12,29 @@ namespace com.priravio.accounting.bankreconciliation
 
 namespace com.priravio.accounting.bankstatementposting
 {
+    // The engine's key analysis and return debit note enumerations; the wrapper's enums of the
+    // same names cast to them member for member.
+    public enum KeyAnalysisAccountTypeEnum
+    {
+        KAATE_ALL,
+        KAATE_ALL_CUSTOMERS,
+        KAATE_CUSTOMER
+    }
+
+    public enum KeyTypeEnum
+    {
+        KTE_ALL,
+        KTE_ACCOUNT_CODE,
+        KTE_REFERENCE_NUMBER
+    }
+
+    public enum ReturnPaymentFeesEnum
+    {
+        RDNE_ADD_TO_PAYMENT_OPEN_ITEM,
+        RDNE_CREATE_REMAINDER_OPEN_ITEM,
+        RDNE_ADJUST
+    }
+
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct BankStatementIdentificationFieldStruct
     {
