@@ -18,6 +18,9 @@ namespace Example
             CashTransfers();
             BankStatementBuildingBlocks();
             Advice();
+            CashTransactions();
+            Reconciliation();
+            BankStatementSessions();
             return 0;
         }
 
@@ -188,6 +191,78 @@ namespace Example
                     Console.WriteLine("customer advice options received: {0}, finished {1}", received, callback.IsFinished());
                 }
             }
+        }
+    
+
+        // A receipt with a personal account entry, committed twice and cancelled through the
+        // server; transactions received through their callback.
+        private static unsafe void CashTransactions()
+        {
+            CashTransaction transaction = new CashTransaction();
+            transaction.SetTransactionDate(new VDate(new DateTime(2026, 3, 2)));
+            transaction.SetTotal(new VFixed(120m));
+            transaction.SetReferenceNumber(new VString("R-120"));
+            CashPersonalAccountEntry entry = new CashPersonalAccountEntry();
+            entry.SetIsDownPayment(new CashTransactionDownPayment());
+            transaction.SetCashPersonalAccountEntry(entry);
+            transaction.Commit();
+            transaction.Commit(new Batch());
+            Console.WriteLine("cash transaction: payment {0}, journalized {1}, entry {2}, totals {3}, changed by {4}",
+                transaction.IsPayment(), transaction.IsJournalized(), transaction.HasCashPersonalAccountEntry(), transaction.HasTotals(), transaction.LastChangeUserID);
+            transaction.Delete(new VDate(new DateTime(2026, 3, 9)), "wrong account");
+            Console.WriteLine("cancelled {0}", transaction.IsCancelled());
+
+            NativeCashbookBaseStructs.FeedbackHostA* queue = ResultQueue.New<NativeCashbookBaseStructs.FeedbackHostA>();
+            ResultQueue.Push(queue, transaction.mBo, (uint)sizeof(priravio.CashTransaction));
+            ResultQueue.Finish(queue);
+            using (CashTransactionCallback callback = new CashTransactionCallback(queue))
+            {
+                int received = 0;
+                while (callback.HasData())
+                {
+                    ((CashTransaction)callback.PopFront()).Dispose();
+                    received++;
+                }
+                Console.WriteLine("cash transactions received: {0}, finished {1}", received, callback.IsFinished());
+            }
+        }
+
+        // A bank reconciliation that balances, and the non-reconciled entries report of an account.
+        private static void Reconciliation()
+        {
+            BankAccount account = new BankAccount();
+            BankReconciliation reconciliation = new BankReconciliation();
+            reconciliation.SetBankAccount(account);
+            reconciliation.SetEndBalance(new VFixed(1250m));
+            reconciliation.SetBalanceAccount(new VFixed(1250m));
+            reconciliation.SetBankCharges(new VFixed(4m));
+            Console.WriteLine("reconciliation: cleared {0}, bank charges {1}", reconciliation.IsCleared(), reconciliation.HasBankCharges());
+
+            CashTransaction transaction = new CashTransaction();
+            transaction.SetBankAccount(account);
+            transaction.SetReferenceNumber(new VString("R-7"));
+            transaction.Commit();
+            NotReconciliatedReportFilter filter = new NotReconciliatedReportFilter();
+            filter.SetBankAccount(account);
+            VPrintCallback job = BankEntryReconciliation.PrintNonReconciledEntriesReport(filter, new FrameworkWrapper.Language(), default(FrameworkWrapper.ReportExportFormatEnum));
+            Console.WriteLine("non-reconciled entries report printed: {0}", job != null);
+        }
+
+        // An import session and a posting session with their settings, and a key analysis.
+        private static void BankStatementSessions()
+        {
+            BankStatementImportSession import = new BankStatementImportSession();
+            import.SetCode(new VString("IMP-1"));
+            import.SetToleranceAmount(new VFixed(0.05m));
+            BankStatementPostingSession posting = new BankStatementPostingSession();
+            posting.SetBankAccount(new BankAccount());
+            posting.SetASCIITransferFormat(new ASCIITransferFormat());
+            posting.SetPosted(new Workflow());
+            BankStatementKeyAnalysis analysis = new BankStatementKeyAnalysis();
+            analysis.SetKeyType(KeyTypeEnum.KTE_REFERENCE_NUMBER);
+            analysis.SetLength(8);
+            Console.WriteLine("import session: tolerance amount {0}; posting session: ASCII format {1}, posted {2}; key analysis: {3}, length {4}",
+                import.HasToleranceAmount(), posting.HasASCIITransferFormat(), posting.HasPosted(), analysis.GetKeyType(), analysis.GetLength());
         }
     }
 }
