@@ -192,7 +192,6 @@ namespace Example
                 }
             }
         }
-    
 
         // A receipt with a personal account entry, committed twice and cancelled through the
         // server; transactions received through their callback.
