@@ -2,7 +2,7 @@
 // cheque deposit entries (count, checked access, insert, release), the cheque deposit's scalar
 // deleting destructor, and the result queues of the deposit and dunning callbacks (CallbackQueue,
 // FeedbackSession, FeedbackCache: deque at +8, closed flag at 48, lock at 52, running flag at 84,
-// feedback at 88), the same layout as LockedQueueA/B in Module1.2.cs.
+// feedback at 88) over the shared queue functions of Module1.Helpers.Cash.cs.
 using System.Runtime.InteropServices;
 
 internal partial class Module1
@@ -98,78 +98,6 @@ internal partial class Module1
 		return (std.AttributeVector*)ClearVectorPointers((std.VectorBlock*)@new(12u));
 	}
 
-	/// <summary>
-	/// Takes the front object out of a result queue's deque under the queue's lock: the front slot
-	/// is map[(offset / 4) % map size][offset % 4]; the count drops by one and the start offset
-	/// moves on (back to 0 once the deque is empty). An empty queue gives null.
-	/// </summary>
-	internal static unsafe void* PopResultQueueFront(void* queue)
-	{
-		_RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
-		EnterCriticalSection(section);
-		byte* deque = (byte*)queue + 8;
-		uint* start = (uint*)(deque + 12);
-		uint* count = (uint*)(deque + 16);
-		void* front = null;
-		if (*count != 0u)
-		{
-			void*** map = *(void****)(deque + 4);
-			uint offset = *start;
-			front = map[offset / 4u % *(uint*)(deque + 8)][offset % 4u];
-			*count = *count - 1u;
-			*start = *count == 0u ? 0u : offset + 1u;
-		}
-		LeaveCriticalSection(section);
-		return front;
-	}
-
-	internal static unsafe uint CountResultQueue(void* queue)
-	{
-		_RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
-		EnterCriticalSection(section);
-		uint count = *(uint*)((byte*)queue + 8 + 16);
-		LeaveCriticalSection(section);
-		return count;
-	}
-
-	/// <summary>
-	/// Reports the objects waiting in the queue to the attached feedback (EventPutData).
-	/// </summary>
-	internal static unsafe void CheckResultQueuePutData(void* queue)
-	{
-		CashbookWrapper.BWFeedback* feedback = *(CashbookWrapper.BWFeedback**)((byte*)queue + 88);
-		uint count = CountResultQueue(queue);
-		if (feedback != null && count > 0u)
-		{
-			RaisePutData(feedback, (int)count);
-		}
-	}
-
-	/// <summary>
-	/// Reports a closed queue to the attached feedback (EventFinish with the objects still
-	/// waiting).
-	/// </summary>
-	internal static unsafe void CheckResultQueueFinished(void* queue)
-	{
-		CashbookWrapper.BWFeedback* feedback = *(CashbookWrapper.BWFeedback**)((byte*)queue + 88);
-		if (feedback != null && *((byte*)queue + 48) != 0)
-		{
-			RaiseFinish(feedback, (int)CountResultQueue(queue));
-		}
-	}
-
-	/// <summary>
-	/// Rethrows, on the caller's thread, the exception the engine's worker stored in the queue.
-	/// </summary>
-	internal static unsafe void CheckResultQueueException(void* queue)
-	{
-		System.Exception exception = TakeQueueException(queue);
-		if (exception != null)
-		{
-			throw exception;
-		}
-	}
-
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsInitializedAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
@@ -179,7 +107,11 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasPendingItemsAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
-		return CountResultQueue(queue) > 0u;
+		_RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
+		EnterCriticalSection(section);
+		bool pending = *(uint*)((byte*)queue + 24) != 0u;
+		LeaveCriticalSection(section);
+		return pending;
 	}
 
 	internal static unsafe void SetIsLockedAuc(NativeCashbookBaseStructs.CallbackQueue* queue, [MarshalAs(UnmanagedType.U1)] bool value)
@@ -187,58 +119,25 @@ internal partial class Module1
 		*(bool*)((byte*)queue + 84) = value;
 	}
 
-	internal static unsafe priravio.ChequeDepositTransaction* pop_front(NativeCashbookBaseStructs.CallbackQueue* queue)
-	{
-		return (priravio.ChequeDepositTransaction*)PopResultQueueFront(queue);
-	}
+	internal static unsafe priravio.ChequeDepositTransaction* pop_front(NativeCashbookBaseStructs.CallbackQueue* queue) => (priravio.ChequeDepositTransaction*)PopQueueFront(queue);
 
-	internal static unsafe void check_put_data(NativeCashbookBaseStructs.CallbackQueue* queue)
-	{
-		CheckResultQueuePutData(queue);
-	}
+	internal static unsafe void check_put_data(NativeCashbookBaseStructs.CallbackQueue* queue) => CheckQueuePutData(queue);
 
-	internal static unsafe void check_finished(NativeCashbookBaseStructs.CallbackQueue* queue)
-	{
-		CheckResultQueueFinished(queue);
-	}
+	internal static unsafe void check_finished(NativeCashbookBaseStructs.CallbackQueue* queue) => CheckQueueFinished(queue);
 
-	internal static unsafe void check_exception(NativeCashbookBaseStructs.CallbackQueue* queue)
-	{
-		CheckResultQueueException(queue);
-	}
+	internal static unsafe void check_exception(NativeCashbookBaseStructs.CallbackQueue* queue) => CheckQueueException(queue);
 
-	internal static unsafe priravio.DunningLetterSession* PopPrimarySinkFront(NativeCashbookBaseStructs.FeedbackSession* session)
-	{
-		return (priravio.DunningLetterSession*)PopResultQueueFront(session);
-	}
+	internal static unsafe priravio.DunningLetterSession* PopPrimarySinkFront(NativeCashbookBaseStructs.FeedbackSession* session) => (priravio.DunningLetterSession*)PopQueueFront(session);
 
-	internal static unsafe void CheckPrimarySinkPutData(NativeCashbookBaseStructs.FeedbackSession* session)
-	{
-		CheckResultQueuePutData(session);
-	}
+	internal static unsafe void CheckPrimarySinkPutData(NativeCashbookBaseStructs.FeedbackSession* session) => CheckQueuePutData(session);
 
-	internal static unsafe void CheckPrimarySinkFinished(NativeCashbookBaseStructs.FeedbackSession* session)
-	{
-		CheckResultQueueFinished(session);
-	}
+	internal static unsafe void CheckPrimarySinkFinished(NativeCashbookBaseStructs.FeedbackSession* session) => CheckQueueFinished(session);
 
-	internal static unsafe void CheckPrimarySinkException(NativeCashbookBaseStructs.FeedbackSession* session)
-	{
-		CheckResultQueueException(session);
-	}
+	internal static unsafe void CheckPrimarySinkException(NativeCashbookBaseStructs.FeedbackSession* session) => CheckQueueException(session);
 
-	internal static unsafe void CheckSecondarySinkPutData(NativeCashbookBaseStructs.FeedbackCache* cache)
-	{
-		CheckResultQueuePutData(cache);
-	}
+	internal static unsafe void CheckSecondarySinkPutData(NativeCashbookBaseStructs.FeedbackCache* cache) => CheckQueuePutData(cache);
 
-	internal static unsafe void CheckSecondarySinkFinished(NativeCashbookBaseStructs.FeedbackCache* cache)
-	{
-		CheckResultQueueFinished(cache);
-	}
+	internal static unsafe void CheckSecondarySinkFinished(NativeCashbookBaseStructs.FeedbackCache* cache) => CheckQueueFinished(cache);
 
-	internal static unsafe void CheckSecondarySinkException(NativeCashbookBaseStructs.FeedbackCache* cache)
-	{
-		CheckResultQueueException(cache);
-	}
+	internal static unsafe void CheckSecondarySinkException(NativeCashbookBaseStructs.FeedbackCache* cache) => CheckQueueException(cache);
 }

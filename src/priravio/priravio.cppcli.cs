@@ -9,7 +9,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=592), CLSCompliant(false), NativeCppClass]
     public struct AdvancePayment
     {
     }
@@ -95,37 +95,37 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=396), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementEntry
+    public partial struct BankStatementEntry
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=212), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentification
+    public partial struct BankStatementIdentification
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationField
+    public partial struct BankStatementIdentificationField
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationFilter
+    public partial struct BankStatementIdentificationFilter
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportPostingSession
+    public partial struct BankStatementImportPostingSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=348), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSession
+    public partial struct BankStatementImportSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=16), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSessionQuery
+    public partial struct BankStatementImportSessionQuery
     {
     }
 
@@ -140,7 +140,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=156), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementOIIdentificationField
+    public partial struct BankStatementOIIdentificationField
     {
     }
 
@@ -150,12 +150,17 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=400), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSession
+    public partial struct BankStatementPostingSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=24), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSessionQuery
+    public partial struct BankStatementPostingSessionQuery
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct Batch
     {
     }
 
@@ -260,6 +265,11 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct ConversionTable
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct CorrespondenceText
     {
     }
@@ -344,7 +354,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=168), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentErrorlist
     {
     }
@@ -369,12 +379,17 @@ namespace priravio
     {
     }
 
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct InvoiceAllocation
+    {
+    }
+
     [StructLayout(LayoutKind.Sequential, Size=1360), CLSCompliant(false), NativeCppClass]
     public struct InvoiceAllocationOpenItem
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct NewPayment
     {
     }
@@ -419,7 +434,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=124), CLSCompliant(false), NativeCppClass]
     public struct PaymentOptions
     {
     }
@@ -439,18 +454,18 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=420), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionBankAccount
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionQuery
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=148), CLSCompliant(false), NativeCppClass]
-    public struct PersonalAccountAllocation
+    public partial struct PersonalAccountAllocation
     {
     }
 
@@ -474,7 +489,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=132), CLSCompliant(false), NativeCppClass]
     public struct RefusalReason
     {
     }
@@ -494,7 +509,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=628), CLSCompliant(false), NativeCppClass]
     public struct SplitPayment
     {
     }

@@ -70,11 +70,11 @@ internal partial class Module1
     /// transaction, cancelled by a delete, and the reverse transaction of a cancellation.
     /// </summary>
 
-    internal static unsafe bool IsChequeDepositJournalized(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "IsJournalized");
+    internal static unsafe bool IsChequeDepositJournalized(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "Journalized");
 
-    internal static unsafe bool IsChequeDepositCancelTransaction(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "IsCancelTransaction");
+    internal static unsafe bool IsChequeDepositCancelTransaction(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "CancelTransaction");
 
-    internal static unsafe bool IsChequeDepositCancelled(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "IsCancelled");
+    internal static unsafe bool IsChequeDepositCancelled(priravio.ChequeDepositTransaction* self) => NativeStore.Get<bool>(self, "Cancelled");
 
     internal static unsafe bool ChequeDepositHasOidReverseTransaction(priravio.ChequeDepositTransaction* self) => NativeStore.Has(self, "OidReverseTransaction");
 
@@ -85,11 +85,10 @@ internal partial class Module1
     internal static unsafe void SetChequeDepositEntryList(priravio.ChequeDepositTransaction* self, std.VectorBase* value) => NativeStore.Set(self, "EntryList", CopyChequeDepositEntries(value));
 
     /// <summary>
-    /// The IDs are kept as strings; the converted vector is handed over and released by the
-    /// converter.
+    /// The tax code IDs are kept as their values, by the cash transaction's rule (the block's
+    /// fields are keyed by its address alone); the vector is released.
     /// </summary>
-
-    internal static unsafe void SetChequeDepositOidFixTaxCodes(priravio.ChequeDepositTransaction* self, std.aqj* value) => NativeStore.Set(self, "OidFixTaxCodes", CashbookWrapper.ObjectIDConverter.Convert(value)?.ConvertAll(id => id.ToString()));
+    internal static unsafe void SetChequeDepositOidFixTaxCodes(priravio.ChequeDepositTransaction* self, std.aqj* value) => CashTransactionSetOidFixTaxCodes((priravio.CashTransaction*)self, value);
 
 
     private static unsafe List<IntPtr> CopyChequeDepositEntries(std.VectorBase* value)

@@ -1,5 +1,8 @@
 // Stand-in for the nominal ledger wrapper assembly, a sibling of this library: the wrappers whose
-// native object (mBo) the cash transfer and cheque deposit classes hand on to the engine. Each
+// native object (mBo) the cash transaction, reconciliation, cash transfer and cheque deposit
+// classes hand on to the engine (transaction filter, tax code, nominal ledger entry, batch, totals,
+// cancel data, foreign currency rate, transaction base), and the interfaces the
+// cash transaction classes implement. Each
 // creates its native object through the engine (stubs/Engine/Siblings.cs); called members only.
 namespace NomledgerWrapper
 {
@@ -49,77 +52,51 @@ namespace NomledgerWrapper
     }
 
     /// <summary>
-    /// A transaction of this library that the nominal ledger posts (commit, delete, batches); the
-    /// ledger calls none of its members here.
+    /// An accounting transaction of type T whose batch form (with the batch totals) is TBatch.
     /// </summary>
-    public interface IAccountingTransaction<TTransaction, TWithBatchTotals>
+    public interface IAccountingTransaction<T, TBatch>
     {
     }
 
     /// <summary>
-    /// The batch-totals view of a transaction.
+    /// A business object that carries the totals of the batch of a transaction of type T.
     /// </summary>
-    public interface IBOTotals<TTransaction>
+    public interface IBOTotals<T>
     {
     }
 
     /// <summary>
-    /// A nominal batch that transactions are committed into; they stay unjournalized there until
-    /// the batch is posted.
+    /// A batch of transactions; the server adds to its totals the transactions committed into it.
     /// </summary>
-    public class Batch
+    public unsafe class Batch
     {
-    }
-
-    public unsafe class NominalTransactionBase
-    {
-        public priravio.NominalTransactionBase* mBo;
-    }
-
-    /// <summary>
-    /// The nominal transaction base that owns a native object; the transactions take only this kind.
-    /// </summary>
-    public unsafe class NominalTransactionBaseHandle : NominalTransactionBase
-    {
-        public NominalTransactionBaseHandle()
-        {
-            mBo = Module1.ConstructNominalTransactionBase();
-        }
-    }
-
-    public unsafe class FinancialYear
-    {
-        public priravio.FinancialYear* mBo;
-    }
-
-    /// <summary>
-    /// The financial year that owns a native object; the transactions take only this kind.
-    /// </summary>
-    public unsafe class FinancialYearHandle : FinancialYear
-    {
-        public FinancialYearHandle()
-        {
-            mBo = Module1.ConstructFinancialYear();
-        }
-    }
-
-    public unsafe class ForeignCurrencyRate
-    {
-        public priravio.ForeignCurrencyRate* mBo;
-
-        public ForeignCurrencyRate()
-        {
-            mBo = Module1.ConstructForeignCurrencyRate();
-        }
+        public priravio.Batch* mBo = Module1.ConstructBatch();
     }
 
     public unsafe class Totals
     {
-        public priravio.Totals* mBo;
+        public priravio.Totals* mBo = Module1.ConstructTotals();
+    }
 
-        public Totals()
-        {
-            mBo = Module1.ConstructTotals();
-        }
+    /// <summary>
+    /// The date and text of a cancellation.
+    /// </summary>
+    public unsafe class CancelData
+    {
+        public priravio.CancelData* mBo = Module1.ConstructCancelData();
+    }
+
+    public unsafe class ForeignCurrencyRate
+    {
+        public priravio.ForeignCurrencyRate* mBo = Module1.ConstructForeignCurrencyRate();
+    }
+
+    public unsafe class NominalTransactionBaseHandle
+    {
+        public priravio.NominalTransactionBase* mBo = Module1.ConstructNominalTransactionBase();
+    }
+
+    public class NominalTransactionBase : NominalTransactionBaseHandle
+    {
     }
 }

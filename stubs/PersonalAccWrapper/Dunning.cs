@@ -67,35 +67,19 @@ namespace PersonalAccWrapper
         }
     }
 
-    public unsafe class OpenItemSelection
+    /// <summary>
+    /// The native object of an open-item selection; the sessions reach it through this type.
+    /// </summary>
+    public unsafe class OpenItemSelectionHandle
     {
-        public priravio.OpenItemSelection* mBo;
+        public priravio.OpenItemSelection* mBo = Module1.ConstructOpenItemSelection();
     }
 
     /// <summary>
-    /// The open-item selection that owns a native object; the sessions take only this kind.
+    /// The native object of an account selection; the sessions reach it through this type.
     /// </summary>
-    public unsafe class OpenItemSelectionHandle : OpenItemSelection
+    public unsafe class PersonalAccountSelectionHandle
     {
-        public OpenItemSelectionHandle()
-        {
-            mBo = Module1.ConstructOpenItemSelection();
-        }
-    }
-
-    public unsafe class PersonalAccountSelection
-    {
-        public priravio.PersonalAccountSelection* mBo;
-    }
-
-    /// <summary>
-    /// The account selection that owns a native object; the sessions take only this kind.
-    /// </summary>
-    public unsafe class PersonalAccountSelectionHandle : PersonalAccountSelection
-    {
-        public PersonalAccountSelectionHandle()
-        {
-            mBo = Module1.ConstructPersonalAccountSelection();
-        }
+        public priravio.PersonalAccountSelection* mBo = Module1.ConstructPersonalAccountSelection();
     }
 }
