@@ -455,6 +455,168 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// The pop of the four worker queues (reporter, loader, scheduler, receiver): under the lock
+    /// at 52 it takes the front slot of the deque at 8 (map at +4, map size at +8, start offset at
+    /// +12, count at +16; the slot is map[(offset / 4) % map size][offset % 4]), the count drops
+    /// by one and the start offset moves on, back to 0 once the deque is empty. The caller owns
+    /// the object popped. An empty queue gives null.
+    /// </summary>
+    internal unsafe static void* PopQueueFront(void* queue)
+    {
+        _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
+        EnterCriticalSection(section);
+        void* item = null;
+        byte* deque = (byte*)queue + 8;
+        uint count = *(uint*)(deque + 16);
+        if (count != 0U)
+        {
+            uint offset = *(uint*)(deque + 12);
+            void*** map = *(void****)(deque + 4);
+            item = map[offset / 4U % *(uint*)(deque + 8)][offset % 4U];
+            count = count - 1U;
+            *(uint*)(deque + 16) = count;
+            *(uint*)(deque + 12) = count == 0U ? 0U : offset + 1U;
+        }
+        LeaveCriticalSection(section);
+        return item;
+    }
+
+    internal unsafe static priravio.AdvancePaymentSession* PopReporterFront(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        return (priravio.AdvancePaymentSession*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.AdvancePayment* PopLoaderFront(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        return (priravio.AdvancePayment*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.GeneratePaymentSession* PopSchedulerFront(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        return (priravio.GeneratePaymentSession*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.GeneratePaymentOpenItem* PopReceiverFront(NativeCashbookBaseStructs.ReceiverBase* _This)
+    {
+        return (priravio.GeneratePaymentOpenItem*)PopQueueFront(_This);
+    }
+
+    /// <summary>
+    /// Reports the objects waiting in a worker queue: with a feedback attached at 88 (the
+    /// callback's BWFeedback) and a count above 0, read under the lock at 52, EventPutData is
+    /// raised with that count. Without feedback or data nothing is raised.
+    /// </summary>
+    internal unsafe static void CheckQueuePutData(void* queue)
+    {
+        _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
+        EnterCriticalSection(section);
+        uint count = *(uint*)((byte*)queue + 8 + 16);
+        LeaveCriticalSection(section);
+        CashbookWrapper.BWFeedback* feedback = (CashbookWrapper.BWFeedback*)*(int*)((byte*)queue + 88);
+        if (feedback != null && count != 0U)
+        {
+            RaisePutData(feedback, (int)count);
+        }
+    }
+
+    /// <summary>
+    /// Reports the end of a worker queue: once its closed flag at 48 is set, EventFinish is
+    /// raised through the feedback at 88 with result 0 (the queue carries no error code).
+    /// </summary>
+    internal unsafe static void CheckQueueFinished(void* queue)
+    {
+        CashbookWrapper.BWFeedback* feedback = (CashbookWrapper.BWFeedback*)*(int*)((byte*)queue + 88);
+        if (feedback != null && *((byte*)queue + 48) != 0)
+        {
+            RaiseFinish(feedback, 0);
+        }
+    }
+
+    internal unsafe static void CheckReporterPutData(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckReporterFinished(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    /// <summary>
+    /// The worker queues hold no exception slot (their layout is the deque at 8, the flags at 48
+    /// and 84, the lock at 52 and the feedback at 88), so there is no stored exception to raise.
+    /// The loader and scheduler checks are the same.
+    /// </summary>
+    internal unsafe static void CheckReporterException(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+    }
+
+    internal unsafe static void CheckLoaderPutData(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckLoaderFinished(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    internal unsafe static void CheckLoaderException(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+    }
+
+    internal unsafe static void CheckSchedulerPutData(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckSchedulerFinished(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    internal unsafe static void CheckSchedulerException(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+    }
+
+    /// <summary>
+    /// Frees each non-null bank account entry, then the element block (capacity end - first,
+    /// times 4 bytes) and the 12-byte vector object, as ClearAdvancePaymentVector does for
+    /// advance payments. A null vec does nothing.
+    /// </summary>
+    internal unsafe static void ReleaseBankAccountVector(std.BankAccountVector* vec)
+    {
+        if (vec != null)
+        {
+            for (uint i = 0U; i < CountBankAccounts(vec); i = i + 1)
+            {
+                priravio.PaymentSessionBankAccount* item = *GetBankAccountAt(vec, i);
+                if (item != null)
+                {
+                    DestroyBankAccountSessionEntry(item, 1U);
+                }
+            }
+            std.BankAccountVectorData* data = (std.BankAccountVectorData*)vec;
+            if (data->first != null)
+            {
+                FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            }
+            delete(vec, 12U);
+        }
+    }
+
+    /// <summary>
+    /// A new, empty 32-bit vector object (first, last and end null), as the list converters hand
+    /// to the engine.
+    /// </summary>
+    internal unsafe static void* NewPointerVector()
+    {
+        void* vec = @new(12U);
+        memset(vec, 0, 12U);
+        return vec;
+    }
+
+    /// <summary>
     /// Deleting destructor of the vector object. The storage block, if any, is freed (its size is
     /// the capacity, end - first, times 4 bytes) and first, last and end are nulled; the payment
     /// runs the slots point to are not touched. Bit 0 of flags also frees the 12-byte vector

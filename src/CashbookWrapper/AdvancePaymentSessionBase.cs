@@ -13,6 +13,14 @@ namespace CashbookWrapper
         /// </summary>
         public priravio.AdvancePaymentSession* NativeBo;
 
+        /// <summary>
+        /// Creates the native session that this wrapper owns.
+        /// </summary>
+        public AdvancePaymentSessionBase()
+        {
+            NativeBo = Module1.ConstructAdvancePaymentSession();
+        }
+
         #region BWBoInterface members
         public new virtual void Delete() { }
 
@@ -68,6 +76,41 @@ namespace CashbookWrapper
             // The native object is already released here, so finalization would only release it a
             // second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Release on Dispose: the finalizer's release, which touches no managed object.
+        /// </summary>
+        private void DisposeNativeBo()
+        {
+            FinalizeNativeBo();
+        }
+
+        /// <summary>
+        /// Frees the native session once; a second call finds null and does nothing.
+        /// </summary>
+        private void FinalizeNativeBo()
+        {
+            priravio.AdvancePaymentSession* bo = NativeBo;
+            NativeBo = null;
+            if (bo != null)
+            {
+                Module1.DestroyAdvanceSession(bo, 1u);
+            }
+        }
+
+        public VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(NativeBo));
+            GC.KeepAlive(this);
+            return date;
+        }
+
+        public VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(NativeBo));
+            GC.KeepAlive(this);
+            return user;
         }
     }
 }

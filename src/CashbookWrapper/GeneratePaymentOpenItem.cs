@@ -1,7 +1,7 @@
 using FrameworkWrapper;
 using NomledgerWrapper;
 using System;
-using VWE.Framework.Base.Classes;
+using DRADAZO.Framework.Base.Classes;
 
 namespace CashbookWrapper
 {

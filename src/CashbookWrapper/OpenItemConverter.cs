@@ -1,7 +1,7 @@
 namespace CashbookWrapper
 {
     using System;
-    using VWE.Framework.Base.Data;
+    using DRADAZO.Framework.Base.Data;
     
     
     /// <summary>

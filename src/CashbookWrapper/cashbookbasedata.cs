@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
+using BaseWrapper;
 namespace CashbookWrapper {
 	internal partial class PaymentSessionBankAccountMarshaler {
 	}
@@ -24,6 +25,21 @@ namespace CashbookWrapper {
 			Module1.ClearAdvancePaymentVector(value);
 			return __r;
 		}
+		/// <summary>
+		/// The way back: a new native vector holding a native copy of each advance payment, which
+		/// the caller frees with ClearAdvancePaymentVector. A null list gives null.
+		/// </summary>
+		internal static unsafe std.NativeAdvancePaymentList* Convert(List<AdvancePayment> value) {
+			if(value==null) {
+				return null;
+			}
+			std.NativeAdvancePaymentList* __r=(std.NativeAdvancePaymentList*)Module1.NewPointerVector();
+			foreach(AdvancePayment item in value) {
+				priravio.AdvancePayment* copy=AdvancePaymentMarshaler.ToNative(item);
+				Module1.AddAdvancePayment(__r,&copy);
+			}
+			return __r;
+		}
 	}
 	internal class ChequeMarshaler {
 	}
@@ -43,6 +59,21 @@ namespace CashbookWrapper {
 			// This releases the native vector. The passed pointer is stale once this method
 			// returns.
 			Module1.ReleaseBankAccountVector(value);
+			return __r;
+		}
+		/// <summary>
+		/// The way back: a new native vector of copies, which the caller frees with
+		/// ReleaseBankAccountVector. A null list gives null.
+		/// </summary>
+		internal static unsafe std.BankAccountVector* Convert(List<PaymentSessionBankAccount> value) {
+			if(value==null) {
+				return null;
+			}
+			std.BankAccountVector* __r=(std.BankAccountVector*)Module1.NewPointerVector();
+			foreach(PaymentSessionBankAccount item in value) {
+				priravio.PaymentSessionBankAccount* copy=PaymentSessionBankAccountMarshaler.ToNative(item);
+				Module1.AddBankAccount(__r,&copy);
+			}
 			return __r;
 		}
 	}
@@ -462,23 +493,23 @@ namespace CashbookWrapper {
 			return __retExp_1;
 		}
 		public void SetNominalAccountCode(BaseWrapper.VString nominalAccountCode) {
-			Module1.kwq(mBo,(priravio.NativeCashbookBaseStructs.VString*)nominalAccountCode.mBo);
+			Module1.kwq(mBo,(NativeCashbookBaseStructs.VString*)nominalAccountCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetNominalAccountShortname(BaseWrapper.VString nominalAccountShortname) {
-			Module1.kws(mBo,(priravio.NativeCashbookBaseStructs.VString*)nominalAccountShortname.mBo);
+			Module1.kws(mBo,(NativeCashbookBaseStructs.VString*)nominalAccountShortname.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountCode(BaseWrapper.VString personalAccountCode) {
-			Module1.kwx(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountCode.mBo);
+			Module1.kwx(mBo,(NativeCashbookBaseStructs.VString*)personalAccountCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountShortAddress(BaseWrapper.VString personalAccountShortAddress) {
-			Module1.kwz(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountShortAddress.mBo);
+			Module1.kwz(mBo,(NativeCashbookBaseStructs.VString*)personalAccountShortAddress.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetReferenceNumber(BaseWrapper.VString referenceNumber) {
-			Module1.kxc(mBo,(priravio.NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+			Module1.kxc(mBo,(NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		/// <summary>
@@ -486,15 +517,15 @@ namespace CashbookWrapper {
 		/// parameter is named referenceNumber.
 		/// </summary>
 		public void SetSequenceNumber(BaseWrapper.VString referenceNumber) {
-			Module1.kxe(mBo,(priravio.NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+			Module1.kxe(mBo,(NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetNote(BaseWrapper.VString note) {
-			Module1.kxg(mBo,(priravio.NativeCashbookBaseStructs.VString*)note.mBo);
+			Module1.kxg(mBo,(NativeCashbookBaseStructs.VString*)note.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetCurrencyCode(BaseWrapper.VString currencyCode) {
-			Module1.kxz(mBo,(priravio.NativeCashbookBaseStructs.VString*)currencyCode.mBo);
+			Module1.kxz(mBo,(NativeCashbookBaseStructs.VString*)currencyCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public int GetCurrencyDecimalPlaces() {
@@ -519,7 +550,7 @@ namespace CashbookWrapper {
 		/// are.
 		/// </summary>
 		public void SetAmount(BaseWrapper.VFixed f) {
-			Module1.kxi(mBo,(priravio.NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.kxi(mBo,(NativeCashbookBaseStructs.VFixed*)f.mVFixed);
 			GC.KeepAlive(this);
 		}
 		public void SetTypeOfAdvice(FrameworkWrapper.PaymentTypeEnum typeOfAdvice) {
@@ -527,51 +558,51 @@ namespace CashbookWrapper {
 			GC.KeepAlive(this);
 		}
 		public void SetPaymentNote(BaseWrapper.VString paymentNote) {
-			Module1.kxm(mBo,(priravio.NativeCashbookBaseStructs.VString*)paymentNote.mBo);
+			Module1.kxm(mBo,(NativeCashbookBaseStructs.VString*)paymentNote.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankName(BaseWrapper.VString bankName) {
-			Module1.kxo(mBo,(priravio.NativeCashbookBaseStructs.VString*)bankName.mBo);
+			Module1.kxo(mBo,(NativeCashbookBaseStructs.VString*)bankName.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankSortingCode(BaseWrapper.VString bankSortingCode) {
-			Module1.kxq(mBo,(priravio.NativeCashbookBaseStructs.VString*)bankSortingCode.mBo);
+			Module1.kxq(mBo,(NativeCashbookBaseStructs.VString*)bankSortingCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankAccountNumber(BaseWrapper.VString bankAccountNumber) {
-			Module1.kxs(mBo,(priravio.NativeCashbookBaseStructs.VString*)bankAccountNumber.mBo);
+			Module1.kxs(mBo,(NativeCashbookBaseStructs.VString*)bankAccountNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetDeviatingOwner(BaseWrapper.VString deviatingOwner) {
-			Module1.kxu(mBo,(priravio.NativeCashbookBaseStructs.VString*)deviatingOwner.mBo);
+			Module1.kxu(mBo,(NativeCashbookBaseStructs.VString*)deviatingOwner.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountName(BaseWrapper.VString personalAccountName) {
-			Module1.kyf(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountName.mBo);
+			Module1.kyf(mBo,(NativeCashbookBaseStructs.VString*)personalAccountName.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountAddress(BaseWrapper.VString personalAccountAddress) {
-			Module1.kyh(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountAddress.mBo);
+			Module1.kyh(mBo,(NativeCashbookBaseStructs.VString*)personalAccountAddress.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostcode(BaseWrapper.VString personalAccountPostcode) {
-			Module1.kyj(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountPostcode.mBo);
+			Module1.kyj(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostcode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountTown(BaseWrapper.VString personalAccountTown) {
-			Module1.kyl(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountTown.mBo);
+			Module1.kyl(mBo,(NativeCashbookBaseStructs.VString*)personalAccountTown.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountRegion(BaseWrapper.VString personalAccountRegion) {
-			Module1.kyn(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountRegion.mBo);
+			Module1.kyn(mBo,(NativeCashbookBaseStructs.VString*)personalAccountRegion.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostOfficeBox(BaseWrapper.VString personalAccountPostOfficeBox) {
-			Module1.kyp(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountPostOfficeBox.mBo);
+			Module1.kyp(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostOfficeBox.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostcodePostOfficeBox(BaseWrapper.VString personalAccountPostcodePostOfficeBox) {
-			Module1.kyr(mBo,(priravio.NativeCashbookBaseStructs.VString*)personalAccountPostcodePostOfficeBox.mBo);
+			Module1.kyr(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostcodePostOfficeBox.mBo);
 			GC.KeepAlive(this);
 		}
 	}
@@ -665,15 +696,15 @@ namespace CashbookWrapper {
 			GC.KeepAlive(this);
 		}
 		public void SetDateFrom(BaseWrapper.VDate arg) {
-			Module1.kzb(mBo,(priravio.NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.kzb(mBo,(NativeCashbookBaseStructs.VDate*)arg.mVDate);
 			GC.KeepAlive(this);
 		}
 		public void SetDateTo(BaseWrapper.VDate arg) {
-			Module1.kzc(mBo,(priravio.NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.kzc(mBo,(NativeCashbookBaseStructs.VDate*)arg.mVDate);
 			GC.KeepAlive(this);
 		}
 		public void SetName(BaseWrapper.VString arg) {
-			Module1.kzd(mBo,(priravio.NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.kzd(mBo,(NativeCashbookBaseStructs.VString*)arg.mBo);
 			GC.KeepAlive(this);
 		}
 		[HandleProcessCorruptedStateExceptions]

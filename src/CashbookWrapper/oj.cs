@@ -95,7 +95,7 @@ namespace CashbookWrapper
         /// Native reporter that this callback polls and drains. The Check methods treat null as
         /// "nothing to check".
         /// </summary>
-        public unsafe priravio.NativeCashbookBaseStructs.ReporterBase* mCallback;
+        public unsafe NativeCashbookBaseStructs.ReporterBase* mCallback;
         private unsafe BWFeedback* mBWFeedback;
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace CashbookWrapper
         /// Registration goes through the base class SetNativeCallback, which decides where the
         /// pointer is stored.
         /// </summary>
-        public unsafe AdvancePaymentSessionCallbackBase(priravio.NativeCashbookBaseStructs.ReporterBase* value)
+        public unsafe AdvancePaymentSessionCallbackBase(NativeCashbookBaseStructs.ReporterBase* value)
         {
             SetNativeCallback(value);
         }
@@ -246,7 +246,7 @@ namespace CashbookWrapper
 	
     public class AdvancePaymentSessionCallback : AdvancePaymentSessionCallbackBase
     {
-        public unsafe AdvancePaymentSessionCallback(priravio.NativeCashbookBaseStructs.ReporterBase* value)
+        public unsafe AdvancePaymentSessionCallback(NativeCashbookBaseStructs.ReporterBase* value)
             : base (value)
         {
         }
@@ -257,7 +257,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Native loader that is polled for advance payments. Null disables the Check methods.
         /// </summary>
-        public unsafe priravio.NativeCashbookBaseStructs.LoaderBase* mCallback;
+        public unsafe NativeCashbookBaseStructs.LoaderBase* mCallback;
         private unsafe BWFeedback* mBWFeedback;
 
         public virtual unsafe bool IsFinished()
@@ -356,7 +356,7 @@ namespace CashbookWrapper
             return;
         }
 		
-        public unsafe AdvancePaymentCallbackBase(priravio.NativeCashbookBaseStructs.LoaderBase* value)
+        public unsafe AdvancePaymentCallbackBase(NativeCashbookBaseStructs.LoaderBase* value)
         {
             SetNativeCallback(value);
         }
@@ -383,7 +383,7 @@ namespace CashbookWrapper
 	
     public class AdvancePaymentCallback : AdvancePaymentCallbackBase
     {
-        public unsafe AdvancePaymentCallback(priravio.NativeCashbookBaseStructs.LoaderBase* value)
+        public unsafe AdvancePaymentCallback(NativeCashbookBaseStructs.LoaderBase* value)
             : base (value)
         {
         }
@@ -395,7 +395,7 @@ namespace CashbookWrapper
         /// Native scheduler that yields generated payment sessions. Null disables the Check
         /// methods.
         /// </summary>
-        public unsafe priravio.NativeCashbookBaseStructs.SchedulerBase* mCallback;
+        public unsafe NativeCashbookBaseStructs.SchedulerBase* mCallback;
         private unsafe BWFeedback* mBWFeedback;
 
         public virtual unsafe bool IsFinished()
@@ -490,7 +490,7 @@ namespace CashbookWrapper
             return;
         }
 		
-        public unsafe GeneratePaymentSessionCallbackBase(priravio.NativeCashbookBaseStructs.SchedulerBase* value)
+        public unsafe GeneratePaymentSessionCallbackBase(NativeCashbookBaseStructs.SchedulerBase* value)
         {
             SetNativeCallback(value);
         }
@@ -517,7 +517,7 @@ namespace CashbookWrapper
 	
     public class GeneratePaymentSessionCallback : GeneratePaymentSessionCallbackBase
     {
-        public unsafe GeneratePaymentSessionCallback(priravio.NativeCashbookBaseStructs.SchedulerBase* value)
+        public unsafe GeneratePaymentSessionCallback(NativeCashbookBaseStructs.SchedulerBase* value)
             : base (value)
         {
         }
@@ -529,7 +529,7 @@ namespace CashbookWrapper
         /// Native receiver for open items. Unlike the other callbacks, the items it yields are
         /// copied into managed objects rather than adopted.
         /// </summary>
-        public unsafe priravio.NativeCashbookBaseStructs.ReceiverBase* mCallback;
+        public unsafe NativeCashbookBaseStructs.ReceiverBase* mCallback;
         private unsafe BWFeedback* mBWFeedback;
 
         public virtual unsafe bool IsFinished()
@@ -625,7 +625,7 @@ namespace CashbookWrapper
 	
     public class GeneratePaymentOpenItemCallback : GeneratePaymentOpenItemCallbackBase
     {
-        public unsafe GeneratePaymentOpenItemCallback(priravio.NativeCashbookBaseStructs.ReceiverBase* value)
+        public unsafe GeneratePaymentOpenItemCallback(NativeCashbookBaseStructs.ReceiverBase* value)
             : base (value)
         {
         }
@@ -689,7 +689,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumber(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
             }
             finally
             {
@@ -707,7 +707,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberFrom(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
             }
             finally
             {
@@ -721,7 +721,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberTo(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
             }
             finally
             {
@@ -735,7 +735,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumber(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(s.mBo));
+                Module1.FilterSetSequenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(s.mBo));
             }
             finally
             {
@@ -749,7 +749,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberFrom(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
             }
             finally
             {
@@ -763,7 +763,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberTo(this.NativeBo, (priravio.NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
             }
             finally
             {
@@ -777,7 +777,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetDueDate(this.NativeBo, (priravio.NativeCashbookBaseStructs.VDate*)(arg.mVDate));
+                Module1.FilterSetDueDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate));
             }
             finally
             {
@@ -794,7 +794,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOriginalAmount(this.NativeBo, (priravio.NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOriginalAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
             }
             finally
             {
@@ -808,7 +808,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOpenAmount(this.NativeBo, (priravio.NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOpenAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
             }
             finally
             {

@@ -14,7 +14,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=324), CLSCompliant(false), NativeCppClass]
     public struct AdvancePaymentSession
     {
     }
@@ -339,7 +339,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=808), CLSCompliant(false), NativeCppClass]
     public struct GeneratePayment
     {
     }
@@ -349,17 +349,17 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=480), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItem
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItemFilter
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=716), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSession
     {
     }
