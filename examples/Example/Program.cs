@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using BaseWrapper;
 using CashbookWrapper;
 using NomledgerWrapper;
@@ -12,8 +13,11 @@ namespace Example
         private static int Main()
         {
             Console.WriteLine("CashbookWrapper example, {0}-bit process", IntPtr.Size * 8);
+            PaymentRun();
             ChequeDeposits();
             CashTransfers();
+            BankStatementBuildingBlocks();
+            Advice();
             return 0;
         }
 
@@ -44,6 +48,146 @@ namespace Example
             Console.Write("cash transfer filter: cash account {0}", filter.HasCashAccount());
             filter.ClearCashAccount();
             Console.WriteLine(", after clear {0}", filter.HasCashAccount());
+        }
+
+        // Payment-run building blocks: options, an advance payment, a split payment with its
+        // snapshot, the payment-run filter and an error list entry.
+        private static void PaymentRun()
+        {
+            using (PaymentOptions options = new PaymentOptions())
+            using (NomledgerWrapper.RefusalReasonBo reason = new NomledgerWrapper.RefusalReasonBo("RR-01"))
+            {
+                options.SetAsPerOpenItem(true);
+                options.SetLine1(reason);
+                Console.WriteLine("Payment options: as per open item {0}, line 1 {1}, line 2 {2}", options.GetAsPerOpenItem(), options.HasLine1(), options.HasLine2n());
+            }
+
+            using (AdvancePayment advance = new AdvancePayment())
+            using (VFixed amount = new VFixed(1150.00m))
+            using (VFixed rate = new VFixed(1.15m))
+            using (VString account = new VString("K10001"))
+            {
+                advance.SetAmount(amount);
+                advance.SetRate(rate);
+                advance.SetIsInversRate(true);
+                advance.SetCurrencyDecimalPlaces(2);
+                advance.SetPersonalAccountCode(account);
+                Console.WriteLine("Advance payment: inverse rate {0}, personal account {1}, nominal account {2}, decimals {3}", advance.IsInversRate(), advance.HasPersonalAccount(), advance.HasNominalAccount(), advance.GetCurrencyDecimalPlaces());
+            }
+
+            SplitPayment split = new SplitPayment();
+            split.PersonalAccountCode = "K10001";
+            split.Amount = 250.40m;
+            split.MakeBoCopy();
+            split.Amount = 99m;
+            Console.Write("Split payment: amount {0} after a change, ", split.Amount);
+            split.ResetBo();
+            Console.WriteLine("{0} after ResetBo", split.Amount);
+
+            using (GeneratePaymentSessionFilter filter = new GeneratePaymentSessionFilter())
+            using (VDate executeDate = new VDate(new DateTime(2024, 5, 31)))
+            {
+                filter.SetExecuteDate(executeDate);
+                filter.SetInvoicesDue(true);
+                filter.SetEntryLimit(500);
+                filter.SetRoundPaymentAmount(RoundPaymentAmountEnum.RPAE_100);
+                filter.SetCurrency(new FrameworkWrapper.VCurrency { ObjectID = "EUR" });
+                Console.WriteLine("Payment-run filter: invoices due {0}, entry limit {1}, rounding {2}, currency {3}", filter.GetInvoicesDue(), filter.GetEntryLimit(), filter.GetRoundPaymentAmount(), filter.HasCurrency());
+            }
+
+            GeneratePaymentErrorlist error = new GeneratePaymentErrorlist();
+            error.PersonalAccountCode = "K20002";
+            error.Message = GeneratePaymentErrormessageEnum.GPET_BANKACCOUNTNUMBER_MISSING;
+            GeneratePaymentErrorlist copy = new GeneratePaymentErrorlist(error);
+            Console.WriteLine("Error list entry: {0} {1}", copy.PersonalAccountCode, copy.Message);
+        }
+
+        // Bank statement entries sorted by their sort number, with an allocation to a personal
+        // account, and an identification rule with a search field.
+        private static void BankStatementBuildingBlocks()
+        {
+            PersonalAccountAllocation allocation = new PersonalAccountAllocation();
+            allocation.SetAssociation(new PersonalAccWrapper.PersonalAccountAssociationShort());
+            List<BankStatementEntry> entries = new List<BankStatementEntry>();
+            foreach (int number in new[] { 3, 1, 2 })
+            {
+                BankStatementEntry entry = new BankStatementEntry();
+                entry.SetSortNumber(number);
+                using (VFixed amount = new VFixed(100m * number))
+                using (VString text = new VString("Transfer " + number))
+                {
+                    entry.SetForeignAmount(amount);
+                    entry.SetDescription(text);
+                }
+                if (number == 2)
+                {
+                    entry.SetPersonalAccountAllocation(allocation);
+                }
+                entries.Add(entry);
+            }
+            entries.Sort();
+            foreach (BankStatementEntry entry in entries)
+            {
+                Console.WriteLine("Entry {0}: personal account allocation {1}", entry.GetSortNumber(), entry.HasPersonalAccountAllocation());
+                entry.Dispose();
+            }
+
+            BankStatementIdentificationField field = new BankStatementIdentificationField();
+            field.SetSearchOperationType(SearchOperationTypeEnum.SOTE_LIKE);
+            BankStatementIdentification identification = new BankStatementIdentification();
+            identification.SetIsPayment(true);
+            identification.SetSortNumber(10);
+            identification.SetBankStatementIdentificationFields(new List<BankStatementIdentificationField> { field });
+            Console.WriteLine("Identification rule {0}: payment {1}, field operation {2}", identification.GetSortNumber(), identification.IsPayment(), field.GetSearchOperationType());
+            identification.Dispose();
+        }
+
+        // Advice remittance: a remittance line, the posting session's options, and customer
+        // advice options received through their callback (the engine's part played here).
+        private static unsafe void Advice()
+        {
+            AdviceRemittance remittance = new AdviceRemittance();
+            remittance.ImportResultReferenceNumber = "INV-1001";
+            remittance.ImportResultGrossAmount = 1000m;
+            remittance.ImportResultPaymentAmount = 900m;
+            remittance.ImportResultDiscountAmount = 20m;
+            AdviceRemittance copy = new AdviceRemittance(remittance);
+            Console.WriteLine("remittance {0}: gross {1}, payment {2}, discount {3}; copy {4}",
+                remittance.ImportResultReferenceNumber, remittance.ImportResultGrossAmount,
+                remittance.ImportResultPaymentAmount, remittance.ImportResultDiscountAmount, copy.ImportResultReferenceNumber);
+
+            using (AdviceOptions options = new AdviceOptions())
+            using (AdvicePostingSession session = new AdvicePostingSession())
+            {
+                options.SetAdviceTransferType(AdviceTransferTypeEnum.ATTE_ASCII);
+                options.SetRemainderOpenItemDueDays(14);
+                session.SetAdviceOptions(options);
+                session.SetLoaded(true);
+                Console.WriteLine("options: transfer {0}, due days {1}; session loaded {2}",
+                    options.GetAdviceTransferType(), options.GetRemainderOpenItemDueDays(), session.IsLoaded());
+
+                NativeCashbookBaseStructs.LockedQueueB* queue = ResultQueue.New<NativeCashbookBaseStructs.LockedQueueB>();
+                for (int i = 0; i < 2; i++)
+                {
+                    using (CustomerAdviceOptions customer = new CustomerAdviceOptions())
+                    {
+                        customer.SetPersonalAccountShort(new PersonalAccWrapper.PersonalAccountShort());
+                        customer.SetAdviceOptions(options);
+                        ResultQueue.Push(queue, customer.mBo, (uint)sizeof(priravio.CustomerAdviceOptions));
+                    }
+                }
+                ResultQueue.Finish(queue);
+                using (CustomerAdviceOptionsCallback callback = new CustomerAdviceOptionsCallback(queue))
+                {
+                    int received = 0;
+                    while (callback.HasData())
+                    {
+                        ((CustomerAdviceOptions)callback.PopFront()).Dispose();
+                        received++;
+                    }
+                    Console.WriteLine("customer advice options received: {0}, finished {1}", received, callback.IsFinished());
+                }
+            }
         }
     }
 }

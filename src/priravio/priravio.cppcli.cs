@@ -9,7 +9,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=592), CLSCompliant(false), NativeCppClass]
     public struct AdvancePayment
     {
     }
@@ -95,27 +95,27 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=396), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementEntry
+    public partial struct BankStatementEntry
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=212), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentification
+    public partial struct BankStatementIdentification
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationField
+    public partial struct BankStatementIdentificationField
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=12), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementIdentificationFilter
+    public partial struct BankStatementIdentificationFilter
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=84), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportPostingSession
+    public partial struct BankStatementImportPostingSession
     {
     }
 
@@ -125,7 +125,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=16), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSessionQuery
+    public partial struct BankStatementImportSessionQuery
     {
     }
 
@@ -140,7 +140,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=156), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementOIIdentificationField
+    public partial struct BankStatementOIIdentificationField
     {
     }
 
@@ -344,7 +344,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=168), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentErrorlist
     {
     }
@@ -374,7 +374,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct NewPayment
     {
     }
@@ -419,7 +419,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=124), CLSCompliant(false), NativeCppClass]
     public struct PaymentOptions
     {
     }
@@ -439,18 +439,18 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=420), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionBankAccount
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct PaymentSessionQuery
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=148), CLSCompliant(false), NativeCppClass]
-    public struct PersonalAccountAllocation
+    public partial struct PersonalAccountAllocation
     {
     }
 
@@ -474,7 +474,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=132), CLSCompliant(false), NativeCppClass]
     public struct RefusalReason
     {
     }
@@ -494,7 +494,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=628), CLSCompliant(false), NativeCppClass]
     public struct SplitPayment
     {
     }
