@@ -15,7 +15,7 @@ namespace CashbookWrapper
     /// only for the parameterless constructor; the pointer and copy constructors rely on
     /// FillProperties to set every value instead.
     /// </summary>
-    public class GeneratePayment : BaseBusinessObject
+    public partial class GeneratePayment : BaseBusinessObject
     {
 
         // Private declarations

@@ -11,7 +11,7 @@ namespace CashbookWrapper
     /// works out the others again using the values already stored. This makes the order of
     /// assignment matter.
     /// </summary>
-    public class GeneratePaymentOpenItem : BaseWrapper.BusinessObjectBase
+    public partial class GeneratePaymentOpenItem : BaseWrapper.BusinessObjectBase
     {
         private string mOidPersonalAccount;
         private string mOidOpenItem;

@@ -675,7 +675,7 @@ namespace CashbookWrapper
             {
                 // Passes the NewPayment's native object directly. The argument must not be null
                 // and must stay valid for as long as the native side uses it.
-                Module1.FilterSetNewPayment(this.NativeBo, arg.mBo);
+                Module1.FilterSetNewPayment(this.NativeBo, arg.NewPaymentBo);
             }
             finally
             {

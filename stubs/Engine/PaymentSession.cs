@@ -234,5 +234,4 @@ internal partial class Module1
     // Sibling objects a payment-run session is given, known to the engine by their ObjectID.
     internal static unsafe priravio.Advisor* ConstructAdvisor(string objectID) => ConstructWithObjectID<priravio.Advisor>(objectID);
     internal static unsafe priravio.CorrespondenceText* ConstructCorrespondenceText(string objectID) => ConstructWithObjectID<priravio.CorrespondenceText>(objectID);
-    internal static unsafe priravio.SequenceNoShort* ConstructSequenceNoShort(string objectID) => ConstructWithObjectID<priravio.SequenceNoShort>(objectID);
 }

@@ -16,18 +16,23 @@ namespace FrameworkWrapper
 
     public enum RoundingEnum
     {
-        ROUNDING_ROUND
+        ROUNDING_ROUND,
+        RE_NOROUNDING,
+        ROUND
     }
 
     public enum PaymentTypeEnum
     {
         PAYMENT_NO_ADVICE,
-        PAYMENT_ADVICE
+        PAYMENT_ADVICE,
+        PTE_NOPAYMENT,
+        PTE_TRANSFER
     }
 
     public enum PaymentTransferTypeEnum
     {
-        PAYMENT_IRRELEVANT
+        PAYMENT_IRRELEVANT,
+        PTT_NO_SPECIAL_TRANSFER
     }
 
     /// <summary>
@@ -43,6 +48,23 @@ namespace FrameworkWrapper
         public virtual unsafe IntPtr ReadProperties()
         {
             return (IntPtr)Module1.ConstructVCurrency(ObjectID);
+        }
+
+        /// <summary>
+        /// The currency holds no native object (ReadProperties builds a new one each time), so
+        /// there is nothing to free.
+        /// </summary>
+        public void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// An amount rounded to the given decimal places: half away from zero (2.345 to 2 places
+        /// gives 2.35, -2.345 gives -2.35), or left as it is with RE_NOROUNDING.
+        /// </summary>
+        public static decimal RoundAmount(decimal value, int decimalPlaces, RoundingEnum roundingMode)
+        {
+            return roundingMode == RoundingEnum.RE_NOROUNDING ? value : Math.Round(value, decimalPlaces, MidpointRounding.AwayFromZero);
         }
     }
 }

@@ -6,6 +6,7 @@ namespace NomledgerWrapper
 {
     public enum OpenItemTypeEnum
     {
+        INVOICE
     }
 
     public unsafe class __n1d7edbb3c0b217d4ee95a9f3

@@ -22,10 +22,13 @@ namespace PersonalAccWrapper
     /// <summary>
     /// A selection of personal accounts over its native object (mBo), which this object owns.
     /// </summary>
-    public unsafe class PersonalAccountSelection : IDisposable
+    public unsafe class PersonalAccountSelectionBase
     {
         public priravio.PersonalAccountSelection* mBo = Module1.ConstructPersonalAccountSelection();
+    }
 
+    public unsafe class PersonalAccountSelection : PersonalAccountSelectionBase, IDisposable
+    {
         public void Dispose()
         {
             Module1.DisposePersonalAccountSelection(mBo, 1u);
@@ -36,10 +39,13 @@ namespace PersonalAccWrapper
     /// <summary>
     /// A selection of open items over its native object (mBo), which this object owns.
     /// </summary>
-    public unsafe class OpenItemSelection : IDisposable
+    public unsafe class OpenItemSelectionBase
     {
         public priravio.OpenItemSelection* mBo = Module1.ConstructOpenItemSelection();
+    }
 
+    public unsafe class OpenItemSelection : OpenItemSelectionBase, IDisposable
+    {
         public void Dispose()
         {
             Module1.DisposeOpenItemSelection(mBo, 1u);
