@@ -14,11 +14,58 @@ namespace Example
         {
             Console.WriteLine("CashbookWrapper example, {0}-bit process", IntPtr.Size * 8);
             PaymentRun();
+            PaymentRunGeneration();
             ChequeDeposits();
             CashTransfers();
             BankStatementBuildingBlocks();
             Advice();
             return 0;
+        }
+
+        // A payment-run session with a bank account and its workflow state, a payment with an open
+        // item read back through the list converter, and an advance payment session received
+        // through its callback from a result queue the engine (here the example) fills.
+        private static unsafe void PaymentRunGeneration()
+        {
+            using (GeneratePaymentSession session = new GeneratePaymentSession())
+            using (PaymentSessionBankAccount account = new PaymentSessionBankAccount())
+            using (Workflow released = new Workflow())
+            {
+                session.SetPaymentSessionBankAccounts(new List<PaymentSessionBankAccount> { account });
+                session.SetPaymentSessionBankAccount(account);
+                session.SetFreeForPayment(released);
+                session.SetBacsCouldBePrinted(true);
+                Console.WriteLine("payment-run session: bank account {0}, free for payment {1}, BACS could be printed {2}, could be posted {3}",
+                    session.HasPaymentSessionBankAccount(), session.HasFreeForPayment(), session.GetBacsCouldBePrinted(), session.GetCouldBePosted());
+            }
+            GeneratePayment payment = new GeneratePayment { ReferenceNumber = "PAY-1", Amount = 150m };
+            payment.GeneratePaymentOpenItems.Add(new GeneratePaymentOpenItem { ReferenceNumber = "INV-7", OpenAmount = 150m });
+            std.GeneratePaymentVector* vector = (std.GeneratePaymentVector*)Module1.NewPointerVector();
+            priravio.GeneratePayment* native = (priravio.GeneratePayment*)(void*)payment.ReadProperties();
+            Module1.AddGeneratePayment(vector, &native);
+            GeneratePayment back = GeneratePaymentListConverter.ConvertNewBO(vector)[0];
+            Console.WriteLine("payment {0}: amount {1}, open item {2}", back.ReferenceNumber, back.Amount, back.GeneratePaymentOpenItems[0].ReferenceNumber);
+
+            NativeCashbookBaseStructs.ReporterBase* queue = ResultQueue.New<NativeCashbookBaseStructs.ReporterBase>();
+            using (AdvancePaymentSession advance = new AdvancePaymentSession())
+            using (AdvancePayment advancePayment = new AdvancePayment())
+            {
+                advance.SetAdvancePayments(new List<AdvancePayment> { advancePayment });
+                advance.SetGenerateSEPA(true);
+                ResultQueue.Push(queue, advance.NativeBo, (uint)sizeof(priravio.AdvancePaymentSession));
+            }
+            ResultQueue.Finish(queue);
+            using (AdvancePaymentSessionCallback callback = new AdvancePaymentSessionCallback(queue))
+            {
+                while (callback.HasData())
+                {
+                    using (AdvancePaymentSession received = (AdvancePaymentSession)callback.PopFront())
+                    {
+                        Console.WriteLine("advance payment session received: generate SEPA {0}", received.GetGenerateSEPA());
+                    }
+                }
+                Console.WriteLine("advance payment sessions finished: {0}", callback.IsFinished());
+            }
         }
 
         // A cheque entry with its down payment and open-item allocation, and a deposit filter.
