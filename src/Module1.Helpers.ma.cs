@@ -455,32 +455,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The pop of the four worker queues (reporter, loader, scheduler, receiver): under the lock
-    /// at 52 it takes the front slot of the deque at 8 (map at +4, map size at +8, start offset at
-    /// +12, count at +16; the slot is map[(offset / 4) % map size][offset % 4]), the count drops
-    /// by one and the start offset moves on, back to 0 once the deque is empty. The caller owns
-    /// the object popped. An empty queue gives null.
+    /// The pops and checks of the four worker queues (reporter, loader, scheduler, receiver) are
+    /// those of every result queue (PopQueueFront, CheckQueuePutData, ... in
+    /// Module1.Helpers.Cash.cs).
     /// </summary>
-    internal unsafe static void* PopQueueFront(void* queue)
-    {
-        _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
-        EnterCriticalSection(section);
-        void* item = null;
-        byte* deque = (byte*)queue + 8;
-        uint count = *(uint*)(deque + 16);
-        if (count != 0U)
-        {
-            uint offset = *(uint*)(deque + 12);
-            void*** map = *(void****)(deque + 4);
-            item = map[offset / 4U % *(uint*)(deque + 8)][offset % 4U];
-            count = count - 1U;
-            *(uint*)(deque + 16) = count;
-            *(uint*)(deque + 12) = count == 0U ? 0U : offset + 1U;
-        }
-        LeaveCriticalSection(section);
-        return item;
-    }
-
     internal unsafe static priravio.AdvancePaymentSession* PopReporterFront(NativeCashbookBaseStructs.ReporterBase* _This)
     {
         return (priravio.AdvancePaymentSession*)PopQueueFront(_This);
@@ -501,37 +479,6 @@ internal partial class Module1
         return (priravio.GeneratePaymentOpenItem*)PopQueueFront(_This);
     }
 
-    /// <summary>
-    /// Reports the objects waiting in a worker queue: with a feedback attached at 88 (the
-    /// callback's BWFeedback) and a count above 0, read under the lock at 52, EventPutData is
-    /// raised with that count. Without feedback or data nothing is raised.
-    /// </summary>
-    internal unsafe static void CheckQueuePutData(void* queue)
-    {
-        _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
-        EnterCriticalSection(section);
-        uint count = *(uint*)((byte*)queue + 8 + 16);
-        LeaveCriticalSection(section);
-        CashbookWrapper.BWFeedback* feedback = (CashbookWrapper.BWFeedback*)*(int*)((byte*)queue + 88);
-        if (feedback != null && count != 0U)
-        {
-            RaisePutData(feedback, (int)count);
-        }
-    }
-
-    /// <summary>
-    /// Reports the end of a worker queue: once its closed flag at 48 is set, EventFinish is
-    /// raised through the feedback at 88 with result 0 (the queue carries no error code).
-    /// </summary>
-    internal unsafe static void CheckQueueFinished(void* queue)
-    {
-        CashbookWrapper.BWFeedback* feedback = (CashbookWrapper.BWFeedback*)*(int*)((byte*)queue + 88);
-        if (feedback != null && *((byte*)queue + 48) != 0)
-        {
-            RaiseFinish(feedback, 0);
-        }
-    }
-
     internal unsafe static void CheckReporterPutData(NativeCashbookBaseStructs.ReporterBase* _This)
     {
         CheckQueuePutData(_This);
@@ -542,13 +489,9 @@ internal partial class Module1
         CheckQueueFinished(_This);
     }
 
-    /// <summary>
-    /// The worker queues hold no exception slot (their layout is the deque at 8, the flags at 48
-    /// and 84, the lock at 52 and the feedback at 88), so there is no stored exception to raise.
-    /// The loader and scheduler checks are the same.
-    /// </summary>
     internal unsafe static void CheckReporterException(NativeCashbookBaseStructs.ReporterBase* _This)
     {
+        CheckQueueException(_This);
     }
 
     internal unsafe static void CheckLoaderPutData(NativeCashbookBaseStructs.LoaderBase* _This)
@@ -563,6 +506,7 @@ internal partial class Module1
 
     internal unsafe static void CheckLoaderException(NativeCashbookBaseStructs.LoaderBase* _This)
     {
+        CheckQueueException(_This);
     }
 
     internal unsafe static void CheckSchedulerPutData(NativeCashbookBaseStructs.SchedulerBase* _This)
@@ -577,6 +521,7 @@ internal partial class Module1
 
     internal unsafe static void CheckSchedulerException(NativeCashbookBaseStructs.SchedulerBase* _This)
     {
+        CheckQueueException(_This);
     }
 
     /// <summary>
@@ -603,17 +548,6 @@ internal partial class Module1
             }
             delete(vec, 12U);
         }
-    }
-
-    /// <summary>
-    /// A new, empty 32-bit vector object (first, last and end null), as the list converters hand
-    /// to the engine.
-    /// </summary>
-    internal unsafe static void* NewPointerVector()
-    {
-        void* vec = @new(12U);
-        memset(vec, 0, 12U);
-        return vec;
     }
 
     /// <summary>

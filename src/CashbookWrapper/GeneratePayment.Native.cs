@@ -224,7 +224,7 @@ namespace CashbookWrapper
             Module1.GeneratePaymentSetGeneratePaymentOpenItemsCount(p, mGeneratePaymentOpenItemsCount);
             if (mGeneratePaymentOpenItems != null)
             {
-                std.NativeOpenItemList* items = (std.NativeOpenItemList*)Module1.NewPointerVector();
+                std.NativeOpenItemList* items = Module1.NewPointerVector<std.NativeOpenItemList>();
                 foreach (GeneratePaymentOpenItem item in mGeneratePaymentOpenItems)
                 {
                     priravio.GeneratePaymentOpenItem* native = (priravio.GeneratePaymentOpenItem*)(void*)item.ReadProperties();
@@ -235,7 +235,7 @@ namespace CashbookWrapper
             }
             if (mGeneratePaymentErrorlists != null)
             {
-                std.ErrorlistVector* errors = (std.ErrorlistVector*)Module1.NewPointerVector();
+                std.ErrorlistVector* errors = Module1.NewPointerVector<std.ErrorlistVector>();
                 foreach (GeneratePaymentErrorlist error in mGeneratePaymentErrorlists)
                 {
                     priravio.GeneratePaymentErrorlist* native = (priravio.GeneratePaymentErrorlist*)(void*)error.ReadProperties();

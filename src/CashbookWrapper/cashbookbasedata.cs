@@ -33,7 +33,7 @@ namespace CashbookWrapper {
 			if(value==null) {
 				return null;
 			}
-			std.NativeAdvancePaymentList* __r=(std.NativeAdvancePaymentList*)Module1.NewPointerVector();
+			std.NativeAdvancePaymentList* __r=Module1.NewPointerVector<std.NativeAdvancePaymentList>();
 			foreach(AdvancePayment item in value) {
 				priravio.AdvancePayment* copy=AdvancePaymentMarshaler.ToNative(item);
 				Module1.AddAdvancePayment(__r,&copy);
@@ -69,7 +69,7 @@ namespace CashbookWrapper {
 			if(value==null) {
 				return null;
 			}
-			std.BankAccountVector* __r=(std.BankAccountVector*)Module1.NewPointerVector();
+			std.BankAccountVector* __r=Module1.NewPointerVector<std.BankAccountVector>();
 			foreach(PaymentSessionBankAccount item in value) {
 				priravio.PaymentSessionBankAccount* copy=PaymentSessionBankAccountMarshaler.ToNative(item);
 				Module1.AddBankAccount(__r,&copy);

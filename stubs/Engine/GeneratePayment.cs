@@ -213,7 +213,7 @@ internal partial class Module1
         {
             return null;
         }
-        std.NativeOpenItemList* vec = (std.NativeOpenItemList*)NewPointerVector();
+        std.NativeOpenItemList* vec = NewPointerVector<std.NativeOpenItemList>();
         foreach (IntPtr block in blocks)
         {
             priravio.GeneratePaymentOpenItem* copy = (priravio.GeneratePaymentOpenItem*)NativeStore.Copy((void*)block, (uint)sizeof(priravio.GeneratePaymentOpenItem));
@@ -232,7 +232,7 @@ internal partial class Module1
         {
             return null;
         }
-        std.ErrorlistVector* vec = (std.ErrorlistVector*)NewPointerVector();
+        std.ErrorlistVector* vec = NewPointerVector<std.ErrorlistVector>();
         foreach (IntPtr block in blocks)
         {
             priravio.GeneratePaymentErrorlist* copy = (priravio.GeneratePaymentErrorlist*)NativeStore.Copy((void*)block, (uint)sizeof(priravio.GeneratePaymentErrorlist));

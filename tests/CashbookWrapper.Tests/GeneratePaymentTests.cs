@@ -30,7 +30,7 @@ namespace CashbookWrapper.Tests
 
         private static std.GeneratePaymentVector* NativePayments(params GeneratePayment[] payments)
         {
-            std.GeneratePaymentVector* vector = (std.GeneratePaymentVector*)Module1.NewPointerVector();
+            std.GeneratePaymentVector* vector = Module1.NewPointerVector<std.GeneratePaymentVector>();
             foreach (GeneratePayment payment in payments)
             {
                 priravio.GeneratePayment* native = (priravio.GeneratePayment*)(void*)payment.ReadProperties();
