@@ -14,7 +14,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=324), CLSCompliant(false), NativeCppClass]
     public struct AdvancePaymentSession
     {
     }
@@ -349,7 +349,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=808), CLSCompliant(false), NativeCppClass]
     public struct GeneratePayment
     {
     }
@@ -359,17 +359,17 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=480), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItem
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItemFilter
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=716), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSession
     {
     }

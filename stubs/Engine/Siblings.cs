@@ -1,6 +1,6 @@
 // Stand-in for the native engine: the native objects of the sibling wrapper assemblies (bank
 // account, one-off personal account, nominal ledger transaction filter, tax code, nominal ledger
-// entry; the dunning grade and group, representative, advisor and sort attribute) that their
+// entry; the dunning grade and group, representative and sort attribute) that their
 // stand-ins in stubs/ create and hand to this library's classes.
 
 using System;
@@ -34,10 +34,6 @@ internal partial class Module1
     internal static unsafe priravio.Representative* ConstructRepresentative() => (priravio.Representative*)NativeStore.New((uint)sizeof(priravio.Representative));
 
     internal static unsafe priravio.Representative* CopyRepresentative(priravio.Representative* source) => (priravio.Representative*)NativeStore.Copy(source, (uint)sizeof(priravio.Representative));
-
-    internal static unsafe priravio.Advisor* ConstructAdvisor() => (priravio.Advisor*)NativeStore.New((uint)sizeof(priravio.Advisor));
-
-    internal static unsafe priravio.Advisor* CopyAdvisor(priravio.Advisor* source) => (priravio.Advisor*)NativeStore.Copy(source, (uint)sizeof(priravio.Advisor));
 
     internal static unsafe priravio.Attribute* ConstructAttribute() => (priravio.Attribute*)NativeStore.New((uint)sizeof(priravio.Attribute));
 

@@ -1,6 +1,6 @@
 // Stand-in for the personal account wrapper assembly, a sibling of this library: the dunning grade
-// and group, the representative and the account and open-item selections that the dunning classes
-// hand on to the engine. Each creates its native object through the engine
+// and group, the representative and the kinds of account and open-item selections that the dunning
+// classes hand on to the engine. Each creates its native object through the engine
 // (stubs/Engine/Siblings.cs); called members only.
 using System;
 
@@ -68,18 +68,16 @@ namespace PersonalAccWrapper
     }
 
     /// <summary>
-    /// The native object of an open-item selection; the sessions reach it through this type.
+    /// The open-item selection that the sessions take.
     /// </summary>
-    public unsafe class OpenItemSelectionHandle
+    public class OpenItemSelectionHandle : OpenItemSelection
     {
-        public priravio.OpenItemSelection* mBo = Module1.ConstructOpenItemSelection();
     }
 
     /// <summary>
-    /// The native object of an account selection; the sessions reach it through this type.
+    /// The account selection that the sessions take.
     /// </summary>
-    public unsafe class PersonalAccountSelectionHandle
+    public class PersonalAccountSelectionHandle : PersonalAccountSelection
     {
-        public priravio.PersonalAccountSelection* mBo = Module1.ConstructPersonalAccountSelection();
     }
 }

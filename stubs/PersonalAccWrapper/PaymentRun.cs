@@ -22,7 +22,12 @@ namespace PersonalAccWrapper
     /// <summary>
     /// A selection of personal accounts over its native object (mBo), which this object owns.
     /// </summary>
-    public unsafe class PersonalAccountSelection : PersonalAccountSelectionHandle, IDisposable
+    public unsafe class PersonalAccountSelectionBase
+    {
+        public priravio.PersonalAccountSelection* mBo = Module1.ConstructPersonalAccountSelection();
+    }
+
+    public unsafe class PersonalAccountSelection : PersonalAccountSelectionBase, IDisposable
     {
         public void Dispose()
         {
@@ -34,7 +39,12 @@ namespace PersonalAccWrapper
     /// <summary>
     /// A selection of open items over its native object (mBo), which this object owns.
     /// </summary>
-    public unsafe class OpenItemSelection : OpenItemSelectionHandle, IDisposable
+    public unsafe class OpenItemSelectionBase
+    {
+        public priravio.OpenItemSelection* mBo = Module1.ConstructOpenItemSelection();
+    }
+
+    public unsafe class OpenItemSelection : OpenItemSelectionBase, IDisposable
     {
         public void Dispose()
         {
