@@ -19,6 +19,45 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.CashTransfer* mBo;
 
+        public unsafe CashTransferBase()
+        {
+            mBo = Module1.ConstructCashTransfer();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            System.GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            System.GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native transfer once; later calls find it null.
+        /// </summary>
+        private unsafe void ljs()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteCashTransfer(mBo, 1u);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void ljt()
+        {
+            ljs();
+        }
+
         public virtual void Delete() { }
         public virtual void Commit() { }
         public virtual void ResetBo() { }

@@ -13,14 +13,14 @@ namespace CashbookWrapper
         /// Native callback queue that every call forwards to; the Check methods skip a null
         /// pointer, the other methods pass it on unchecked.
         /// </summary>
-        public unsafe NativeCashbookBaseStructs.arx* mCallback;
+        public unsafe NativeCashbookBaseStructs.LockedQueueA* mCallback;
         unsafe private BWFeedback* mBWFeedback;
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual unsafe bool IsFinished()
         {
             bool retVal;
-            unsafe {bool loc_ret_val = Module1.IsInitialized(mCallback); 
+            unsafe {bool loc_ret_val = Module1.IsClosedFlagSet(mCallback); 
 			retVal = loc_ret_val;}
             System.GC.KeepAlive(this);
             return retVal;
@@ -62,8 +62,8 @@ namespace CashbookWrapper
 
         public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
         {
-            // Forwards the flag to the native lock setting of the queue.
-            Module1.SetIsLocked(mCallback, value);
+            // Forwards the flag to the running flag of the queue.
+            Module1.SetRunningFlag(mCallback, value);
             System.GC.KeepAlive(this);
         }
 
@@ -104,9 +104,27 @@ namespace CashbookWrapper
             System.GC.KeepAlive(this);
         }
 
-        public unsafe CashTransferNativeCallback(NativeCashbookBaseStructs.arx* value)
+        public unsafe CashTransferNativeCallback(NativeCashbookBaseStructs.LockedQueueA* value)
         {
             SetNativeCallback(value);
+        }
+
+        protected override unsafe void StoreNativeCallback(void* value)
+        {
+            mCallback = (NativeCashbookBaseStructs.LockedQueueA*)value;
+        }
+
+        /// <summary>
+        /// Explicit release: detaches from the queue, which stays the engine's.
+        /// </summary>
+        private void ljk()
+        {
+            ReleaseNative();
+        }
+
+        private void ljl()
+        {
+            FinalizeNative();
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -138,7 +156,7 @@ namespace CashbookWrapper
 
     public class CashTransferCallback : CashTransferNativeCallback
     {
-        public unsafe CashTransferCallback(NativeCashbookBaseStructs.arx* value) : base(value)
+        public unsafe CashTransferCallback(NativeCashbookBaseStructs.LockedQueueA* value) : base(value)
         {}
     }
 }

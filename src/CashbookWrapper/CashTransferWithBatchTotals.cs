@@ -23,6 +23,45 @@ namespace CashbookWrapper
         /// </summary>
         public unsafe priravio.CashTransferWithBatchTotals* mBo;
 
+        public unsafe CashTransferWithBatchTotalsBase()
+        {
+            mBo = Module1.ConstructCashTransferWithBatchTotals();
+        }
+
+        public unsafe VDate GetLastChangedDate()
+        {
+            VDate date = new VDateTime(Module1.GetLastChangedDate(mBo));
+            System.GC.KeepAlive(this);
+            return date;
+        }
+
+        public unsafe VString GetLastChangedUserID()
+        {
+            VString user = new VString(Module1.GetLastChangedUserID(mBo));
+            System.GC.KeepAlive(this);
+            return user;
+        }
+
+        /// <summary>
+        /// Frees the native transfer with batch totals once; later calls find it null.
+        /// </summary>
+        private unsafe void ljq()
+        {
+            if (mBo != null)
+            {
+                Module1.DeleteCashTransferWithBatchTotals(mBo, 1u);
+                mBo = null;
+            }
+        }
+
+        /// <summary>
+        /// The native object holds no managed reference, so the finalizer path frees it as well.
+        /// </summary>
+        private void ljr()
+        {
+            ljq();
+        }
+
         public virtual void Delete() { }
         public virtual void Commit() { }
         public virtual void ResetBo() { }

@@ -108,6 +108,24 @@ namespace CashbookWrapper
             SetNativeCallback(value);
         }
 
+        protected override unsafe void StoreNativeCallback(void* value)
+        {
+            mCallback = (NativeCashbookBaseStructs.ary*)value;
+        }
+
+        /// <summary>
+        /// Explicit release: detaches from the queue, which stays the engine's.
+        /// </summary>
+        private void ljm()
+        {
+            ReleaseNative();
+        }
+
+        private void ljn()
+        {
+            FinalizeNative();
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

@@ -123,4 +123,9 @@ namespace NativeCashbookBaseStructs
     public struct Workflow
     {
     }
+
+    [StructLayout(LayoutKind.Sequential, Size=92), CLSCompliant(false), NativeCppClass]
+    public struct ary
+    {
+    }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the native engine: the native objects of the sibling wrapper assemblies (bank
 // account, one-off personal account, nominal ledger transaction filter, tax code, nominal ledger
-// entry) that their stand-ins in stubs/ create and hand to this library's classes.
+// entry, cancel data, nominal transaction base, totals, foreign currency rate) that their
+// stand-ins in stubs/ create and hand to this library's classes.
 
 internal partial class Module1
 {
@@ -15,4 +16,12 @@ internal partial class Module1
     internal static unsafe priravio.TaxCodeShort* ConstructTaxCodeShort() => (priravio.TaxCodeShort*)NativeStore.New((uint)sizeof(priravio.TaxCodeShort));
 
     internal static unsafe priravio.NominalLedgerEntry* ConstructNominalLedgerEntry() => (priravio.NominalLedgerEntry*)NativeStore.New((uint)sizeof(priravio.NominalLedgerEntry));
+
+    internal static unsafe priravio.CancelData* ConstructCancelData() => (priravio.CancelData*)NativeStore.New((uint)sizeof(priravio.CancelData));
+
+    internal static unsafe priravio.NominalTransactionBase* ConstructNominalTransactionBase() => (priravio.NominalTransactionBase*)NativeStore.New((uint)sizeof(priravio.NominalTransactionBase));
+
+    internal static unsafe priravio.Totals* ConstructTotals() => (priravio.Totals*)NativeStore.New((uint)sizeof(priravio.Totals));
+
+    internal static unsafe priravio.ForeignCurrencyRate* ConstructForeignCurrencyRate() => (priravio.ForeignCurrencyRate*)NativeStore.New((uint)sizeof(priravio.ForeignCurrencyRate));
 }

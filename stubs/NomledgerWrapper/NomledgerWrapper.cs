@@ -1,6 +1,7 @@
 // Stand-in for the nominal ledger wrapper assembly, a sibling of this library: the wrappers whose
-// native object (mBo) the cash transfer and cheque deposit classes hand on to the engine. Each
-// creates its native object through the engine (stubs/Engine/Siblings.cs); called members only.
+// native object (mBo) the cash transfer and cheque deposit classes hand on to the engine, and the
+// interfaces of its accounting transactions. Each creates its native object through the engine
+// (stubs/Engine/Siblings.cs); called members only.
 namespace NomledgerWrapper
 {
     /// <summary>
@@ -45,6 +46,76 @@ namespace NomledgerWrapper
         public NominalLedgerEntryImpl()
         {
             mBo = Module1.ConstructNominalLedgerEntry();
+        }
+    }
+
+    /// <summary>
+    /// An accounting transaction of the ledger and its form with batch totals.
+    /// </summary>
+    public interface IAccountingTransaction<T, TWithBatchTotals>
+    {
+    }
+
+    /// <summary>
+    /// A transaction together with the totals of its batch.
+    /// </summary>
+    public interface IBOTotals<T>
+    {
+    }
+
+    /// <summary>
+    /// The cancellation with which a journalized transaction is reposted.
+    /// </summary>
+    public unsafe class CancelData
+    {
+        public priravio.CancelData* mBo;
+
+        public CancelData()
+        {
+            mBo = Module1.ConstructCancelData();
+        }
+    }
+
+    public abstract class NominalTransactionBase
+    {
+    }
+
+    /// <summary>
+    /// The nominal transaction base that owns a native object; a cash transfer takes only this kind.
+    /// </summary>
+    public unsafe class NominalTransactionBaseHandle : NominalTransactionBase
+    {
+        public priravio.NominalTransactionBase* mBo;
+
+        public NominalTransactionBaseHandle()
+        {
+            mBo = Module1.ConstructNominalTransactionBase();
+        }
+    }
+
+    /// <summary>
+    /// The totals of a batch of transactions.
+    /// </summary>
+    public unsafe class Totals
+    {
+        public priravio.Totals* mBo;
+
+        public Totals()
+        {
+            mBo = Module1.ConstructTotals();
+        }
+    }
+
+    /// <summary>
+    /// The rate of a foreign currency that a transaction is booked at.
+    /// </summary>
+    public unsafe class ForeignCurrencyRate
+    {
+        public priravio.ForeignCurrencyRate* mBo;
+
+        public ForeignCurrencyRate()
+        {
+            mBo = Module1.ConstructForeignCurrencyRate();
         }
     }
 }
