@@ -455,6 +455,102 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// The pops and checks of the four worker queues (reporter, loader, scheduler, receiver) are
+    /// those of every result queue (PopQueueFront, CheckQueuePutData, ... in
+    /// Module1.Helpers.Cash.cs).
+    /// </summary>
+    internal unsafe static priravio.AdvancePaymentSession* PopReporterFront(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        return (priravio.AdvancePaymentSession*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.AdvancePayment* PopLoaderFront(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        return (priravio.AdvancePayment*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.GeneratePaymentSession* PopSchedulerFront(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        return (priravio.GeneratePaymentSession*)PopQueueFront(_This);
+    }
+
+    internal unsafe static priravio.GeneratePaymentOpenItem* PopReceiverFront(NativeCashbookBaseStructs.ReceiverBase* _This)
+    {
+        return (priravio.GeneratePaymentOpenItem*)PopQueueFront(_This);
+    }
+
+    internal unsafe static void CheckReporterPutData(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckReporterFinished(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    internal unsafe static void CheckReporterException(NativeCashbookBaseStructs.ReporterBase* _This)
+    {
+        CheckQueueException(_This);
+    }
+
+    internal unsafe static void CheckLoaderPutData(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckLoaderFinished(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    internal unsafe static void CheckLoaderException(NativeCashbookBaseStructs.LoaderBase* _This)
+    {
+        CheckQueueException(_This);
+    }
+
+    internal unsafe static void CheckSchedulerPutData(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        CheckQueuePutData(_This);
+    }
+
+    internal unsafe static void CheckSchedulerFinished(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        CheckQueueFinished(_This);
+    }
+
+    internal unsafe static void CheckSchedulerException(NativeCashbookBaseStructs.SchedulerBase* _This)
+    {
+        CheckQueueException(_This);
+    }
+
+    /// <summary>
+    /// Frees each non-null bank account entry, then the element block (capacity end - first,
+    /// times 4 bytes) and the 12-byte vector object, as ClearAdvancePaymentVector does for
+    /// advance payments. A null vec does nothing.
+    /// </summary>
+    internal unsafe static void ReleaseBankAccountVector(std.BankAccountVector* vec)
+    {
+        if (vec != null)
+        {
+            for (uint i = 0U; i < CountBankAccounts(vec); i = i + 1)
+            {
+                priravio.PaymentSessionBankAccount* item = *GetBankAccountAt(vec, i);
+                if (item != null)
+                {
+                    DestroyBankAccountSessionEntry(item, 1U);
+                }
+            }
+            std.BankAccountVectorData* data = (std.BankAccountVectorData*)vec;
+            if (data->first != null)
+            {
+                FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            }
+            delete(vec, 12U);
+        }
+    }
+
+    /// <summary>
     /// Deleting destructor of the vector object. The storage block, if any, is freed (its size is
     /// the capacity, end - first, times 4 bytes) and first, last and end are nulled; the payment
     /// runs the slots point to are not touched. Bit 0 of flags also frees the 12-byte vector

@@ -14,11 +14,61 @@ namespace Example
         {
             Console.WriteLine("CashbookWrapper example, {0}-bit process", IntPtr.Size * 8);
             PaymentRun();
+            PaymentRunGeneration();
             ChequeDeposits();
             CashTransfers();
             BankStatementBuildingBlocks();
             Advice();
+            CashTransactions();
+            Reconciliation();
+            BankStatementSessions();
             return 0;
+        }
+
+        // A payment-run session with a bank account and its workflow state, a payment with an open
+        // item read back through the list converter, and an advance payment session received
+        // through its callback from a result queue the engine (here the example) fills.
+        private static unsafe void PaymentRunGeneration()
+        {
+            using (GeneratePaymentSession session = new GeneratePaymentSession())
+            using (PaymentSessionBankAccount account = new PaymentSessionBankAccount())
+            using (Workflow released = new Workflow())
+            {
+                session.SetPaymentSessionBankAccounts(new List<PaymentSessionBankAccount> { account });
+                session.SetPaymentSessionBankAccount(account);
+                session.SetFreeForPayment(released);
+                session.SetBacsCouldBePrinted(true);
+                Console.WriteLine("payment-run session: bank account {0}, free for payment {1}, BACS could be printed {2}, could be posted {3}",
+                    session.HasPaymentSessionBankAccount(), session.HasFreeForPayment(), session.GetBacsCouldBePrinted(), session.GetCouldBePosted());
+            }
+            GeneratePayment payment = new GeneratePayment { ReferenceNumber = "PAY-1", Amount = 150m };
+            payment.GeneratePaymentOpenItems.Add(new GeneratePaymentOpenItem { ReferenceNumber = "INV-7", OpenAmount = 150m });
+            std.GeneratePaymentVector* vector = Module1.NewPointerVector<std.GeneratePaymentVector>();
+            priravio.GeneratePayment* native = (priravio.GeneratePayment*)(void*)payment.ReadProperties();
+            Module1.AddGeneratePayment(vector, &native);
+            GeneratePayment back = GeneratePaymentListConverter.ConvertNewBO(vector)[0];
+            Console.WriteLine("payment {0}: amount {1}, open item {2}", back.ReferenceNumber, back.Amount, back.GeneratePaymentOpenItems[0].ReferenceNumber);
+
+            NativeCashbookBaseStructs.ReporterBase* queue = ResultQueue.New<NativeCashbookBaseStructs.ReporterBase>();
+            using (AdvancePaymentSession advance = new AdvancePaymentSession())
+            using (AdvancePayment advancePayment = new AdvancePayment())
+            {
+                advance.SetAdvancePayments(new List<AdvancePayment> { advancePayment });
+                advance.SetGenerateSEPA(true);
+                ResultQueue.Push(queue, advance.NativeBo, (uint)sizeof(priravio.AdvancePaymentSession));
+            }
+            ResultQueue.Finish(queue);
+            using (AdvancePaymentSessionCallback callback = new AdvancePaymentSessionCallback(queue))
+            {
+                while (callback.HasData())
+                {
+                    using (AdvancePaymentSession received = (AdvancePaymentSession)callback.PopFront())
+                    {
+                        Console.WriteLine("advance payment session received: generate SEPA {0}", received.GetGenerateSEPA());
+                    }
+                }
+                Console.WriteLine("advance payment sessions finished: {0}", callback.IsFinished());
+            }
         }
 
         // A cheque entry with its down payment and open-item allocation, and a deposit filter.
@@ -39,8 +89,9 @@ namespace Example
             Console.WriteLine("cheque deposit filter: account {0}", filter.HasAccount());
         }
 
-        // A cash transfer filter over a cash account.
-        private static void CashTransfers()
+        // A cash transfer filter over a cash account; a cash transfer between two accounts, and
+        // transfers received through their callback from a result queue that the engine fills.
+        private static unsafe void CashTransfers()
         {
             CashTransferFilter filter = new CashTransferFilter();
             filter.SetTransactionFilter(new TransactionFilter());
@@ -48,6 +99,30 @@ namespace Example
             Console.Write("cash transfer filter: cash account {0}", filter.HasCashAccount());
             filter.ClearCashAccount();
             Console.WriteLine(", after clear {0}", filter.HasCashAccount());
+
+            CashTransfer transfer = new CashTransfer();
+            transfer.SetAccount(new BankAccount());
+            transfer.SetContraAccount(new BankAccount());
+            transfer.SetTransactionDate(new VDate(new DateTime(2024, 5, 2)));
+            transfer.SetTotal(new VFixed(2500m));
+            transfer.SetDescription(new VString("Cash to bank"));
+            transfer.SetTotals(new Totals());
+            transfer.SetIsUnfinished(true);
+            Console.WriteLine("cash transfer: totals {0}, unfinished {1}, cancelled {2}", transfer.HasTotals(), transfer.IsUnfinished(), transfer.IsCancelled());
+            NativeCashbookBaseStructs.LockedQueueA* queue = ResultQueue.New<NativeCashbookBaseStructs.LockedQueueA>();
+            ResultQueue.Push(queue, transfer.mBo, (uint)sizeof(priravio.CashTransfer));
+            transfer.Repost(new CancelData());
+            ResultQueue.Push(queue, transfer.mBo, (uint)sizeof(priravio.CashTransfer));
+            ResultQueue.Finish(queue);
+            CashTransferCallback callback = new CashTransferCallback(queue);
+            callback.EventPutData += count => Console.WriteLine("cash transfer callback: {0} waiting", count);
+            callback.CheckPutData();
+            while (callback.HasData())
+            {
+                CashTransfer received = (CashTransfer)callback.PopFront();
+                Console.WriteLine("received transfer: unfinished {0}, cancelled {1}", received.IsUnfinished(), received.IsCancelled());
+            }
+            Console.WriteLine("cash transfer callback finished: {0}", callback.IsFinished());
         }
 
         // Payment-run building blocks: options, an advance payment, a split payment with its
@@ -188,6 +263,77 @@ namespace Example
                     Console.WriteLine("customer advice options received: {0}, finished {1}", received, callback.IsFinished());
                 }
             }
+        }
+
+        // A receipt with a personal account entry, committed twice and cancelled through the
+        // server; transactions received through their callback.
+        private static unsafe void CashTransactions()
+        {
+            CashTransaction transaction = new CashTransaction();
+            transaction.SetTransactionDate(new VDate(new DateTime(2026, 3, 2)));
+            transaction.SetTotal(new VFixed(120m));
+            transaction.SetReferenceNumber(new VString("R-120"));
+            CashPersonalAccountEntry entry = new CashPersonalAccountEntry();
+            entry.SetIsDownPayment(new CashTransactionDownPayment());
+            transaction.SetCashPersonalAccountEntry(entry);
+            transaction.Commit();
+            transaction.Commit(new Batch());
+            Console.WriteLine("cash transaction: payment {0}, journalized {1}, entry {2}, totals {3}, changed by {4}",
+                transaction.IsPayment(), transaction.IsJournalized(), transaction.HasCashPersonalAccountEntry(), transaction.HasTotals(), transaction.LastChangeUserID);
+            transaction.Delete(new VDate(new DateTime(2026, 3, 9)), "wrong account");
+            Console.WriteLine("cancelled {0}", transaction.IsCancelled());
+
+            NativeCashbookBaseStructs.FeedbackHostA* queue = ResultQueue.New<NativeCashbookBaseStructs.FeedbackHostA>();
+            ResultQueue.Push(queue, transaction.mBo, (uint)sizeof(priravio.CashTransaction));
+            ResultQueue.Finish(queue);
+            using (CashTransactionCallback callback = new CashTransactionCallback(queue))
+            {
+                int received = 0;
+                while (callback.HasData())
+                {
+                    ((CashTransaction)callback.PopFront()).Dispose();
+                    received++;
+                }
+                Console.WriteLine("cash transactions received: {0}, finished {1}", received, callback.IsFinished());
+            }
+        }
+
+        // A bank reconciliation that balances, and the non-reconciled entries report of an account.
+        private static void Reconciliation()
+        {
+            BankAccount account = new BankAccount();
+            BankReconciliation reconciliation = new BankReconciliation();
+            reconciliation.SetBankAccount(account);
+            reconciliation.SetEndBalance(new VFixed(1250m));
+            reconciliation.SetBalanceAccount(new VFixed(1250m));
+            reconciliation.SetBankCharges(new VFixed(4m));
+            Console.WriteLine("reconciliation: cleared {0}, bank charges {1}", reconciliation.IsCleared(), reconciliation.HasBankCharges());
+
+            CashTransaction transaction = new CashTransaction();
+            transaction.SetBankAccount(account);
+            transaction.SetReferenceNumber(new VString("R-7"));
+            transaction.Commit();
+            NotReconciliatedReportFilter filter = new NotReconciliatedReportFilter();
+            filter.SetBankAccount(account);
+            VPrintCallback job = BankEntryReconciliation.PrintNonReconciledEntriesReport(filter, new FrameworkWrapper.Language(), default(FrameworkWrapper.ReportExportFormatEnum));
+            Console.WriteLine("non-reconciled entries report printed: {0}", job != null);
+        }
+
+        // An import session and a posting session with their settings, and a key analysis.
+        private static void BankStatementSessions()
+        {
+            BankStatementImportSession import = new BankStatementImportSession();
+            import.SetCode(new VString("IMP-1"));
+            import.SetToleranceAmount(new VFixed(0.05m));
+            BankStatementPostingSession posting = new BankStatementPostingSession();
+            posting.SetBankAccount(new BankAccount());
+            posting.SetASCIITransferFormat(new ASCIITransferFormat());
+            posting.SetPosted(new Workflow());
+            BankStatementKeyAnalysis analysis = new BankStatementKeyAnalysis();
+            analysis.SetKeyType(KeyTypeEnum.KTE_REFERENCE_NUMBER);
+            analysis.SetLength(8);
+            Console.WriteLine("import session: tolerance amount {0}; posting session: ASCII format {1}, posted {2}; key analysis: {3}, length {4}",
+                import.HasToleranceAmount(), posting.HasASCIITransferFormat(), posting.HasPosted(), analysis.GetKeyType(), analysis.GetLength());
         }
     }
 }

@@ -14,7 +14,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=324), CLSCompliant(false), NativeCppClass]
     public struct AdvancePaymentSession
     {
     }
@@ -120,7 +120,7 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=348), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementImportSession
+    public partial struct BankStatementImportSession
     {
     }
 
@@ -150,12 +150,17 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=400), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSession
+    public partial struct BankStatementPostingSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=24), CLSCompliant(false), NativeCppClass]
-    public struct BankStatementPostingSessionQuery
+    public partial struct BankStatementPostingSessionQuery
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct Batch
     {
     }
 
@@ -260,6 +265,11 @@ namespace priravio
     }
 
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct ConversionTable
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct CorrespondenceText
     {
     }
@@ -339,7 +349,7 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=808), CLSCompliant(false), NativeCppClass]
     public struct GeneratePayment
     {
     }
@@ -349,23 +359,28 @@ namespace priravio
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=480), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItem
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=44), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentOpenItemFilter
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size=716), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSession
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
     public struct GeneratePaymentSessionFilter
+    {
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size=4), CLSCompliant(false), NativeCppClass]
+    public struct InvoiceAllocation
     {
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the native engine: the cash transfer, the cash transfer with batch totals and the
 // cash transfer filter (construction, destruction, assignment and their accessors), each one line
 // over NativeStore, the field named after the accessor. Base values are stored as their managed
-// values, nested objects as copies.
+// values, nested objects as copies, the tax code IDs as a managed list.
 using System;
 
 internal partial class Module1
@@ -111,6 +111,11 @@ internal partial class Module1
     internal static unsafe void clearForeignCurrencyRate(priravio.CashTransfer* self) => NativeStore.Clear(self, "ForeignCurrencyRate");
 
     internal static unsafe void setTotal(priravio.CashTransfer* self, NativeCashbookBaseStructs.VFixed* value) => NativeStore.Set(self, "Total", GetVFixedValue(value));
+
+    /// <summary>
+    /// The tax code IDs are kept as their values.
+    /// </summary>
+    internal static unsafe void setOidFixTaxCodes(priravio.CashTransfer* self, std.aqj* value) => NativeStore.Set(self, "OidFixTaxCodes", TakeObjectIDValues(value));
 
     internal static unsafe priravio.CashTransferWithBatchTotals* ConstructCashTransferWithBatchTotals() => (priravio.CashTransferWithBatchTotals*)NativeStore.New((uint)sizeof(priravio.CashTransferWithBatchTotals));
 

@@ -1,7 +1,9 @@
 // Stand-in for the nominal ledger wrapper assembly, a sibling of this library: the wrappers whose
-// native object (mBo) the cash transfer and cheque deposit classes hand on to the engine, and the
-// interfaces of its accounting transactions. Each creates its native object through the engine
-// (stubs/Engine/Siblings.cs); called members only.
+// native object (mBo) the cash transaction, reconciliation, cash transfer and cheque deposit
+// classes hand on to the engine (transaction filter, tax code, nominal ledger entry, batch, totals,
+// cancel data, foreign currency rate, transaction base), and the interfaces the
+// cash transaction classes implement. Each
+// creates its native object through the engine (stubs/Engine/Siblings.cs); called members only.
 namespace NomledgerWrapper
 {
     /// <summary>
@@ -50,72 +52,54 @@ namespace NomledgerWrapper
     }
 
     /// <summary>
-    /// An accounting transaction of the ledger and its form with batch totals.
+    /// An accounting transaction of type T whose batch form (with the batch totals) is TBatch.
     /// </summary>
-    public interface IAccountingTransaction<T, TWithBatchTotals>
+    public interface IAccountingTransaction<T, TBatch>
     {
     }
 
     /// <summary>
-    /// A transaction together with the totals of its batch.
+    /// A business object that carries the totals of the batch of a transaction of type T.
     /// </summary>
     public interface IBOTotals<T>
     {
     }
 
     /// <summary>
-    /// The cancellation with which a journalized transaction is reposted.
+    /// A batch of transactions; the server adds to its totals the transactions committed into it.
+    /// </summary>
+    public unsafe class Batch
+    {
+        public priravio.Batch* mBo = Module1.ConstructBatch();
+    }
+
+    public unsafe class Totals
+    {
+        public priravio.Totals* mBo = Module1.ConstructTotals();
+    }
+
+    /// <summary>
+    /// The date and text of a cancellation.
     /// </summary>
     public unsafe class CancelData
     {
-        public priravio.CancelData* mBo;
-
-        public CancelData()
-        {
-            mBo = Module1.ConstructCancelData();
-        }
+        public priravio.CancelData* mBo = Module1.ConstructCancelData();
     }
 
-    public abstract class NominalTransactionBase
-    {
-    }
-
-    /// <summary>
-    /// The nominal transaction base that owns a native object; a cash transfer takes only this kind.
-    /// </summary>
-    public unsafe class NominalTransactionBaseHandle : NominalTransactionBase
-    {
-        public priravio.NominalTransactionBase* mBo;
-
-        public NominalTransactionBaseHandle()
-        {
-            mBo = Module1.ConstructNominalTransactionBase();
-        }
-    }
-
-    /// <summary>
-    /// The totals of a batch of transactions.
-    /// </summary>
-    public unsafe class Totals
-    {
-        public priravio.Totals* mBo;
-
-        public Totals()
-        {
-            mBo = Module1.ConstructTotals();
-        }
-    }
-
-    /// <summary>
-    /// The rate of a foreign currency that a transaction is booked at.
-    /// </summary>
     public unsafe class ForeignCurrencyRate
     {
-        public priravio.ForeignCurrencyRate* mBo;
+        public priravio.ForeignCurrencyRate* mBo = Module1.ConstructForeignCurrencyRate();
+    }
 
-        public ForeignCurrencyRate()
-        {
-            mBo = Module1.ConstructForeignCurrencyRate();
-        }
+    public unsafe class NominalTransactionBase
+    {
+        public priravio.NominalTransactionBase* mBo = Module1.ConstructNominalTransactionBase();
+    }
+
+    /// <summary>
+    /// The nominal transaction base as the cash transfer takes it.
+    /// </summary>
+    public class NominalTransactionBaseHandle : NominalTransactionBase
+    {
     }
 }
