@@ -32,15 +32,7 @@ internal partial class Module1
 
     internal static unsafe priravio.CashTransfer* ConstructCashTransfer() => (priravio.CashTransfer*)NativeStore.New((uint)sizeof(priravio.CashTransfer));
 
-    internal static unsafe void* DeleteCashTransfer(priravio.CashTransfer* self, uint flags)
-    {
-        NativeStore.Destroy(self);
-        if ((flags & 1u) != 0u)
-        {
-            delete((void*)self, (uint)sizeof(priravio.CashTransfer));
-        }
-        return (void*)self;
-    }
+    internal static unsafe void* DeleteCashTransfer(priravio.CashTransfer* self, uint flags) => DeleteEngineBlock(self, (uint)sizeof(priravio.CashTransfer), flags);
 
     /// <summary>
     /// Assign (of CashTransferBase.Assign).
@@ -119,15 +111,7 @@ internal partial class Module1
 
     internal static unsafe priravio.CashTransferWithBatchTotals* ConstructCashTransferWithBatchTotals() => (priravio.CashTransferWithBatchTotals*)NativeStore.New((uint)sizeof(priravio.CashTransferWithBatchTotals));
 
-    internal static unsafe void* DeleteCashTransferWithBatchTotals(priravio.CashTransferWithBatchTotals* self, uint flags)
-    {
-        NativeStore.Destroy(self);
-        if ((flags & 1u) != 0u)
-        {
-            delete((void*)self, (uint)sizeof(priravio.CashTransferWithBatchTotals));
-        }
-        return (void*)self;
-    }
+    internal static unsafe void* DeleteCashTransferWithBatchTotals(priravio.CashTransferWithBatchTotals* self, uint flags) => DeleteEngineBlock(self, (uint)sizeof(priravio.CashTransferWithBatchTotals), flags);
 
     /// <summary>
     /// Assign (of CashTransferWithBatchTotalsBase.Assign).
