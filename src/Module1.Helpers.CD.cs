@@ -17,14 +17,6 @@ internal partial class Module1
 		return (void*)item;
 	}
 
-	/// <summary>
-	/// A new, empty vector of entry pointers (first, last and end at 0, 4 and 8 all null).
-	/// </summary>
-	internal static unsafe std.VectorBase* NewChequeDeposits()
-	{
-		return (std.VectorBase*)ClearVectorPointers((std.VectorBlock*)@new(12u));
-	}
-
 	internal static unsafe uint SizeChequeDeposits(std.VectorBase* vector)
 	{
 		return (uint)(*(int*)((nint)vector + 4) - *(int*)vector >> 2);
@@ -80,22 +72,6 @@ internal partial class Module1
 			FreeVector(vector);
 			delete((void*)vector, 12u);
 		}
-	}
-
-	/// <summary>
-	/// A new, empty vector of open-item list pointers.
-	/// </summary>
-	internal static unsafe std.OpenItemListVector* NewOpenItemListVector()
-	{
-		return (std.OpenItemListVector*)ResetOpenItemHeader((std.OpenItemListStorage*)@new(12u));
-	}
-
-	/// <summary>
-	/// A new, empty vector of attribute pointers.
-	/// </summary>
-	internal static unsafe std.AttributeVector* NewAttributeVector()
-	{
-		return (std.AttributeVector*)ClearVectorPointers((std.VectorBlock*)@new(12u));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -99,8 +99,9 @@ namespace Example
             Console.WriteLine("cheque deposit after a cancelling delete: cancelled {0}", deposit.IsCancelled());
         }
 
-        // A cash transfer filter over a cash account.
-        private static void CashTransfers()
+        // A cash transfer filter over a cash account; a cash transfer between two accounts, and
+        // transfers received through their callback from a result queue that the engine fills.
+        private static unsafe void CashTransfers()
         {
             CashTransferFilter filter = new CashTransferFilter();
             filter.SetTransactionFilter(new TransactionFilter());
@@ -108,6 +109,30 @@ namespace Example
             Console.Write("cash transfer filter: cash account {0}", filter.HasCashAccount());
             filter.ClearCashAccount();
             Console.WriteLine(", after clear {0}", filter.HasCashAccount());
+
+            CashTransfer transfer = new CashTransfer();
+            transfer.SetAccount(new BankAccount());
+            transfer.SetContraAccount(new BankAccount());
+            transfer.SetTransactionDate(new VDate(new DateTime(2024, 5, 2)));
+            transfer.SetTotal(new VFixed(2500m));
+            transfer.SetDescription(new VString("Cash to bank"));
+            transfer.SetTotals(new Totals());
+            transfer.SetIsUnfinished(true);
+            Console.WriteLine("cash transfer: totals {0}, unfinished {1}, cancelled {2}", transfer.HasTotals(), transfer.IsUnfinished(), transfer.IsCancelled());
+            NativeCashbookBaseStructs.LockedQueueA* queue = ResultQueue.New<NativeCashbookBaseStructs.LockedQueueA>();
+            ResultQueue.Push(queue, transfer.mBo, (uint)sizeof(priravio.CashTransfer));
+            transfer.Repost(new CancelData());
+            ResultQueue.Push(queue, transfer.mBo, (uint)sizeof(priravio.CashTransfer));
+            ResultQueue.Finish(queue);
+            CashTransferCallback callback = new CashTransferCallback(queue);
+            callback.EventPutData += count => Console.WriteLine("cash transfer callback: {0} waiting", count);
+            callback.CheckPutData();
+            while (callback.HasData())
+            {
+                CashTransfer received = (CashTransfer)callback.PopFront();
+                Console.WriteLine("received transfer: unfinished {0}, cancelled {1}", received.IsUnfinished(), received.IsCancelled());
+            }
+            Console.WriteLine("cash transfer callback finished: {0}", callback.IsFinished());
         }
 
         // Payment-run building blocks: options, an advance payment, a split payment with its

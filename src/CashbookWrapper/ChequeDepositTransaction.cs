@@ -611,7 +611,7 @@ return ret;
 /// to takes it over.
 /// </summary>
 internal static unsafe std.VectorBase* Convert (System.Collections.Generic.List<ChequeDepositEntry> value) {
-	std.VectorBase* ret = global::Module1.NewChequeDeposits();
+	std.VectorBase* ret = global::Module1.NewPointerVector<std.VectorBase>();
 	foreach (ChequeDepositEntry entry in value) {
 		priravio.ChequeDepositEntry* copy = global::Module1.ConstructChequeDepositEntry();
 		global::Module1.assign( copy, entry.mBo );

@@ -304,7 +304,7 @@ namespace CashbookWrapper
         /// </summary>
         internal static unsafe std.OpenItemListVector* ConvertNewBO(List<DunningLetterOpenItemList> value)
         {
-            std.OpenItemListVector* returnValue = Module1.NewOpenItemListVector();
+            std.OpenItemListVector* returnValue = Module1.NewPointerVector<std.OpenItemListVector>();
             foreach (DunningLetterOpenItemList item in value)
             {
                 priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)item.ReadProperties();
@@ -412,7 +412,7 @@ namespace CashbookWrapper
         /// </summary>
         internal static unsafe std.AttributeVector* Convert(List<FrameworkWrapper.Attribute> value)
         {
-            std.AttributeVector* returnValue = Module1.NewAttributeVector();
+            std.AttributeVector* returnValue = Module1.NewPointerVector<std.AttributeVector>();
             foreach (FrameworkWrapper.Attribute item in value)
             {
                 priravio.Attribute* nativeItem = Module1.CopyAttribute(item.mBo);

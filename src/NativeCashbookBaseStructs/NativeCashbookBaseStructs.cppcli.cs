@@ -128,4 +128,9 @@ namespace NativeCashbookBaseStructs
     public struct Workflow
     {
     }
+
+    [StructLayout(LayoutKind.Sequential, Size=92), CLSCompliant(false), NativeCppClass]
+    public struct ary
+    {
+    }
 }

@@ -107,15 +107,20 @@ internal partial class Module1
     /// <summary>
     /// The tax code IDs are kept as their values.
     /// </summary>
-    internal static unsafe void CashTransactionSetOidFixTaxCodes(priravio.CashTransaction* self, std.aqj* value)
+    internal static unsafe void CashTransactionSetOidFixTaxCodes(priravio.CashTransaction* self, std.aqj* value) => NativeStore.Set(self, "OidFixTaxCodes", TakeObjectIDValues(value));
+
+    /// <summary>
+    /// The values of the IDs of the vector, which the engine then destroys (it was handed over).
+    /// </summary>
+    internal static unsafe List<string> TakeObjectIDValues(std.aqj* value)
     {
         List<string> oids = new List<string>();
         for (uint i = 0; i < PointerVectorSize(value); i++)
         {
             oids.Add(GetObjectIDValue((NativeCashbookBaseStructs.ObjectID*)*PointerVectorAt(value, i)));
         }
-        NativeStore.Set(self, "OidFixTaxCodes", oids);
         ekn(value);
+        return oids;
     }
 
     internal static unsafe void NominalLedgerSplitSetNominalLedgerEntries(priravio.NominalLedgerSplit* self, std.aqk* value)

@@ -38,35 +38,7 @@ internal partial class Module1
     /// committed with journalize set is journalized. The server keeps a copy.
     /// </summary>
     internal static unsafe void CommitCashTransaction(priravio.CashTransaction* bo, DateTime cancelDate, string cancelText, bool journalize)
-    {
-        lock (committedCashTransactions)
-        {
-            string oid = NativeStore.Get<string>(bo, "ObjectID");
-            if (string.IsNullOrEmpty(oid))
-            {
-                oid = "CT" + (++lastCashTransactionNumber).ToString("D8");
-                NativeStore.Set(bo, "ObjectID", oid);
-            }
-            NativeStore.Set(bo, "Version", NativeStore.Get<int>(bo, "Version") + 1);
-            NativeStore.Set(bo, "TimeStamp", DateTime.Now);
-            NativeStore.Set(bo, "LastUserID", Environment.UserName);
-            if (journalize && !NativeStore.Get<bool>(bo, "Unfinished"))
-            {
-                NativeStore.Set(bo, "Journalized", true);
-            }
-            if (cancelDate != DateTime.MinValue)
-            {
-                NativeStore.Set(bo, "CancelDate", cancelDate);
-                NativeStore.Set(bo, "CancelText", cancelText ?? string.Empty);
-            }
-            IntPtr previous;
-            if (committedCashTransactions.TryGetValue(oid, out previous))
-            {
-                NativeStore.Delete((void*)previous, (uint)sizeof(priravio.CashTransaction));
-            }
-            committedCashTransactions[oid] = (IntPtr)NativeStore.Copy(bo, (uint)sizeof(priravio.CashTransaction));
-        }
-    }
+        => CommitToServer(committedCashTransactions, bo, (uint)sizeof(priravio.CashTransaction), "CT", ref lastCashTransactionNumber, cancelDate, cancelText, journalize);
 
     /// <summary>
     /// Commits the transaction into a batch: the batch counts it and adds its total to its own,
@@ -75,9 +47,7 @@ internal partial class Module1
     internal static unsafe void CommitCashTransaction(priravio.CashTransaction* bo, priravio.Batch* batch, bool journalize)
     {
         CommitCashTransaction(bo, DateTime.MinValue, string.Empty, journalize);
-        NativeStore.Set(batch, "Count", NativeStore.Get<int>(batch, "Count") + 1);
-        NativeStore.Set(batch, "Total", NativeStore.Get<decimal>(batch, "Total") + NativeStore.Get<decimal>(bo, "Total"));
-        NativeStore.Set(bo, "Totals", NativeStore.Get<decimal>(batch, "Total"));
+        AddToBatch(bo, batch);
     }
 
     /// <summary>
@@ -85,29 +55,7 @@ internal partial class Module1
     /// the transaction, marked cancelled with that date and text; a plain delete removes it.
     /// </summary>
     internal static unsafe void DeleteCashTransaction(priravio.CashTransaction* bo, DateTime cancelDate, string cancelText)
-    {
-        lock (committedCashTransactions)
-        {
-            string oid = NativeStore.Get<string>(bo, "ObjectID") ?? string.Empty;
-            IntPtr stored;
-            bool committed = committedCashTransactions.TryGetValue(oid, out stored);
-            if (cancelDate == DateTime.MinValue)
-            {
-                if (committed)
-                {
-                    NativeStore.Delete((void*)stored, (uint)sizeof(priravio.CashTransaction));
-                    committedCashTransactions.Remove(oid);
-                }
-                return;
-            }
-            foreach (void* block in committed ? new[] { (void*)bo, (void*)stored } : new[] { (void*)bo })
-            {
-                NativeStore.Set(block, "Cancelled", true);
-                NativeStore.Set(block, "CancelDate", cancelDate);
-                NativeStore.Set(block, "CancelText", cancelText ?? string.Empty);
-            }
-        }
-    }
+        => DeleteOnServer(committedCashTransactions, bo, (uint)sizeof(priravio.CashTransaction), cancelDate, cancelText);
 
     /// <summary>
     /// Reposts the transaction with the cancel data: the committed transaction is cancelled with
@@ -179,7 +127,7 @@ internal partial class Module1
 
 /// <summary>
 /// The server's store of committed cheque deposits, kept by the same rules as the cash
-/// transactions'.
+/// transactions', and those rules over any store of committed blocks.
 /// </summary>
 internal partial class Module1
 {
@@ -187,19 +135,26 @@ internal partial class Module1
 
     private static int lastChequeDepositNumber;
 
-    /// <summary>
-    /// Commits the deposit: a new one gets an ObjectID, a committed one keeps it; the version goes
-    /// up by one and the time and user of the commit are stamped. A finished deposit committed with
-    /// journalize set is journalized. The server keeps a copy.
-    /// </summary>
     internal static unsafe void CommitChequeDeposit(priravio.ChequeDepositTransaction* bo, DateTime cancelDate, string cancelText, bool journalize)
+        => CommitToServer(committedChequeDeposits, bo, (uint)sizeof(priravio.ChequeDepositTransaction), "CD", ref lastChequeDepositNumber, cancelDate, cancelText, journalize);
+
+    internal static unsafe void CommitChequeDeposit(priravio.ChequeDepositTransaction* bo, priravio.Batch* batch, bool journalize)
     {
-        lock (committedChequeDeposits)
+        CommitChequeDeposit(bo, DateTime.MinValue, string.Empty, journalize);
+        AddToBatch(bo, batch);
+    }
+
+    internal static unsafe void DeleteChequeDeposit(priravio.ChequeDepositTransaction* bo, DateTime cancelDate, string cancelText)
+        => DeleteOnServer(committedChequeDeposits, bo, (uint)sizeof(priravio.ChequeDepositTransaction), cancelDate, cancelText);
+
+    private static unsafe void CommitToServer(Dictionary<string, IntPtr> store, void* bo, uint size, string prefix, ref int lastNumber, DateTime cancelDate, string cancelText, bool journalize)
+    {
+        lock (store)
         {
             string oid = NativeStore.Get<string>(bo, "ObjectID");
             if (string.IsNullOrEmpty(oid))
             {
-                oid = "CD" + (++lastChequeDepositNumber).ToString("D8");
+                oid = prefix + (++lastNumber).ToString("D8");
                 NativeStore.Set(bo, "ObjectID", oid);
             }
             NativeStore.Set(bo, "Version", NativeStore.Get<int>(bo, "Version") + 1);
@@ -215,47 +170,38 @@ internal partial class Module1
                 NativeStore.Set(bo, "CancelText", cancelText ?? string.Empty);
             }
             IntPtr previous;
-            if (committedChequeDeposits.TryGetValue(oid, out previous))
+            if (store.TryGetValue(oid, out previous))
             {
-                NativeStore.Delete((void*)previous, (uint)sizeof(priravio.ChequeDepositTransaction));
+                NativeStore.Delete((void*)previous, size);
             }
-            committedChequeDeposits[oid] = (IntPtr)NativeStore.Copy(bo, (uint)sizeof(priravio.ChequeDepositTransaction));
+            store[oid] = (IntPtr)NativeStore.Copy(bo, size);
         }
     }
 
-    /// <summary>
-    /// Commits the deposit into a batch: the batch counts it and adds its total to its own, and
-    /// the deposit carries the batch's totals so far.
-    /// </summary>
-    internal static unsafe void CommitChequeDeposit(priravio.ChequeDepositTransaction* bo, priravio.Batch* batch, bool journalize)
+    private static unsafe void AddToBatch(void* bo, priravio.Batch* batch)
     {
-        CommitChequeDeposit(bo, DateTime.MinValue, string.Empty, journalize);
         NativeStore.Set(batch, "Count", NativeStore.Get<int>(batch, "Count") + 1);
         NativeStore.Set(batch, "Total", NativeStore.Get<decimal>(batch, "Total") + NativeStore.Get<decimal>(bo, "Total"));
         NativeStore.Set(bo, "Totals", NativeStore.Get<decimal>(batch, "Total"));
     }
 
-    /// <summary>
-    /// Deletes the deposit. A delete with a cancel date is a cancellation: the server keeps the
-    /// deposit, marked cancelled with that date and text; a plain delete removes it.
-    /// </summary>
-    internal static unsafe void DeleteChequeDeposit(priravio.ChequeDepositTransaction* bo, DateTime cancelDate, string cancelText)
+    private static unsafe void DeleteOnServer(Dictionary<string, IntPtr> store, void* bo, uint size, DateTime cancelDate, string cancelText)
     {
-        lock (committedChequeDeposits)
+        lock (store)
         {
             string oid = NativeStore.Get<string>(bo, "ObjectID") ?? string.Empty;
             IntPtr stored;
-            bool committed = committedChequeDeposits.TryGetValue(oid, out stored);
+            bool committed = store.TryGetValue(oid, out stored);
             if (cancelDate == DateTime.MinValue)
             {
                 if (committed)
                 {
-                    NativeStore.Delete((void*)stored, (uint)sizeof(priravio.ChequeDepositTransaction));
-                    committedChequeDeposits.Remove(oid);
+                    NativeStore.Delete((void*)stored, size);
+                    store.Remove(oid);
                 }
                 return;
             }
-            foreach (void* block in committed ? new[] { (void*)bo, (void*)stored } : new[] { (void*)bo })
+            foreach (void* block in committed ? new[] { bo, (void*)stored } : new[] { bo })
             {
                 NativeStore.Set(block, "Cancelled", true);
                 NativeStore.Set(block, "CancelDate", cancelDate);

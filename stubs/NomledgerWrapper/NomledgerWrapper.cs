@@ -91,12 +91,15 @@ namespace NomledgerWrapper
         public priravio.ForeignCurrencyRate* mBo = Module1.ConstructForeignCurrencyRate();
     }
 
-    public unsafe class NominalTransactionBaseHandle
+    public unsafe class NominalTransactionBase
     {
         public priravio.NominalTransactionBase* mBo = Module1.ConstructNominalTransactionBase();
     }
 
-    public class NominalTransactionBase : NominalTransactionBaseHandle
+    /// <summary>
+    /// The nominal transaction base as the cash transfer takes it.
+    /// </summary>
+    public class NominalTransactionBaseHandle : NominalTransactionBase
     {
     }
 }

@@ -79,10 +79,10 @@ namespace CashbookWrapper.Tests
         {
             Assert.Null(DunningLetterConverter.Convert(null));
             Assert.Null(DunningLetterOpenItemListConverter.ConvertNewBO((std.OpenItemListVector*)null));
-            std.DunningLetterVector* letters = (std.DunningLetterVector*)Module1.ClearVectorPointers((std.VectorBlock*)Module1.@new(12u));
+            std.DunningLetterVector* letters = Module1.NewPointerVector<std.DunningLetterVector>();
             Assert.Empty(DunningLetterConverter.Convert(letters));
 
-            letters = (std.DunningLetterVector*)Module1.ClearVectorPointers((std.VectorBlock*)Module1.@new(12u));
+            letters = Module1.NewPointerVector<std.DunningLetterVector>();
             using (DunningLetter letter = new DunningLetter())
             {
                 letter.SetIdentNumber(7);

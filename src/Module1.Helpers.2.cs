@@ -1,0 +1,39 @@
+// Missing native helpers beside Module1.2.cs's LockedQueueA functions: the two cash transfer
+// result queues. The queue of cash transfers is LockedQueueA (which the callback named arx); the
+// queue of cash transfers with batch totals (ary) has the same 92-byte layout. Their pops and
+// checks are those of every result queue (PopQueueFront, CheckQueuePutData, ... in
+// Module1.Helpers.Cash.cs).
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// PopFront of the cash transfer queue.
+    /// </summary>
+    internal static unsafe priravio.CashTransfer* eqw(NativeCashbookBaseStructs.LockedQueueA* queue) => (priravio.CashTransfer*)PopQueueFront(queue);
+
+    internal static unsafe void eqy(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueuePutData(queue);
+
+    internal static unsafe void eqz(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueFinished(queue);
+
+    internal static unsafe void era(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueException(queue);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsInitializedAry(NativeCashbookBaseStructs.ary* queue) => IsClosedFlagSet((NativeCashbookBaseStructs.LockedQueueA*)queue);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool HasPendingItemsAry(NativeCashbookBaseStructs.ary* queue) => HasPendingItems((NativeCashbookBaseStructs.LockedQueueA*)queue);
+
+    internal static unsafe void SetIsLockedAry(NativeCashbookBaseStructs.ary* queue, [MarshalAs(UnmanagedType.U1)] bool value) => SetRunningFlag((NativeCashbookBaseStructs.LockedQueueA*)queue, value);
+
+    /// <summary>
+    /// PopFront of the queue of cash transfers with batch totals.
+    /// </summary>
+    internal static unsafe priravio.CashTransferWithBatchTotals* erd(NativeCashbookBaseStructs.ary* queue) => (priravio.CashTransferWithBatchTotals*)PopQueueFront(queue);
+
+    internal static unsafe void erf(NativeCashbookBaseStructs.ary* queue) => CheckQueuePutData(queue);
+
+    internal static unsafe void erg(NativeCashbookBaseStructs.ary* queue) => CheckQueueFinished(queue);
+
+    internal static unsafe void erh(NativeCashbookBaseStructs.ary* queue) => CheckQueueException(queue);
+}
