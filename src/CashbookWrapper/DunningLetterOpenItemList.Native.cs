@@ -18,28 +18,28 @@ namespace CashbookWrapper
         {
             priravio.DunningLetterOpenItemList* p = (priravio.DunningLetterOpenItemList*)nativeClass;
             FillOidTs(nativeClass);
-            mOidPersonalAccount = TakeString(Module1.DunningLetterOpenItemListGetOidPersonalAccount(p));
-            mSupplierCode = TakeString(Module1.DunningLetterOpenItemListGetSupplierCode(p));
-            mSupplierShortAddress = TakeString(Module1.DunningLetterOpenItemListGetSupplierShortAddress(p));
-            mPersonalAccountName = TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountName(p));
-            mPersonalAccountAddress = TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountAddress(p));
-            mPersonalAccountPostcode = TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountPostcode(p));
-            mPersonalAccountTown = TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountTown(p));
-            mReferenceNumber = TakeString(Module1.DunningLetterOpenItemListGetReferenceNumber(p));
-            mProcessID = TakeString(Module1.DunningLetterOpenItemListGetProcessID(p));
-            mDocumentDate = TakeDate(Module1.DunningLetterOpenItemListGetDocumentDate(p));
-            mDueDate = TakeDate(Module1.DunningLetterOpenItemListGetDueDate(p));
+            mOidPersonalAccount = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetOidPersonalAccount(p));
+            mSupplierCode = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetSupplierCode(p));
+            mSupplierShortAddress = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetSupplierShortAddress(p));
+            mPersonalAccountName = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountName(p));
+            mPersonalAccountAddress = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountAddress(p));
+            mPersonalAccountPostcode = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountPostcode(p));
+            mPersonalAccountTown = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetPersonalAccountTown(p));
+            mReferenceNumber = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetReferenceNumber(p));
+            mProcessID = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetProcessID(p));
+            mDocumentDate = NativeValue.TakeDate(Module1.DunningLetterOpenItemListGetDocumentDate(p));
+            mDueDate = NativeValue.TakeDate(Module1.DunningLetterOpenItemListGetDueDate(p));
             mOverDueDays = Module1.DunningLetterOpenItemListGetOverDueDays(p);
-            mNote = TakeString(Module1.DunningLetterOpenItemListGetNote(p));
-            mCurrencyCode = TakeString(Module1.DunningLetterOpenItemListGetCurrencyCode(p));
+            mNote = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetNote(p));
+            mCurrencyCode = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetCurrencyCode(p));
             mCurrencyDecimalPlaces = Module1.DunningLetterOpenItemListGetCurrencyDecimalPlaces(p);
-            mOriginalAmount = TakeFixed(Module1.DunningLetterOpenItemListGetOriginalAmount(p));
-            mUnpaidAmount = TakeFixed(Module1.DunningLetterOpenItemListGetUnpaidAmount(p));
-            mOriginalBaseAmount = TakeFixed(Module1.DunningLetterOpenItemListGetOriginalBaseAmount(p));
-            mUnpaidBaseAmount = TakeFixed(Module1.DunningLetterOpenItemListGetUnpaidBaseAmount(p));
+            mOriginalAmount = NativeValue.TakeFixed(Module1.DunningLetterOpenItemListGetOriginalAmount(p));
+            mUnpaidAmount = NativeValue.TakeFixed(Module1.DunningLetterOpenItemListGetUnpaidAmount(p));
+            mOriginalBaseAmount = NativeValue.TakeFixed(Module1.DunningLetterOpenItemListGetOriginalBaseAmount(p));
+            mUnpaidBaseAmount = NativeValue.TakeFixed(Module1.DunningLetterOpenItemListGetUnpaidBaseAmount(p));
             mDisplayDunningGrade = Module1.DunningLetterOpenItemListGetDisplayDunningGrade(p);
-            mOidDunningGroup = TakeString(Module1.DunningLetterOpenItemListGetOidDunningGroup(p));
-            mLastDunningDate = TakeDate(Module1.DunningLetterOpenItemListGetLastDunningDate(p));
+            mOidDunningGroup = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetOidDunningGroup(p));
+            mLastDunningDate = NativeValue.TakeDate(Module1.DunningLetterOpenItemListGetLastDunningDate(p));
             mStop = Module1.DunningLetterOpenItemListGetStop(p);
             mIsCustomer = Module1.DunningLetterOpenItemListGetIsCustomer(p);
             mIsCreditNote = Module1.DunningLetterOpenItemListGetIsCreditNote(p);
@@ -115,36 +115,12 @@ namespace CashbookWrapper
         public override unsafe nint FillOidTs(nint nativeClass)
         {
             priravio.DunningLetterOpenItemList* p = (priravio.DunningLetterOpenItemList*)nativeClass;
-            ObjectID = TakeString(Module1.DunningLetterOpenItemListGetObjectID(p));
+            ObjectID = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetObjectID(p));
             Version = Module1.DunningLetterOpenItemListGetVersion(p);
-            TimeStamp = TakeDate(Module1.DunningLetterOpenItemListGetTimeStamp(p));
-            LastUserID = TakeString(Module1.DunningLetterOpenItemListGetLastUserID(p));
+            TimeStamp = NativeValue.TakeDate(Module1.DunningLetterOpenItemListGetTimeStamp(p));
+            LastUserID = NativeValue.TakeString(Module1.DunningLetterOpenItemListGetLastUserID(p));
             GC.KeepAlive(this);
             return nativeClass;
-        }
-
-        /// <summary>
-        /// The value of a native string the engine handed out, which is freed here.
-        /// </summary>
-        private static unsafe string TakeString(NativeCashbookBaseStructs.VString* value)
-        {
-            string result = Module1.GetVStringValue(value);
-            Module1.DeleteVString(value, 1u);
-            return result;
-        }
-
-        private static unsafe DateTime TakeDate(NativeCashbookBaseStructs.VDate* value)
-        {
-            DateTime result = Module1.GetVDateValue(value);
-            Module1.DeleteVDate(value, 1u);
-            return result;
-        }
-
-        private static unsafe decimal TakeFixed(NativeCashbookBaseStructs.VFixed* value)
-        {
-            decimal result = Module1.GetVFixedValue(value);
-            Module1.DeleteVFixed(value, 1u);
-            return result;
         }
     }
 }

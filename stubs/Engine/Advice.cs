@@ -28,15 +28,9 @@ internal partial class Module1
     internal static unsafe priravio.InvoiceAllocationOpenItem* ConstructInvoiceAllocationOpenItem() => (priravio.InvoiceAllocationOpenItem*)NativeStore.New((uint)sizeof(priravio.InvoiceAllocationOpenItem));
 
     /// <summary>
-    /// The short forms that a wrapper builds from its ObjectID (or currency code), as CompanyShort.
+    /// The ASCII transfer format that a wrapper builds from its ObjectID, as CompanyShort.
     /// </summary>
-    internal static unsafe priravio.ASCIITransferFormat* ConstructAsciiTransferFormat(string value) => (priravio.ASCIITransferFormat*)SetAndReturn(NativeStore.New((uint)sizeof(priravio.ASCIITransferFormat)), "ObjectID", value ?? string.Empty);
-
-    private static unsafe void* SetAndReturn(void* block, string field, object value)
-    {
-        NativeStore.Set(block, field, value);
-        return block;
-    }
+    internal static unsafe priravio.ASCIITransferFormat* ConstructAsciiTransferFormat(string value) => ConstructWithObjectID<priravio.ASCIITransferFormat>(value);
 
     // AdviceRemittanceImportResult
     internal static unsafe void gst(priravio.AdviceRemittanceImportResult* self, priravio.AdviceRemittanceImportResult* value) => NativeStore.Assign(self, value);

@@ -27,22 +27,9 @@ internal partial class Module1
     internal static unsafe void* DeleteBankStatementKeyAnalysisFilter(priravio.BankStatementKeyAnalysisFilter* self, uint flags) => DeleteEngineBlock(self, (uint)sizeof(priravio.BankStatementKeyAnalysisFilter), flags);
 
     /// <summary>
-    /// The file contents of a session, kept as copies of their blocks.
-    /// </summary>
-    internal static unsafe List<IntPtr> CopyFileContents(std.FileContentVector* value)
-    {
-        List<IntPtr> contents = new List<IntPtr>();
-        for (uint i = 0; i < PointerVectorSize(value); i++)
-        {
-            contents.Add((IntPtr)NativeStore.Copy((void*)*PointerVectorAt(value, i), (uint)sizeof(priravio.FileContent)));
-        }
-        return contents;
-    }
-
-    /// <summary>
     /// SetFileContent.
     /// </summary>
-    internal static unsafe void huo(priravio.BankStatementImportSession* self, std.FileContentVector* value) => NativeStore.Set(self, "FileContent", CopyFileContents(value));
+    internal static unsafe void huo(priravio.BankStatementImportSession* self, std.FileContentVector* value) => NativeStore.Set(self, "FileContent", CopyVectorElements(value, (uint)sizeof(priravio.FileContent)));
 
     /// <summary>
     /// SetBankStatementImportPostingSessions: kept as copies; the vector of copies that the
@@ -50,7 +37,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void hvv(priravio.BankStatementImportSession* self, std.BankStatementImportPostingVector* value)
     {
-        NativeStore.Set(self, "BankStatementImportPostingSessions", CopyElements(value, (uint)sizeof(priravio.BankStatementImportPostingSession)));
+        NativeStore.Set(self, "BankStatementImportPostingSessions", CopyVectorElements(value, (uint)sizeof(priravio.BankStatementImportPostingSession)));
         DestroyImportPostingSessionVector(value);
     }
 
@@ -327,7 +314,7 @@ namespace priravio
 
         public void SetBackupDirectory_(global::NativeCashbookBaseStructs.VString* v) => NativeStore.Set(Self(), "BackupDirectory", Module1.GetVStringValue(v));
 
-        public void SetFileContent_(std.FileContentVector* v) => NativeStore.Set(Self(), "FileContent", Module1.CopyFileContents(v));
+        public void SetFileContent_(std.FileContentVector* v) => NativeStore.Set(Self(), "FileContent", Module1.CopyVectorElements(v, (uint)sizeof(priravio.FileContent)));
 
         public void SetBankStatementTransferFormatType_(PersonalAccWrapper.BankStatementTransferFormatTypeEnum v) => NativeStore.Set(Self(), "BankStatementTransferFormatType", v);
 

@@ -78,29 +78,15 @@ internal partial class Module1
         return self;
     }
 
-    /// <summary>
-    /// The elements of a pointer vector that a setter receives, each kept as a copy of its block;
-    /// the vector and its elements are then freed with the vector's own destroy function.
-    /// </summary>
-    private static unsafe List<IntPtr> CopyElements(void* vector, uint size)
-    {
-        List<IntPtr> elements = new List<IntPtr>();
-        for (uint i = 0; i < PointerVectorSize(vector); i++)
-        {
-            elements.Add((IntPtr)NativeStore.Copy((void*)*PointerVectorAt(vector, i), size));
-        }
-        return elements;
-    }
-
     internal static unsafe void CashTransactionSetInvoiceAllocations(priravio.CashTransaction* self, std.aqh* value)
     {
-        NativeStore.Set(self, "InvoiceAllocations", CopyElements(value, (uint)sizeof(priravio.InvoiceAllocation)));
+        NativeStore.Set(self, "InvoiceAllocations", CopyVectorElements(value, (uint)sizeof(priravio.InvoiceAllocation)));
         ekp(value);
     }
 
     internal static unsafe void CashTransactionSetCashSeveralAccountEntries(priravio.CashTransaction* self, std.aqi* value)
     {
-        NativeStore.Set(self, "CashSeveralAccountEntries", CopyElements(value, (uint)sizeof(priravio.CashSeveralAccountEntry)));
+        NativeStore.Set(self, "CashSeveralAccountEntries", CopyVectorElements(value, (uint)sizeof(priravio.CashSeveralAccountEntry)));
         eko(value);
     }
 
@@ -125,25 +111,25 @@ internal partial class Module1
 
     internal static unsafe void NominalLedgerSplitSetNominalLedgerEntries(priravio.NominalLedgerSplit* self, std.aqk* value)
     {
-        NativeStore.Set(self, "NominalLedgerEntries", CopyElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
+        NativeStore.Set(self, "NominalLedgerEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
         ekm(value);
     }
 
     internal static unsafe void NominalLedgerSplitSetNominalLedgerTaxEntries(priravio.NominalLedgerSplit* self, std.aqk* value)
     {
-        NativeStore.Set(self, "NominalLedgerTaxEntries", CopyElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
+        NativeStore.Set(self, "NominalLedgerTaxEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
         ekm(value);
     }
 
     internal static unsafe void CashSeveralNLAccountEntrySetNominalLedgerEntries(priravio.CashSeveralNLAccountEntry* self, std.aqk* value)
     {
-        NativeStore.Set(self, "NominalLedgerEntries", CopyElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
+        NativeStore.Set(self, "NominalLedgerEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
         ekm(value);
     }
 
     internal static unsafe void CashSeveralNLAccountEntrySetNominalLedgerTaxEntries(priravio.CashSeveralNLAccountEntry* self, std.aqk* value)
     {
-        NativeStore.Set(self, "NominalLedgerTaxEntries", CopyElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
+        NativeStore.Set(self, "NominalLedgerTaxEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
         ekm(value);
     }
 

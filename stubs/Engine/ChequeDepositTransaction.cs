@@ -85,19 +85,14 @@ internal partial class Module1
     internal static unsafe void SetChequeDepositEntryList(priravio.ChequeDepositTransaction* self, std.VectorBase* value) => NativeStore.Set(self, "EntryList", CopyChequeDepositEntries(value));
 
     /// <summary>
-    /// The tax code IDs are kept as their values, by the cash transaction's rule (the block's
-    /// fields are keyed by its address alone); the vector is released.
+    /// The tax code IDs are kept as their values; the vector is released.
     /// </summary>
-    internal static unsafe void SetChequeDepositOidFixTaxCodes(priravio.ChequeDepositTransaction* self, std.aqj* value) => CashTransactionSetOidFixTaxCodes((priravio.CashTransaction*)self, value);
+    internal static unsafe void SetChequeDepositOidFixTaxCodes(priravio.ChequeDepositTransaction* self, std.aqj* value) => NativeStore.Set(self, "OidFixTaxCodes", TakeObjectIDValues(value));
 
 
     private static unsafe List<IntPtr> CopyChequeDepositEntries(std.VectorBase* value)
     {
-        List<IntPtr> entries = new List<IntPtr>();
-        for (uint index = 0u; index < SizeChequeDeposits(value); index++)
-        {
-            entries.Add((IntPtr)NativeStore.Copy(*GetChequeDepositAt(value, index), (uint)sizeof(priravio.ChequeDepositEntry)));
-        }
+        List<IntPtr> entries = CopyVectorElements(value, (uint)sizeof(priravio.ChequeDepositEntry));
         ReleaseChequeDeposits(value);
         return entries;
     }

@@ -668,22 +668,14 @@ internal partial class Module1
 
     private static unsafe List<IntPtr> CopyOpenItemLists(std.OpenItemListVector* value)
     {
-        List<IntPtr> items = new List<IntPtr>();
-        for (uint index = 0u; index < GetOpenItemCount(value); index++)
-        {
-            items.Add((IntPtr)NativeStore.Copy(*GetOpenItemListAt(value, index), (uint)sizeof(priravio.DunningLetterOpenItemList)));
-        }
+        List<IntPtr> items = CopyVectorElements(value, (uint)sizeof(priravio.DunningLetterOpenItemList));
         ReleaseOpenItemListVector(value);
         return items;
     }
 
     private static unsafe List<IntPtr> CopyAttributes(std.AttributeVector* value)
     {
-        List<IntPtr> items = new List<IntPtr>();
-        for (uint index = 0u; index < GetAttributeCount(value); index++)
-        {
-            items.Add((IntPtr)NativeStore.Copy(*GetAttributeAt(value, index), (uint)sizeof(priravio.Attribute)));
-        }
+        List<IntPtr> items = CopyVectorElements(value, (uint)sizeof(priravio.Attribute));
         ReleaseAttributeVector(value);
         return items;
     }

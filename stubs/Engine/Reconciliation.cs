@@ -29,10 +29,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void hhm(priravio.BankReconciliation* self, std.BankEntryReconciliationVector* value)
     {
-        List<IntPtr> entries = new List<IntPtr>();
-        for (uint i = 0; i < GetBankEntryReconciliationCount(value); i++)
-            entries.Add((IntPtr)NativeStore.Copy(*GetBankEntryReconciliationAt(value, i), (uint)sizeof(priravio.BankEntryReconciliation)));
-        NativeStore.Set(self, "ClearedEntries", entries);
+        NativeStore.Set(self, "ClearedEntries", CopyVectorElements(value, (uint)sizeof(priravio.BankEntryReconciliation)));
         DestroyBankEntryReconciliationVector(value, 1u);
     }
 
@@ -41,10 +38,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void hho(priravio.BankReconciliation* self, std.CashTransactionVector* value)
     {
-        List<IntPtr> transactions = new List<IntPtr>();
-        for (uint i = 0; i < GetCashTransactionCount(value); i++)
-            transactions.Add((IntPtr)NativeStore.Copy(*GetCashTransactionAt(value, i), (uint)sizeof(priravio.CashTransaction)));
-        NativeStore.Set(self, "Transactions", transactions);
+        NativeStore.Set(self, "Transactions", CopyVectorElements(value, (uint)sizeof(priravio.CashTransaction)));
         DestroyCashTransactionVector(value, 1u);
     }
 

@@ -40,14 +40,9 @@ internal partial class Module1
     internal static unsafe priravio.Attribute* CopyAttribute(priravio.Attribute* source) => (priravio.Attribute*)NativeStore.Copy(source, (uint)sizeof(priravio.Attribute));
 
     internal static unsafe void AssignAttribute(priravio.Attribute* self, priravio.Attribute* value) => NativeStore.Assign(self, value);
-}
 
-/// <summary>
-/// The native objects of the sibling stand-ins of the cash transaction, reconciliation and bank
-/// statement session classes.
-/// </summary>
-internal partial class Module1
-{
+    // The native objects of the sibling stand-ins of the cash transaction, reconciliation and
+    // bank statement session classes.
     internal static unsafe priravio.Batch* ConstructBatch() => (priravio.Batch*)NativeStore.New((uint)sizeof(priravio.Batch));
 
     internal static unsafe priravio.Totals* ConstructTotals() => (priravio.Totals*)NativeStore.New((uint)sizeof(priravio.Totals));
@@ -73,10 +68,7 @@ internal partial class Module1
     internal static unsafe priravio.NominalLedgerEntry* CopyNominalLedgerEntry(priravio.NominalLedgerEntry* source) => (priravio.NominalLedgerEntry*)NativeStore.Copy(source, (uint)sizeof(priravio.NominalLedgerEntry));
 
     internal static unsafe void* ScalarDeleteNominalLedgerEntry(priravio.NominalLedgerEntry* self, uint flags) => DeleteEngineBlock(self, (uint)sizeof(priravio.NominalLedgerEntry), flags);
-}
 
-internal partial class Module1
-{
     internal static unsafe void InvoiceAllocationAssign(priravio.InvoiceAllocation* self, priravio.InvoiceAllocation* value) => NativeStore.Assign(self, value);
 
     internal static unsafe void NominalLedgerEntryAssign(priravio.NominalLedgerEntry* self, priravio.NominalLedgerEntry* value) => NativeStore.Assign(self, value);
