@@ -22,7 +22,7 @@ internal partial class Module1
     internal static unsafe priravio.AdviceRemittance* ConstructAdviceRemittance() => (priravio.AdviceRemittance*)NativeStore.New((uint)sizeof(priravio.AdviceRemittance));
     internal static unsafe priravio.TransactionPreset* ConstructTransactionPreset() => (priravio.TransactionPreset*)NativeStore.New((uint)sizeof(priravio.TransactionPreset));
     internal static unsafe priravio.SequenceNoShort* ConstructSequenceNoShort() => (priravio.SequenceNoShort*)NativeStore.New((uint)sizeof(priravio.SequenceNoShort));
-    internal static unsafe priravio.FinancialYear* ConstructFinancialYear() => (priravio.FinancialYear*)NativeStore.New((uint)sizeof(priravio.FinancialYear));
+    internal static unsafe priravio.FinancialYear* ConstructFinancialYear() => ConstructWithObjectID<priravio.FinancialYear>(Guid.NewGuid().ToString("N"));
     internal static unsafe priravio.PersonalAccountShort* ConstructPersonalAccountShort() => (priravio.PersonalAccountShort*)NativeStore.New((uint)sizeof(priravio.PersonalAccountShort));
     internal static unsafe priravio.PersonalAccountAssociationShort* ConstructPersonalAccountAssociationShort() => (priravio.PersonalAccountAssociationShort*)NativeStore.New((uint)sizeof(priravio.PersonalAccountAssociationShort));
     internal static unsafe priravio.InvoiceAllocationOpenItem* ConstructInvoiceAllocationOpenItem() => (priravio.InvoiceAllocationOpenItem*)NativeStore.New((uint)sizeof(priravio.InvoiceAllocationOpenItem));

@@ -279,7 +279,11 @@ internal partial class Module1
 
     internal static unsafe void CashSeveralAccountEntryAssign(priravio.CashSeveralAccountEntry* self, priravio.CashSeveralAccountEntry* value) => NativeStore.Assign(self, value);
 
-    internal static unsafe void CashSeveralAccountEntryClearEntry(priravio.CashSeveralAccountEntry* self) => NativeStore.Clear(self, "Entry");
+    internal static unsafe void CashSeveralAccountEntryClearEntry(priravio.CashSeveralAccountEntry* self)
+    {
+        NativeStore.Clear(self, "CashSeveralNLAccountEntry");
+        NativeStore.Clear(self, "CashSeveralPersonalAccountEntry");
+    }
 
     internal static unsafe bool CashSeveralAccountEntryGetBoChanged(priravio.CashSeveralAccountEntry* self) => NativeStore.Get<bool>(self, "BoChanged");
 
@@ -355,7 +359,11 @@ internal partial class Module1
     /// <summary>
     /// ClearValueDate.
     /// </summary>
-    internal static unsafe void ihe(priravio.CashTransactionFilter* self) => NativeStore.Clear(self, "ValueDate");
+    internal static unsafe void ihe(priravio.CashTransactionFilter* self)
+    {
+        NativeStore.Clear(self, "ValueFromDate");
+        NativeStore.Clear(self, "ValueUntilDate");
+    }
 
     /// <summary>
     /// Assign.

@@ -199,8 +199,8 @@ internal partial class Module1
     internal static unsafe priravio.SplitPayment* GeneratePaymentGetSplitPayment(priravio.GeneratePayment* self) => (priravio.SplitPayment*)NativeStore.Copy((void*)NativeStore.Get<IntPtr>(self, "SplitPayment"), (uint)sizeof(priravio.SplitPayment));
     internal static unsafe void GeneratePaymentSetSplitPayment(priravio.GeneratePayment* self, priravio.SplitPayment* value) => NativeStore.Set(self, "SplitPayment", (IntPtr)NativeStore.Copy(value, (uint)sizeof(priravio.SplitPayment)));
     internal static unsafe void GeneratePaymentClearSplitPayment(priravio.GeneratePayment* self) => NativeStore.Clear(self, "SplitPayment");
-    internal static unsafe void GeneratePaymentSetOpenItems(priravio.GeneratePayment* self, std.NativeOpenItemList* value) => NativeStore.Set(self, "OpenItems", CopyVectorBlocks(value, (uint)sizeof(priravio.GeneratePaymentOpenItem)));
-    internal static unsafe void GeneratePaymentSetErrorlists(priravio.GeneratePayment* self, std.ErrorlistVector* value) => NativeStore.Set(self, "Errorlists", CopyVectorBlocks(value, (uint)sizeof(priravio.GeneratePaymentErrorlist)));
+    internal static unsafe void GeneratePaymentSetOpenItems(priravio.GeneratePayment* self, std.NativeOpenItemList* value) => NativeStore.Set(self, "OpenItems", CopyVectorElements(value, (uint)sizeof(priravio.GeneratePaymentOpenItem)));
+    internal static unsafe void GeneratePaymentSetErrorlists(priravio.GeneratePayment* self, std.ErrorlistVector* value) => NativeStore.Set(self, "Errorlists", CopyVectorElements(value, (uint)sizeof(priravio.GeneratePaymentErrorlist)));
 
     /// <summary>
     /// The payment's open items as a new native vector of copies (freed by the caller with

@@ -48,6 +48,11 @@ internal static unsafe class NativeStore
 
     private static Dictionary<string, object> Fields(void* block)
     {
+        if (block == null)
+        {
+            // The null block is native memory at address 0: reading or writing it fails.
+            throw new NullReferenceException();
+        }
         Dictionary<string, object> fields;
         if (!blocks.TryGetValue((IntPtr)block, out fields))
         {

@@ -4,28 +4,9 @@
 // over NativeStore, the field named after the accessor; objects and workflow states handed in are
 // stored as copies (the caller frees its own), lists as managed lists of copied blocks.
 using System;
-using System.Collections.Generic;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Copies of the blocks (of the given native size) that a 32-bit vector of pointers holds
-    /// (first at 0, last at 4); a null vector gives null.
-    /// </summary>
-    private static unsafe List<IntPtr> CopyVectorBlocks(void* vec, uint size)
-    {
-        if (vec == null)
-        {
-            return null;
-        }
-        List<IntPtr> blocks = new List<IntPtr>();
-        for (void** slot = *(void***)vec; slot != *(void***)((byte*)vec + 4); slot++)
-        {
-            blocks.Add((IntPtr)NativeStore.Copy(*slot, size));
-        }
-        return blocks;
-    }
-
     internal static unsafe priravio.GeneratePaymentSession* ConstructGeneratePaymentSession() => (priravio.GeneratePaymentSession*)NativeStore.New((uint)sizeof(priravio.GeneratePaymentSession));
     internal static unsafe priravio.AdvancePaymentSession* ConstructAdvancePaymentSession() => (priravio.AdvancePaymentSession*)NativeStore.New((uint)sizeof(priravio.AdvancePaymentSession));
     internal static unsafe priravio.GeneratePaymentOpenItemFilter* ConstructGeneratePaymentOpenItemFilter() => (priravio.GeneratePaymentOpenItemFilter*)NativeStore.New((uint)sizeof(priravio.GeneratePaymentOpenItemFilter));
@@ -101,10 +82,10 @@ internal partial class Module1
     // The advance payment session: its bank account, country and advance payments.
     internal static unsafe void PaymentSessionSetPaymentSessionBankAccount(priravio.AdvancePaymentSession* self, priravio.PaymentSessionBankAccount* value) => NativeStore.Set(self, "PaymentSessionBankAccount", (IntPtr)NativeStore.Copy(value, (uint)sizeof(priravio.PaymentSessionBankAccount)));
     internal static unsafe void PaymentSessionSetPaymentCountry(priravio.AdvancePaymentSession* self, FrameworkWrapper.PaymentCountryEnum value) => NativeStore.Set(self, "PaymentCountry", value);
-    internal static unsafe void PaymentSessionSetAdvancePayments(priravio.AdvancePaymentSession* self, std.NativeAdvancePaymentList* value) => NativeStore.Set(self, "AdvancePayments", CopyVectorBlocks(value, (uint)sizeof(priravio.AdvancePayment)));
+    internal static unsafe void PaymentSessionSetAdvancePayments(priravio.AdvancePaymentSession* self, std.NativeAdvancePaymentList* value) => NativeStore.Set(self, "AdvancePayments", CopyVectorElements(value, (uint)sizeof(priravio.AdvancePayment)));
 
     // The payment-run session.
-    internal static unsafe void PaymentSessionSetBankAccounts(priravio.GeneratePaymentSession* self, std.BankAccountVector* value) => NativeStore.Set(self, "BankAccounts", CopyVectorBlocks(value, (uint)sizeof(priravio.PaymentSessionBankAccount)));
+    internal static unsafe void PaymentSessionSetBankAccounts(priravio.GeneratePaymentSession* self, std.BankAccountVector* value) => NativeStore.Set(self, "BankAccounts", CopyVectorElements(value, (uint)sizeof(priravio.PaymentSessionBankAccount)));
     internal static unsafe bool PaymentSessionHasBankAccount(priravio.GeneratePaymentSession* self) => NativeStore.Has(self, "BankAccount");
     internal static unsafe void PaymentSessionSetBankAccount(priravio.GeneratePaymentSession* self, priravio.PaymentSessionBankAccount* value) => NativeStore.Set(self, "BankAccount", (IntPtr)NativeStore.Copy(value, (uint)sizeof(priravio.PaymentSessionBankAccount)));
     internal static unsafe void PaymentSessionSetTransactionDate(priravio.GeneratePaymentSession* self, NativeCashbookBaseStructs.VDate* value) => NativeStore.Set(self, "TransactionDate", GetVDateValue(value));

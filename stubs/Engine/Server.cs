@@ -76,7 +76,7 @@ internal partial class Module1
     /// <summary>
     /// PrintNonReconciledEntriesReport: writes the committed transactions (the entries not yet
     /// reconciled) that are not cancelled and that the filter's set fields select (bank account, currency,
-    /// transaction date to), one a line into a text file, and hands back the print job (a block
+    /// financial year, transaction date to), one a line into a text file, and hands back the print job (a block
     /// holding the file's name and the number of entries).
     /// </summary>
     internal static unsafe void* hhy(priravio.NotReconciliatedReportFilter* filter, NativeCashbookBaseStructs.Language* language, FrameworkWrapper.ReportExportFormatEnum format)
@@ -90,6 +90,7 @@ internal partial class Module1
                 if (NativeStore.Get<bool>(bo, "Cancelled")
                     || NativeStore.Has(filter, "BankAccount") && NestedID(filter, "BankAccount") != NestedID(bo, "BankAccount")
                     || NativeStore.Has(filter, "Currency") && NestedID(filter, "Currency") != NestedID(bo, "BankAccount", "Currency")
+                    || NativeStore.Has(filter, "FinancialYear") && NestedID(filter, "FinancialYear") != NestedID(bo, "FinancialYear")
                     || NativeStore.Has(filter, "TransactionDateTo") && NativeStore.Get<DateTime>(bo, "TransactionDate") > NativeStore.Get<DateTime>(filter, "TransactionDateTo"))
                 {
                     continue;
@@ -178,11 +179,20 @@ internal partial class Module1
         }
     }
 
+    /// <summary>
+    /// The batch keeps the total of each object committed into it by its ObjectID (a re-commit
+    /// replaces the earlier total), and its count and total over them; the object carries a
+    /// Totals block with the batch's count and total so far.
+    /// </summary>
     private static unsafe void AddToBatch(void* bo, priravio.Batch* batch)
     {
-        NativeStore.Set(batch, "Count", NativeStore.Get<int>(batch, "Count") + 1);
-        NativeStore.Set(batch, "Total", NativeStore.Get<decimal>(batch, "Total") + NativeStore.Get<decimal>(bo, "Total"));
-        NativeStore.Set(bo, "Totals", NativeStore.Get<decimal>(batch, "Total"));
+        Dictionary<string, decimal> totals = new Dictionary<string, decimal>(NativeStore.Get<Dictionary<string, decimal>>(batch, "Entries") ?? new Dictionary<string, decimal>());
+        totals[NativeStore.Get<string>(bo, "ObjectID")] = NativeStore.Get<decimal>(bo, "Total");
+        NativeStore.Set(batch, "Entries", totals);
+        NativeStore.Set(batch, "Count", totals.Count);
+        NativeStore.Set(batch, "Total", System.Linq.Enumerable.Sum(totals.Values));
+        void* block = NativeStore.Copy(batch, (uint)sizeof(priravio.Totals));
+        NativeStore.Set(bo, "Totals", (IntPtr)block);
     }
 
     private static unsafe void DeleteOnServer(Dictionary<string, IntPtr> store, void* bo, uint size, DateTime cancelDate, string cancelText)

@@ -119,7 +119,7 @@ namespace CashbookWrapper.Tests
         {
             BankStatementEntry entry = new BankStatementEntry();
             Assert.False(entry.HasTaxCode() || entry.HasConversionRate() || entry.HasTransactionPreset() || entry.HasNominalAccount());
-            entry.SetTaxCode(new NomledgerWrapper.TaxCodeShort());
+            entry.SetTaxCode(new NomledgerWrapper.TaxCodeShortHandle());
             entry.SetConversionRate(new FrameworkWrapper.ConversionRate());
             entry.SetTransactionPreset(new NomledgerWrapper.TransactionPreset());
             entry.SetNominalAccount(new NomledgerWrapper.NominalLedgerItemMedium());
@@ -137,7 +137,7 @@ namespace CashbookWrapper.Tests
             Assert.Equal(0, copy.GetSortNumber());
 
             PersonalAccountAllocation allocation = new PersonalAccountAllocation();
-            allocation.SetPersonalAccountOneOff(new PersonalAccountOneOff());
+            allocation.SetPersonalAccountOneOff(new PersonalAccountOneOffHandle());
             Assert.True(allocation.HasPersonalAccountOneOff());
             allocation.ClearPersonalAccountOneOff();
             Assert.False(allocation.HasPersonalAccountOneOff());

@@ -60,7 +60,8 @@ namespace CashbookWrapper.Tests
                 copy.op_Assign(transaction);
                 transaction.ClearCashSeveralAccountEntries();
                 transaction.ClearForeignCurrencyRate();
-                Assert.False(transaction.HasSeveralAccounts() || transaction.HasForeignCurrencyRate());
+                several.ClearEntry();
+                Assert.False(transaction.HasSeveralAccounts() || transaction.HasForeignCurrencyRate() || several.HasCashSeveralNLAccountEntry());
                 Assert.True(copy.HasSeveralAccounts() && copy.IsPayment() && copy.IsJournalized());
 
                 transaction.Delete();

@@ -130,7 +130,8 @@ namespace CashbookWrapper.Tests
                 batched.Commit(batch);
                 batched.Commit(batch);
                 Assert.True(batched.HasTotals());
-                Assert.Equal(80m, NativeStore.Get<decimal>(batch.mBo, "Total"));
+                Assert.Equal(40m, NativeStore.Get<decimal>(batch.mBo, "Total"));
+                Assert.Equal(1, NativeStore.Get<int>(batch.mBo, "Count"));
             }
         }
 

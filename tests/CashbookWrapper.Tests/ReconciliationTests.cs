@@ -91,12 +91,14 @@ namespace CashbookWrapper.Tests
         {
             BankAccount account = new BankAccount();
             BankAccount otherAccount = new BankAccount();
-            string[] references = { "in-range", "too-late", "other-account", "cancelled" };
-            DateTime[] dates = { new DateTime(2026, 7, 1), new DateTime(2026, 7, 20), new DateTime(2026, 7, 2), new DateTime(2026, 7, 3) };
+            NomledgerWrapper.FinancialYear year = new NomledgerWrapper.FinancialYear();
+            string[] references = { "in-range", "too-late", "other-account", "cancelled", "other-year" };
+            DateTime[] dates = { new DateTime(2026, 7, 1), new DateTime(2026, 7, 20), new DateTime(2026, 7, 2), new DateTime(2026, 7, 3), new DateTime(2026, 7, 4) };
             for (int i = 0; i < references.Length; i++)
             {
                 CashTransaction transaction = new CashTransaction();
                 transaction.SetBankAccount(i == 2 ? otherAccount : account);
+                transaction.SetFinancialYear(i == 4 ? new NomledgerWrapper.FinancialYear() : year);
                 transaction.SetTransactionDate(new VDate(dates[i]));
                 transaction.SetReferenceNumber(new VString(references[i]));
                 transaction.SetTotal(new VFixed(10m + i));
@@ -110,6 +112,7 @@ namespace CashbookWrapper.Tests
             using (NotReconciliatedReportFilter filter = new NotReconciliatedReportFilter())
             {
                 filter.SetBankAccount(account);
+                filter.SetFinancialYear(year);
                 filter.SetTransactionDateTo(new VDate(new DateTime(2026, 7, 10)));
                 Assert.NotNull(BankEntryReconciliation.PrintNonReconciledEntriesReport(filter, new Language(), default(ReportExportFormatEnum)));
 
