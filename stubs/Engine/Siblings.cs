@@ -10,12 +10,7 @@ internal partial class Module1
     /// <summary>
     /// A new bank account, told apart from others by the ObjectID the engine gives it.
     /// </summary>
-    internal static unsafe priravio.BankAccount* ConstructBankAccount()
-    {
-        void* block = NativeStore.New((uint)sizeof(priravio.BankAccount));
-        NativeStore.Set(block, "ObjectID", Guid.NewGuid().ToString("N"));
-        return (priravio.BankAccount*)block;
-    }
+    internal static unsafe priravio.BankAccount* ConstructBankAccount() => ConstructWithObjectID<priravio.BankAccount>(Guid.NewGuid().ToString("N"));
 
     internal static unsafe priravio.BankAccount* CopyBankAccount(priravio.BankAccount* source) => (priravio.BankAccount*)NativeStore.Copy(source, (uint)sizeof(priravio.BankAccount));
 
