@@ -34,9 +34,9 @@ internal partial class Module1
     internal static unsafe uint GetElementCount(std.StringVector* b)
     {
         std.VectorLayout* c = (std.VectorLayout*)b;
-        // The end pointer is at offset 8 and the begin pointer at offset 0. The byte distance
+        // The end pointer is at offset 4 and the begin pointer at offset 0. The byte distance
         // divided by the 24-byte element size gives the count: a 72-byte span holds 3 elements.
-        uint f = (uint)((*(int*)((nint)c + 8) - *(int*)c) / 24);
+        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) / 24);
         return f;
     }
 

@@ -1215,13 +1215,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Stores a fresh copy from DuplicateChars instead of sharing the source pointer. Any string
-    /// this handle held before is not released here.
+    /// Stores a fresh copy from DuplicateChars instead of sharing the source pointer, and then
+    /// releases the string this handle held before.
     /// </summary>
     [SpecialName]
     internal static unsafe TAO.WideStringHandle* AssignHandleFo(TAO.WideStringHandle* self, TAO.WideStringHandle* rhs)
     {
-        *(int*)self = (int)DuplicateChars((char*)(*(int*)rhs));
+        char* copy = DuplicateChars((char*)(*(int*)rhs));
+        ReleaseChars((char*)(*(int*)self));
+        *(int*)self = (int)copy;
         return self;
     }
 
@@ -1231,21 +1233,27 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe TAO.NarrowStringHandle* AssignByteHandle(TAO.NarrowStringHandle* self, TAO.NarrowStringHandle* rhs)
     {
-        *(int*)self = (int)DuplicateBytes((sbyte*)(*(int*)rhs));
+        sbyte* copy = DuplicateBytes((sbyte*)(*(int*)rhs));
+        ReleaseBytes((sbyte*)(*(int*)self));
+        *(int*)self = (int)copy;
         return self;
     }
 
     [SpecialName]
     internal static unsafe TAO.fq* AssignHandleFq(TAO.fq* self, TAO.fq* s)
     {
-        *(int*)self = (int)DuplicateChars((char*)(*(int*)s));
+        char* copy = DuplicateChars((char*)(*(int*)s));
+        ReleaseChars((char*)(*(int*)self));
+        *(int*)self = (int)copy;
         return self;
     }
 
     [SpecialName]
     internal static unsafe TAO.fr* AssignHandleFr(TAO.fr* self, TAO.fr* s)
     {
-        *(int*)self = (int)DuplicateBytes((sbyte*)(*(int*)s));
+        sbyte* copy = DuplicateBytes((sbyte*)(*(int*)s));
+        ReleaseBytes((sbyte*)(*(int*)self));
+        *(int*)self = (int)copy;
         return self;
     }
 

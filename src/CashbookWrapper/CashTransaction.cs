@@ -82,10 +82,12 @@ namespace CashbookWrapper
         {
             bool returnValue;
 
-            // The company's properties come back as a native pointer that this method neither
-            // frees nor keeps.
+            // The company's properties come back as a native copy that this method owns, so it
+            // is freed once the check has run.
             IntPtr l0 = company.ReadProperties();
             bool lret = Module1.CashTransactionIsSequenceNumberEnable(mBo, (priravio.CompanyShort*)l0.ToPointer());
+            if (l0 != IntPtr.Zero)
+                Module1.DeleteCompanyShort((priravio.CompanyShort*)l0.ToPointer(), 1u);
             wsSystem.GC.KeepAlive(this);
             returnValue = lret;
             return returnValue;

@@ -28,9 +28,12 @@ namespace CashbookWrapper
         public virtual bool IsSequenceNumberEnable(global::BaseWrapper.CompanyShort company)
         {
 
-            // ReadProperties hands back a native copy as an IntPtr; unlike the bank account
-            // setters, this copy is not deleted here.
-            var ret = Module1.isSequenceNumberEnable(mBo, (global::priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties());
+            // ReadProperties hands back a native copy as an IntPtr; as in the bank account
+            // setters, this copy is deleted once the check has run.
+            global::priravio.CompanyShort* nativeCompany = (global::priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties();
+            var ret = Module1.isSequenceNumberEnable(mBo, nativeCompany);
+            if (nativeCompany != null)
+                Module1.DeleteCompanyShort(nativeCompany, 1u);
             GC.KeepAlive(this);
             // The native result is cast to bool, so a nonzero native value reads as true.
             return (bool)ret;

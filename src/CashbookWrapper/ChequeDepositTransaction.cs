@@ -73,10 +73,12 @@ return IsEnabledForCompany( value );}
 [return: System.Runtime.InteropServices.MarshalAs( System.Runtime.InteropServices.UnmanagedType.U1 )]
 public unsafe bool  IsEnabledForCompany (BaseWrapper.CompanyShort company) {
 bool __result;
-	// The native company built by ReadProperties is passed only for this check and is not freed
+	// The native company built by ReadProperties is passed only for this check and is freed
 	// here.
 	priravio.CompanyShort* nativeCompany = (priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties();
 	bool mSeqNumberOK = global::Module1.IsChequeDepositSequenceNumberEnabled( mBo, nativeCompany );
+	if (nativeCompany != null)
+		global::Module1.DeleteCompanyShort( nativeCompany, 1u );
 GC.KeepAlive( this );
 		__result = mSeqNumberOK;
 return __result ;
@@ -1563,9 +1565,9 @@ set {
 public string CodeAnalysisCode0 {
 get {
 string __result;
-// Returns the code at this position, or null when the list is shorter; for a list of 3 codes,
-// CodeAnalysisCode0 to 2 give values and 3 to 9 give null.
-if(CodeAnalysisCodes.Count > 0) {
+// Returns the code at this position, or null when the list is shorter or not set; for a list of
+// 3 codes, CodeAnalysisCode0 to 2 give values and 3 to 9 give null.
+if(CodeAnalysisCodes?.Count > 0) {
 	__result = CodeAnalysisCodes[0];
 } else {
 	__result = null;
@@ -1577,7 +1579,7 @@ return __result ;
 public string CodeAnalysisCode1 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 1) {
+if(CodeAnalysisCodes?.Count > 1) {
 	__result = CodeAnalysisCodes[1];
 } else {
 	__result = null;
@@ -1589,7 +1591,7 @@ return __result ;
 public string CodeAnalysisCode2 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 2) {
+if(CodeAnalysisCodes?.Count > 2) {
 	__result = CodeAnalysisCodes[2];
 } else {
 	__result = null;
@@ -1601,7 +1603,7 @@ return __result ;
 public string CodeAnalysisCode3 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 3) {
+if(CodeAnalysisCodes?.Count > 3) {
 	__result = CodeAnalysisCodes[3];
 } else {
 	__result = null;
@@ -1613,7 +1615,7 @@ return __result ;
 public string CodeAnalysisCode4 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 4) {
+if(CodeAnalysisCodes?.Count > 4) {
 	__result = CodeAnalysisCodes[4];
 } else {
 	__result = null;
@@ -1625,7 +1627,7 @@ return __result ;
 public string CodeAnalysisCode5 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 5) {
+if(CodeAnalysisCodes?.Count > 5) {
 	__result = CodeAnalysisCodes[5];
 } else {
 	__result = null;
@@ -1637,7 +1639,7 @@ return __result ;
 public string CodeAnalysisCode6 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 6) {
+if(CodeAnalysisCodes?.Count > 6) {
 	__result = CodeAnalysisCodes[6];
 } else {
 	__result = null;
@@ -1649,7 +1651,7 @@ return __result ;
 public string CodeAnalysisCode7 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 7) {
+if(CodeAnalysisCodes?.Count > 7) {
 	__result = CodeAnalysisCodes[7];
 } else {
 	__result = null;
@@ -1661,7 +1663,7 @@ return __result ;
 public string CodeAnalysisCode8 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 8) {
+if(CodeAnalysisCodes?.Count > 8) {
 	__result = CodeAnalysisCodes[8];
 } else {
 	__result = null;
@@ -1673,7 +1675,7 @@ return __result ;
 public string CodeAnalysisCode9 {
 get {
 string __result;
-if(CodeAnalysisCodes.Count > 9) {
+if(CodeAnalysisCodes?.Count > 9) {
 	__result = CodeAnalysisCodes[9];
 } else {
 	__result = null;

@@ -159,9 +159,9 @@ namespace CashbookWrapper
         /// <summary>
         /// Trims the amount to pay to the step set on the session, and adds the trimmed-off part to
         /// each discount that is not zero. Rounding only happens when round is true and the
-        /// matching discount is not zero. Otherwise that working value stays equal to f. The amount
-        /// to pay is taken from the third (base VAT) working value, so it is only trimmed when the
-        /// split-payment base VAT discount is not zero.
+        /// matching discount is not zero. Each working value starts from the one before it, so the
+        /// amount to pay, taken from the third (base VAT) working value, is trimmed when any of the
+        /// discounts is.
         /// </summary>
         public void SetAmountOfPayment(ValueType f, GeneratePaymentSession bo, bool round)
         {
@@ -196,9 +196,9 @@ namespace CashbookWrapper
         decimal newDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.DiscountAmount, discountDifference), (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
         this.mDiscountAmount = newDiscountAmount;
         }
-        decimal netRounded = (decimal)f;
+        decimal netRounded = discountRounded;
         // Same trimming as above, applied to the split-payment net discount. The step value comes
-        // from the session again, so each block works on its own.
+        // from the session again; trimming a value already trimmed leaves it as it is.
         if (round && this.SplitPaymentNetAmountDiscountAmount != (decimal)zero)
         {
             switch (bo.GetRoundPaymentAmount())
@@ -220,7 +220,7 @@ namespace CashbookWrapper
         }
         // Uses the same trimming, but the result is rounded with the base currency's decimal
         // places and mode, not the document currency's.
-        decimal baseVatRounded = (decimal)f;
+        decimal baseVatRounded = netRounded;
         if (round && this.SplitPaymentBaseVATDiscountAmount != (decimal)zero)
         {
             switch (bo.GetRoundPaymentAmount())

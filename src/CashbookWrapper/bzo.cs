@@ -355,10 +355,12 @@ namespace CashbookWrapper
     {
       IntPtr tmpObject;
 
-      // ReadProperties builds a native CompanyShort that is passed straight to gzy. Unlike
-      // SetBankAccount, this method does not delete it afterwards.
+      // ReadProperties builds a native CompanyShort that is passed straight to gzy. As in
+      // SetBankAccount, this method deletes it afterwards.
       tmpObject = company.ReadProperties();
       Module1.gzy(this.mBo, (priravio.CompanyShort*) (void*) tmpObject);
+      if (tmpObject != IntPtr.Zero)
+        Module1.DeleteCompanyShort((priravio.CompanyShort*) (void*) tmpObject, 1u);
       GC.KeepAlive(obj: this);
     }
     

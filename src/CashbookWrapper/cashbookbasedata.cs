@@ -690,9 +690,11 @@ namespace CashbookWrapper {
 	public unsafe partial class PaymentRunQuery:IDisposable {
 		public priravio.PaymentRunQuery* mBo;
 		public void SetCompany(BaseWrapper.CompanyShort arg) {
-			// The pointer from ReadProperties is passed to kza as is.
+			// The pointer from ReadProperties is passed to kza as is, and freed once kza has run.
 			IntPtr __item=arg.ReadProperties();
 			Module1.kza(mBo,(priravio.CompanyShort*)(void*)(IntPtr)__item);
+			if (__item!=IntPtr.Zero)
+				Module1.DeleteCompanyShort((priravio.CompanyShort*)(void*)__item,1u);
 			GC.KeepAlive(this);
 		}
 		public void SetDateFrom(BaseWrapper.VDate arg) {

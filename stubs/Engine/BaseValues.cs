@@ -118,4 +118,6 @@ internal partial class Module1
         NativeStore.Set(block, "ObjectID", objectID ?? string.Empty);
         return (priravio.CompanyShort*)block;
     }
+
+    internal static unsafe void* DeleteCompanyShort(priravio.CompanyShort* self, uint flags) => DeleteEngineBlock(self, (uint)sizeof(priravio.CompanyShort), flags);
 }

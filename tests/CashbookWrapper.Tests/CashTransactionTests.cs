@@ -8,6 +8,24 @@ using Xunit;
 namespace CashbookWrapper.Tests
 {
     /// <summary>
+    /// A company that keeps the native copies it hands out, so a test sees whether the caller
+    /// freed them.
+    /// </summary>
+    internal sealed unsafe class RecordedCompany : CompanyShort
+    {
+        private readonly List<IntPtr> copies = new List<IntPtr>();
+
+        public override IntPtr ReadProperties()
+        {
+            IntPtr copy = base.ReadProperties();
+            copies.Add(copy);
+            return copy;
+        }
+
+        public bool AllFreed => copies.Count > 0 && copies.TrueForAll(copy => !NativeStore.Has((void*)copy, "ObjectID"));
+    }
+
+    /// <summary>
     /// Cash transactions: building one with its entries, the open-item allocation and down
     /// payment of its personal account entry, commit and delete through the server, batch totals,
     /// and transactions received through their callback.
@@ -51,6 +69,9 @@ namespace CashbookWrapper.Tests
                 Assert.True(transaction.HasSeveralAccounts() && several.HasCashSeveralNLAccountEntry() && transaction.HasNominalAccountSpecificEntry() && transaction.HasForeignCurrencyRate());
                 Assert.False(transaction.IsJournalized() || transaction.HasOidReverseTransaction());
                 Assert.Equal(DateTime.MinValue, transaction.LastChangeDate);
+                RecordedCompany company = new RecordedCompany();
+                Assert.False(transaction.IsSequenceNumberEnable(company));
+                Assert.True(company.AllFreed);
 
                 transaction.Commit();
                 Assert.True(transaction.IsJournalized());

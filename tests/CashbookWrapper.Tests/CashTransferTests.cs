@@ -39,7 +39,9 @@ namespace CashbookWrapper.Tests
                 transfer.SetTotals(new Totals());
                 transfer.SetSequenceNumber(new VString("0042"));
                 Assert.True(transfer.HasTotals() && transfer.HasForeignCurrencyRate() && transfer.IsUnfinished());
-                Assert.True(transfer.IsSequenceNumberEnable(new CompanyShort()));
+                RecordedCompany company = new RecordedCompany();
+                Assert.True(transfer.IsSequenceNumberEnable(company));
+                Assert.True(company.AllFreed);
                 Assert.Equal(DateTime.MinValue, transfer.LastChangeDate);
                 Assert.Equal(string.Empty, transfer.LastChangeUserID);
 

@@ -103,6 +103,9 @@ namespace CashbookWrapper.Tests
                 deposit.ClearForeignCurrencyRate();
                 Assert.False(deposit.HasForeignCurrencyRate() || deposit.IsJournalized());
                 Assert.Equal(DateTime.MinValue, deposit.LastChangeDate);
+                RecordedCompany company = new RecordedCompany();
+                deposit.IsSequenceNumberEnable(company);
+                Assert.True(company.AllFreed);
 
                 deposit.Commit();
                 Assert.True(deposit.IsJournalized());

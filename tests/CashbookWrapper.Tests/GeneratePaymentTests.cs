@@ -136,6 +136,16 @@ namespace CashbookWrapper.Tests
             invoice.DiscountPercent = 1.2345m;
             Assert.Equal(1.235m, invoice.DiscountPercent);
             Assert.Equal(2.47m, invoice.DiscountAmount);
+
+            // Trimmed to tenths: the cut-off part goes to the discount and is not paid as well.
+            using (GeneratePaymentSession session = new GeneratePaymentSession())
+            {
+                session.SetRoundPaymentAmount(RoundPaymentAmountEnum.RPAE_010);
+                invoice.DiscountAmount = 76.53m;
+                invoice.SetAmountOfPayment(123.47m, session, true);
+                Assert.Equal(123.4m, invoice.AmountOfPayment);
+                Assert.Equal(76.6m, invoice.DiscountAmount);
+            }
         }
 
         [Fact]

@@ -49,10 +49,12 @@ namespace CashbookWrapper.Tests
             Assert.Empty(Module1.ConvertToStringList(empty));
 
             string[] texts = { "cash", "a description longer than the inline buffer", "" };
-            std.ElementNode24* items = (std.ElementNode24*)NewZeroed((uint)(24 * texts.Length));
+            // One spare slot past the end: the capacity end stands after it.
+            std.ElementNode24* items = (std.ElementNode24*)NewZeroed((uint)(24 * (texts.Length + 1)));
             int* vector = (int*)empty;
             vector[0] = (int)items;
-            vector[1] = vector[2] = (int)(items + texts.Length);
+            vector[1] = (int)(items + texts.Length);
+            vector[2] = (int)(items + texts.Length + 1);
             for (int i = 0; i < texts.Length; i++)
             {
                 // An empty string as its constructor leaves it (inline, capacity 7), then assigned.
@@ -66,12 +68,13 @@ namespace CashbookWrapper.Tests
             List<string> result = Module1.ConvertToStringList(empty);
 
             Assert.Equal(texts, result);
+            Assert.Equal((uint)texts.Length, Module1.GetElementCount(empty));
             Assert.Throws<ArgumentOutOfRangeException>(() => Module1.StringElementAt(empty, 3u));
             for (int i = 0; i < texts.Length; i++)
             {
                 Module1.DestructElementNode(items + i);
             }
-            Module1.delete(items, (uint)(24 * texts.Length));
+            Module1.delete(items, (uint)(24 * (texts.Length + 1)));
             Module1.delete(empty, 12u);
         }
     }
