@@ -41,9 +41,7 @@ namespace BaseWrapper
         {
             get
             {
-                BWObjectStruct objectStruct = null;
-
-                objectStruct = new BWObjectStruct()
+                BWObjectStruct objectStruct = new BWObjectStruct()
                 {
                     LastUserID = LastUserID,
                     ObjectID = ObjectID,
@@ -102,12 +100,10 @@ namespace BaseWrapper
 
             unsafe
             {
-                IntPtr ptr;
                 // The snapshot is read into native memory, filled back into this object without
                 // taking a new copy (false), and then the native memory is released.
                 priravio.GeneratePayment* NativeCopy = (priravio.GeneratePayment*)mCopy.ReadProperties();
-                ptr = (IntPtr)NativeCopy;
-                FillProperties(ptr, false);
+                FillProperties((IntPtr)NativeCopy, false);
                 if (NativeCopy != null)
                     global::Module1.DestroyPaymentRun(NativeCopy, 1u);
             }
@@ -125,12 +121,10 @@ namespace BaseWrapper
 
             unsafe
             {
-                IntPtr ptr;
                 priravio.GeneratePayment* NativeCopy = (priravio.GeneratePayment*)ReadProperties();
-                ptr = (IntPtr)NativeCopy;
                 // False stops the copy from making its own nested copy, which would otherwise
                 // recurse.
-                mCopy.FillProperties(ptr, false);
+                mCopy.FillProperties((IntPtr)NativeCopy, false);
                 if (NativeCopy != null)
                     global::Module1.DestroyPaymentRun(NativeCopy, 1u);
             }

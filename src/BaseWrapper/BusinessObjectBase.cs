@@ -35,9 +35,7 @@ namespace BaseWrapper
         {
             get
             {
-                BWObjectStruct objectStruct = null;
-
-                objectStruct = new BWObjectStruct();
+                BWObjectStruct objectStruct = new BWObjectStruct();
 
                 objectStruct.LastUserID = this.LastUserID;
                 objectStruct.ObjectID = this.ObjectID;
@@ -59,7 +57,7 @@ namespace BaseWrapper
         public virtual bool IsNew() => string.IsNullOrEmpty(this.ObjectID);
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool IsEqual(BWObjectStruct value) => (object)value != null && this.ObjectID == value.ObjectID;
+        public virtual bool IsEqual(BWObjectStruct value) => value != null && this.ObjectID == value.ObjectID;
 
         public virtual void Delete() { }
         public virtual void Commit() { }
@@ -68,7 +66,7 @@ namespace BaseWrapper
         {
             // With no snapshot, a fresh default instance of the runtime type is used, so ResetBo
             // then restores default values.
-            if ((object)this.mCopy == null)
+            if (this.mCopy == null)
             {
                 // Activator needs a public parameterless constructor on every subclass, or this
                 // throws.
@@ -79,11 +77,10 @@ namespace BaseWrapper
             {
                 // ReadProperties returns a native buffer this method owns; it must be destroyed
                 // after use.
-                priravio.GeneratePaymentOpenItem* instance = 
-                    (priravio.GeneratePaymentOpenItem*)(void*)mCopy.ReadProperties();
+                priravio.GeneratePaymentOpenItem* instance = (priravio.GeneratePaymentOpenItem*)mCopy.ReadProperties();
                 // false asks FillProperties not to make a further copy while restoring from the
                 // snapshot.
-                this.FillProperties((IntPtr)(void*)instance, false);
+                this.FillProperties((IntPtr)instance, false);
                 // ReadProperties may return null, in which case there is nothing to destroy.
                 if (instance != null)
                 {
@@ -101,11 +98,10 @@ namespace BaseWrapper
             this.mCopy = (BusinessObjectBase)Activator.CreateInstance(this.GetType());
             unsafe
             {
-                priravio.GeneratePaymentOpenItem* instance =
-                    (priravio.GeneratePaymentOpenItem*)(void*)this.ReadProperties();
+                priravio.GeneratePaymentOpenItem* instance = (priravio.GeneratePaymentOpenItem*)this.ReadProperties();
                 // Fills the snapshot from this object's current native state; the buffer is freed
                 // right after.
-                this.mCopy.FillProperties((IntPtr)(void*)instance, false);
+                this.mCopy.FillProperties((IntPtr)instance, false);
                 if (instance != null)
                 {
                     global::Module1.DestroyOpenItemEntry(instance, 1u);
@@ -126,7 +122,7 @@ namespace BaseWrapper
         public virtual int GetHashCode(BWObjectStruct value) => value.ObjectID.GetHashCode();
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool CopyExists() => (object)this.mCopy != null;
+        public virtual bool CopyExists() => this.mCopy != null;
 
         public virtual void ClearCopy()
         {

@@ -87,7 +87,7 @@ namespace BaseWrapper
                 mCopy = (ErrorlistBoBase)Activator.CreateInstance(GetType());
             // ReadProperties hands back a native buffer that must be destroyed here after
             // FillProperties has read it, or it leaks.
-            priravio.GeneratePaymentErrorlist* pNativeClass = (priravio.GeneratePaymentErrorlist*)(void*)mCopy.ReadProperties();
+            priravio.GeneratePaymentErrorlist* pNativeClass = (priravio.GeneratePaymentErrorlist*)mCopy.ReadProperties();
             // Passing false keeps the fill from taking a new copy, which would replace the
             // snapshot being restored from.
             FillProperties((IntPtr)pNativeClass, false);
@@ -104,7 +104,7 @@ namespace BaseWrapper
         public virtual unsafe void MakeBoCopy()
         {
             mCopy = (ErrorlistBoBase)Activator.CreateInstance(GetType());
-            priravio.GeneratePaymentErrorlist* pNativeClass = (priravio.GeneratePaymentErrorlist*)(void*)ReadProperties();
+            priravio.GeneratePaymentErrorlist* pNativeClass = (priravio.GeneratePaymentErrorlist*)ReadProperties();
             mCopy.FillProperties((IntPtr)pNativeClass, false);
             if (pNativeClass != null)
             {

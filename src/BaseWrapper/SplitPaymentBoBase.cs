@@ -86,7 +86,7 @@ namespace BaseWrapper
             if (mCopy == null)
                 mCopy = (SplitPaymentBoBase)Activator.CreateInstance(GetType());
             // The native buffer from ReadProperties must be destroyed after the fill, or it leaks.
-            priravio.SplitPayment* pNativeClass = (priravio.SplitPayment*)(void*)mCopy.ReadProperties();
+            priravio.SplitPayment* pNativeClass = (priravio.SplitPayment*)mCopy.ReadProperties();
             // False keeps the fill from replacing the snapshot being restored from.
             FillProperties((IntPtr)pNativeClass, false);
             if (pNativeClass != null)
@@ -102,7 +102,7 @@ namespace BaseWrapper
         public virtual unsafe void MakeBoCopy()
         {
             mCopy = (SplitPaymentBoBase)Activator.CreateInstance(GetType());
-            priravio.SplitPayment* pNativeClass = (priravio.SplitPayment*)(void*)ReadProperties();
+            priravio.SplitPayment* pNativeClass = (priravio.SplitPayment*)ReadProperties();
             mCopy.FillProperties((IntPtr)pNativeClass, false);
             if (pNativeClass != null)
             {
