@@ -12,12 +12,12 @@ namespace CashbookWrapper
 		/// <summary>
 		/// Explicit release: detaches from the queue (which the engine keeps) and frees the feedback.
 		/// </summary>
-		private void lfq()
+		private void DestroyCallback()
 		{
 			ReleaseNative();
 		}
 
-		private void lfr()
+		private void FinalizeCallback()
 		{
 			FinalizeNative();
 		}
@@ -35,7 +35,7 @@ namespace CashbookWrapper
 			NativeBo = Module1.ConstructAdvicePostingSessionQuery();
 		}
 
-		private unsafe void lfy()
+		private unsafe void DisposeNative()
 		{
 			if (NativeBo != null)
 			{
@@ -44,9 +44,9 @@ namespace CashbookWrapper
 			}
 		}
 
-		private void lfz()
+		private void FinalizeNative()
 		{
-			lfy();
+			DisposeNative();
 		}
 
 		~AdvicePostingSessionQuery()
@@ -76,7 +76,7 @@ namespace CashbookWrapper
 			return result;
 		}
 
-		private unsafe void lfw()
+		private unsafe void DisposeNative()
 		{
 			if (NativeBo != null)
 			{
@@ -85,9 +85,9 @@ namespace CashbookWrapper
 			}
 		}
 
-		private void lfx()
+		private void FinalizeNative()
 		{
-			lfw();
+			DisposeNative();
 		}
 
 		~AdvicePostingSessionBase()
@@ -117,7 +117,7 @@ namespace CashbookWrapper
 			return result;
 		}
 
-		private unsafe void lfs()
+		private unsafe void DisposeNative()
 		{
 			if (NativeBo != null)
 			{
@@ -126,9 +126,9 @@ namespace CashbookWrapper
 			}
 		}
 
-		private void lft()
+		private void FinalizeNative()
 		{
-			lfs();
+			DisposeNative();
 		}
 
 		~AdvicePostingSessionShortBase()
@@ -158,7 +158,7 @@ namespace CashbookWrapper
 			return result;
 		}
 
-		private unsafe void lfu()
+		private unsafe void DisposeNative()
 		{
 			if (NativeBo != null)
 			{
@@ -167,9 +167,9 @@ namespace CashbookWrapper
 			}
 		}
 
-		private void lfv()
+		private void FinalizeNative()
 		{
-			lfu();
+			DisposeNative();
 		}
 
 		~AdviceOptionsBase()

@@ -145,10 +145,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfq();
+				DestroyCallback();
 				return;
 			}
-			lfr();
+			FinalizeCallback();
 		}
 
 		/// <summary>
@@ -360,10 +360,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfy();
+				DisposeNative();
 				return;
 			}
-			lfz();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -433,10 +433,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfw();
+				DisposeNative();
 				return;
 			}
-			lfx();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -658,10 +658,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfs();
+				DisposeNative();
 				return;
 			}
-			lft();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -964,10 +964,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfu();
+				DisposeNative();
 				return;
 			}
-			lfv();
+			FinalizeNative();
 		}
 
 		public void Dispose()

@@ -17,12 +17,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lgi()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lgj()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -38,12 +38,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lgk()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lgl()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -68,7 +68,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgo()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -80,9 +80,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lgp()
+        private void FinalizeNative()
         {
-            lgo();
+            DisposeNative();
         }
     }
 
@@ -105,7 +105,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgq()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -117,9 +117,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lgr()
+        private void FinalizeNative()
         {
-            lgq();
+            DisposeNative();
         }
     }
 
@@ -314,7 +314,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgm()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -323,9 +323,9 @@ namespace CashbookWrapper
             }
         }
 
-        private void lgn()
+        private void FinalizeNative()
         {
-            lgm();
+            DisposeNative();
         }
     }
     public partial class CashTransaction

@@ -41,7 +41,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native transfer once; later calls find it null.
         /// </summary>
-        private unsafe void ljs()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -53,9 +53,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljt()
+        private void FinalizeNative()
         {
-            ljs();
+            DisposeNative();
         }
 
         public virtual void Delete() { }
@@ -103,13 +103,13 @@ namespace CashbookWrapper
             {
 
 
-                ljs();
+                DisposeNative();
             }
             else
             {
 
 
-                ljt();
+                FinalizeNative();
             }
         }
 

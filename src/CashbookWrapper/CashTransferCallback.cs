@@ -117,12 +117,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue, which stays the engine's.
         /// </summary>
-        private void ljk()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void ljl()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -135,12 +135,12 @@ namespace CashbookWrapper
             if (A_0)
             {
 
-                ljk();
+                DestroyCallback();
             }
             else
             {
 
-                ljl();
+                FinalizeCallback();
             }
         }
 

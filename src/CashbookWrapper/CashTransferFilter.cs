@@ -25,7 +25,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native filter once; later calls find it null.
         /// </summary>
-        private void ljo()
+        private void DisposeNative()
         {
             unsafe {
             if (mBo != null)
@@ -39,9 +39,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native filter holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljp()
+        private void FinalizeNative()
         {
-            ljo();
+            DisposeNative();
         }
 
         public void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
@@ -89,11 +89,11 @@ namespace CashbookWrapper
         {
             if (A_0)
             {
-                ljo();
+                DisposeNative();
             }
             else
             {
-                ljp();
+                FinalizeNative();
             }
         }
 

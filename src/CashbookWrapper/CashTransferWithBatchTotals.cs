@@ -45,7 +45,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native transfer with batch totals once; later calls find it null.
         /// </summary>
-        private unsafe void ljq()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -57,9 +57,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljr()
+        private void FinalizeNative()
         {
-            ljq();
+            DisposeNative();
         }
 
         public virtual void Delete() { }
@@ -107,13 +107,13 @@ namespace CashbookWrapper
             {
 
 
-                ljq();
+                DisposeNative();
             }
             else
             {
 
 
-                ljr();
+                FinalizeNative();
             }
         }
 

@@ -116,12 +116,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue, which stays the engine's.
         /// </summary>
-        private void ljm()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void ljn()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -131,11 +131,11 @@ namespace CashbookWrapper
         {
             if (A_0)
             {
-                ljm();
+                DestroyCallback();
             }
             else
             {
-                ljn();
+                FinalizeCallback();
             }
         }
 

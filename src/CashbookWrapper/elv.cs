@@ -109,18 +109,19 @@ namespace CashbookWrapper
     }
     
     /// <summary>
-    /// Disposing releases through lgi, while the finalizer path releases through lgj.
+    /// Disposing releases through DestroyCallback, while the finalizer path releases through
+    /// FinalizeCallback.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
     {
       if (A_0)
       {
-        this.lgi();
+        this.DestroyCallback();
         return;
       }
 
-      this.lgj();
+      this.FinalizeCallback();
     }
     
     /// <summary>
@@ -243,18 +244,19 @@ namespace CashbookWrapper
     }
     
     /// <summary>
-    /// Disposing releases through lgk, while the finalizer path releases through lgl.
+    /// Disposing releases through DestroyCallback, while the finalizer path releases through
+    /// FinalizeCallback.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
     {
       if (A_0)
       {
-        this.lgk();
+        this.DestroyCallback();
         return;
       }
 
-      this.lgl();
+      this.FinalizeCallback();
     }
     
     public override sealed void Dispose()
@@ -355,11 +357,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgm();
+        this.DisposeNative();
         return;
       }
 
-      this.lgn();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -426,11 +428,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgo();
+        this.DisposeNative();
         return;
       }
 
-      this.lgp();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -515,18 +517,19 @@ namespace CashbookWrapper
   public partial class CashTransactionBase
   {
     /// <summary>
-    /// Disposing releases through lgq, while the finalizer path releases through lgr.
+    /// Disposing releases through DisposeNative, while the finalizer path releases through
+    /// FinalizeNative.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
     {
       if (A_0)
       {
-        this.lgq();
+        this.DisposeNative();
         return;
       }
 
-      this.lgr();
+      this.FinalizeNative();
     }
     
     public void Dispose()
