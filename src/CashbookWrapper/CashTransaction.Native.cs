@@ -370,7 +370,7 @@ namespace CashbookWrapper
     /// The conversion rate the engine hands back, as the framework's managed rate; null stays
     /// null. The native rate is freed.
     /// </summary>
-    internal class BankStatementHelperSeven
+    internal class ConversionRateMarshaler
     {
         internal static unsafe FrameworkWrapper.ConversionRate ToManaged(priravio.ConversionRate* value)
         {

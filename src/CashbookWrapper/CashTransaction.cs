@@ -235,7 +235,7 @@ namespace CashbookWrapper
 			priravio.BankAccount* l2 = (priravio.BankAccount*)account.ReadProperties().ToPointer();
             // The native result is converted before any temporary is freed, because the call
             // received those temporaries as inputs.
-            returnValue = BankStatementHelperSeven.ToManaged(Module1.CashTransactionGetRateStruct(l0, l1, (conversionTable.mBo), (year.mBo), l2, transaction.mBo, isPayment, date.mVDate));
+            returnValue = ConversionRateMarshaler.ToManaged(Module1.CashTransactionGetRateStruct(l0, l1, (conversionTable.mBo), (year.mBo), l2, transaction.mBo, isPayment, date.mVDate));
 	        // The three temporaries from ReadProperties belong to this method; each is freed once
 	        // and only when it is not null.
 	        if (l0 != null)
