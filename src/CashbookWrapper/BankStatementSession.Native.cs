@@ -2,8 +2,8 @@ using System;
 using BaseWrapper;
 
 // The members of the bank statement session, options, key analysis and special recognition
-// classes that the first commit calls but does not hold: constructors, the commit stamp of each
-// business object, the release routines that Dispose calls and the typed queue of each callback.
+// classes that their other files call: constructors, the commit stamp of each business object,
+// the release routines that Dispose calls and the typed queue of each callback.
 namespace CashbookWrapper
 {
     public partial class BankStatementKeyAnalysisNativeCallback

@@ -84,10 +84,10 @@ namespace CashbookWrapper
 
             // The company's properties come back as a native copy that this method owns, so it
             // is freed once the check has run.
-            IntPtr l0 = company.ReadProperties();
-            bool lret = Module1.CashTransactionIsSequenceNumberEnable(mBo, (priravio.CompanyShort*)l0.ToPointer());
-            if (l0 != IntPtr.Zero)
-                Module1.DeleteCompanyShort((priravio.CompanyShort*)l0.ToPointer(), 1u);
+            IntPtr nativeCompany = company.ReadProperties();
+            bool lret = Module1.CashTransactionIsSequenceNumberEnable(mBo, (priravio.CompanyShort*)nativeCompany.ToPointer());
+            if (nativeCompany != IntPtr.Zero)
+                Module1.DeleteCompanyShort((priravio.CompanyShort*)nativeCompany.ToPointer(), 1u);
             wsSystem.GC.KeepAlive(this);
             returnValue = lret;
             return returnValue;
@@ -100,12 +100,12 @@ namespace CashbookWrapper
 		{
 			// ReadProperties hands back a native BankAccount that this method owns, so it must be
 			// released once the setter returns.
-			priravio.BankAccount* lp0 = (priravio.BankAccount*)arg.ReadProperties().ToPointer();
-			Module1.CashTransactionSetBankAccount(mBo,lp0);
+			priravio.BankAccount* nativeAccount = (priravio.BankAccount*)arg.ReadProperties().ToPointer();
+			Module1.CashTransactionSetBankAccount(mBo,nativeAccount);
 			// Freed only after the setter has run; freeing it before would pass a dangling
 			// pointer.
-			if (lp0 != null)
-				Module1.ScalarDeleteBankAccount(lp0, 1u);
+			if (nativeAccount != null)
+				Module1.ScalarDeleteBankAccount(nativeAccount, 1u);
 			GC.KeepAlive( this );
 		} // SetBankAccount
 		          	
@@ -230,20 +230,20 @@ namespace CashbookWrapper
         {
             FrameworkWrapper.ConversionRate returnValue = null;
 
-			priravio.VCurrency* l0 = (priravio.VCurrency*)fromCurrency.ReadProperties().ToPointer();
-			priravio.VCurrency* l1 = (priravio.VCurrency*)toCurrency.ReadProperties().ToPointer();
-			priravio.BankAccount* l2 = (priravio.BankAccount*)account.ReadProperties().ToPointer();
+			priravio.VCurrency* nativeFromCurrency = (priravio.VCurrency*)fromCurrency.ReadProperties().ToPointer();
+			priravio.VCurrency* nativeToCurrency = (priravio.VCurrency*)toCurrency.ReadProperties().ToPointer();
+			priravio.BankAccount* nativeAccount = (priravio.BankAccount*)account.ReadProperties().ToPointer();
             // The native result is converted before any temporary is freed, because the call
             // received those temporaries as inputs.
-            returnValue = ConversionRateMarshaler.ToManaged(Module1.CashTransactionGetRateStruct(l0, l1, (conversionTable.mBo), (year.mBo), l2, transaction.mBo, isPayment, date.mVDate));
+            returnValue = ConversionRateMarshaler.ToManaged(Module1.CashTransactionGetRateStruct(nativeFromCurrency, nativeToCurrency, (conversionTable.mBo), (year.mBo), nativeAccount, transaction.mBo, isPayment, date.mVDate));
 	        // The three temporaries from ReadProperties belong to this method; each is freed once
 	        // and only when it is not null.
-	        if (l0 != null)
-	            Module1.DeleteVCurrency(l0, 1u);
-	        if (l1 != null)
-	            Module1.DeleteVCurrency(l1, 1u);
-	        if (l2 != null)
-	            Module1.ScalarDeleteBankAccount(l2, 1u);
+	        if (nativeFromCurrency != null)
+	            Module1.DeleteVCurrency(nativeFromCurrency, 1u);
+	        if (nativeToCurrency != null)
+	            Module1.DeleteVCurrency(nativeToCurrency, 1u);
+	        if (nativeAccount != null)
+	            Module1.ScalarDeleteBankAccount(nativeAccount, 1u);
             return returnValue;
         } // GetRateStruct
 
