@@ -23,7 +23,7 @@ namespace CashbookWrapper
         {
             // Passes the VFixed's native value pointer; f must stay undisposed until the call
             // returns.
-            Module1.AdvancePaymentSetBaseAmount(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+            Module1.AdvancePaymentSetBaseAmount(NativeBo, f.mVFixed);
             GC.KeepAlive(this);
 
         }
@@ -43,7 +43,7 @@ namespace CashbookWrapper
         {
             // Stores the rate as given; whether it is read inverted depends on the flag set by
             // SetIsInversRate.
-            Module1.AdvancePaymentSetRate(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+            Module1.AdvancePaymentSetRate(NativeBo, f.mVFixed);
             GC.KeepAlive(this);
 
         }
@@ -75,14 +75,14 @@ namespace CashbookWrapper
         public void SetNominalAccountCode(VString nominalAccountCode)
         {
 
-            Module1.AdvancePaymentSetNominalAccountCode(NativeBo, (NativeCashbookBaseStructs.VString*)nominalAccountCode.mBo);
+            Module1.AdvancePaymentSetNominalAccountCode(NativeBo, nominalAccountCode.mBo);
             GC.KeepAlive(this);
         }
 
         public void SetNominalAccountShortname(VString nominalAccountShortname)
         {
 
-            Module1.AdvancePaymentSetNominalAccountShortname(NativeBo, (NativeCashbookBaseStructs.VString*)nominalAccountShortname.mBo);
+            Module1.AdvancePaymentSetNominalAccountShortname(NativeBo, nominalAccountShortname.mBo);
             GC.KeepAlive(this);
         }
 
@@ -91,14 +91,14 @@ namespace CashbookWrapper
         public void SetPersonalAccountCode(VString personalAccountCode)
         {
 
-            Module1.AdvancePaymentSetPersonalAccountCode(NativeBo, (NativeCashbookBaseStructs.VString*)personalAccountCode.mBo);
+            Module1.AdvancePaymentSetPersonalAccountCode(NativeBo, personalAccountCode.mBo);
             GC.KeepAlive(this);
         }
 
         public void SetPersonalAccountShortAddress(VString shortAddress)
         {
 
-            Module1.AdvancePaymentSetPersonalAccountShortAddress(NativeBo, (NativeCashbookBaseStructs.VString*)shortAddress.mBo);
+            Module1.AdvancePaymentSetPersonalAccountShortAddress(NativeBo, shortAddress.mBo);
             GC.KeepAlive(this);
         }
         public void SetIsCustomer(bool b)
@@ -139,7 +139,7 @@ namespace CashbookWrapper
 
         public void SetReferenceNumber(VString referenceNumber)
         {
-            Module1.AdvancePaymentSetReferenceNumber(NativeBo, (NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+            Module1.AdvancePaymentSetReferenceNumber(NativeBo, referenceNumber.mBo);
             GC.KeepAlive(this);
 
         }
@@ -149,26 +149,26 @@ namespace CashbookWrapper
         /// </summary>
         public void SetSequenceNumber(VString referenceNumber)
         {
-            Module1.AdvancePaymentSetSequenceNumber(NativeBo, (NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+            Module1.AdvancePaymentSetSequenceNumber(NativeBo, referenceNumber.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetProcessId(VString processID)
         {
-            Module1.AdvancePaymentSetProcessId(NativeBo, (NativeCashbookBaseStructs.VString*)processID.mBo);
+            Module1.AdvancePaymentSetProcessId(NativeBo, processID.mBo);
             GC.KeepAlive(this);
 
         }
 
         public void SetNote(VString note)
         {
-            Module1.AdvancePaymentSetNote(NativeBo,(NativeCashbookBaseStructs.VString*) note.mBo);
+            Module1.AdvancePaymentSetNote(NativeBo,note.mBo);
             GC.KeepAlive(this);
         }
 
         public void SetCurrencyCode(VString currencyCode)
         {
-            Module1.AdvancePaymentSetCurrencyCode(NativeBo,(NativeCashbookBaseStructs.VString*) currencyCode.mBo);
+            Module1.AdvancePaymentSetCurrencyCode(NativeBo,currencyCode.mBo);
             GC.KeepAlive(this);
 
         }
@@ -202,7 +202,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetAmount(VFixed f)
         {
-            Module1.AdvancePaymentSetAmount(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+            Module1.AdvancePaymentSetAmount(NativeBo, f.mVFixed);
             GC.KeepAlive(this);
 
         }
@@ -221,50 +221,50 @@ namespace CashbookWrapper
 
         public void SetPaymentNote(VString arg)
         {
-            Module1.AdvancePaymentSetPaymentNote(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetPaymentNote(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetBankName(VString arg)
         {
-            Module1.AdvancePaymentSetBankName(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetBankName(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetBankSortingCode(VString arg)
         {
-            Module1.AdvancePaymentSetBankSortingCode(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetBankSortingCode(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetBankAccountNumber(VString arg)
         {
-            Module1.AdvancePaymentSetBankAccountNumber(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetBankAccountNumber(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetDeviatingOwner(VString arg)
         {
-            Module1.AdvancePaymentSetDeviatingOwner(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetDeviatingOwner(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetSwift(VString arg)
         {
-            Module1.AdvancePaymentSetSwift(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetSwift(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetIban(VString arg)
         {
-            Module1.AdvancePaymentSetIban(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetIban(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
 
         public void SetPostChequeAccount(VString arg)
         {
-            Module1.AdvancePaymentSetPostChequeAccount(NativeBo,(NativeCashbookBaseStructs.VString*) arg.mBo);
+            Module1.AdvancePaymentSetPostChequeAccount(NativeBo,arg.mBo);
             GC.KeepAlive(this);
 
         }
@@ -273,24 +273,24 @@ namespace CashbookWrapper
         {
 
 
-            Module1.AdvancePaymentSetPersonalAccountName(NativeBo,(NativeCashbookBaseStructs.VString*) name.mBo);
+            Module1.AdvancePaymentSetPersonalAccountName(NativeBo,name.mBo);
             GC.KeepAlive(this);
         }
         public void SetPersonalAccountAddress(VString address)
         {
-            Module1.AdvancePaymentSetPersonalAccountAddress(NativeBo, (NativeCashbookBaseStructs.VString*)address.mBo);
+            Module1.AdvancePaymentSetPersonalAccountAddress(NativeBo, address.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetPersonalAccountPostcode(VString postcode)
         {
-            Module1.AdvancePaymentSetPersonalAccountPostcode(NativeBo, (NativeCashbookBaseStructs.VString*)postcode.mBo);
+            Module1.AdvancePaymentSetPersonalAccountPostcode(NativeBo, postcode.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetPersonalAccountTown(VString town)
         {
-            Module1.AdvancePaymentSetPersonalAccountTown(NativeBo, (NativeCashbookBaseStructs.VString*)town.mBo);
+            Module1.AdvancePaymentSetPersonalAccountTown(NativeBo, town.mBo);
             GC.KeepAlive(this);
 
         }
@@ -298,12 +298,12 @@ namespace CashbookWrapper
         public void SetPersonalAccountRegion(VString region)
         {
 
-            Module1.AdvancePaymentSetPersonalAccountRegion(NativeBo, (NativeCashbookBaseStructs.VString*)region.mBo);
+            Module1.AdvancePaymentSetPersonalAccountRegion(NativeBo, region.mBo);
             GC.KeepAlive(this);
         }
         public void SetPersonalAccountPostOfficeBox(VString postOfficeBox)
         {
-            Module1.AdvancePaymentSetPersonalAccountPostOfficeBox(NativeBo, (NativeCashbookBaseStructs.VString*)postOfficeBox.mBo);
+            Module1.AdvancePaymentSetPersonalAccountPostOfficeBox(NativeBo, postOfficeBox.mBo);
             GC.KeepAlive(this);
 
         }
@@ -311,7 +311,7 @@ namespace CashbookWrapper
         public void SetPersonalAccountPostcodePostOfficeBox(VString postcodePostOfficeBox)
         {
 
-            Module1.AdvancePaymentSetPersonalAccountPostcodePostOfficeBox(NativeBo, (NativeCashbookBaseStructs.VString*)postcodePostOfficeBox.mBo);
+            Module1.AdvancePaymentSetPersonalAccountPostcodePostOfficeBox(NativeBo, postcodePostOfficeBox.mBo);
             GC.KeepAlive(this);
         }
     }

@@ -18,13 +18,13 @@ namespace CashbookWrapper
         {
             // Passes the VString's native buffer without copying it here; name must stay
             // undisposed for the whole call.
-            Module1.PaymentSessionSetName(NativeBo,(NativeCashbookBaseStructs.VString*) name.mBo);
+            Module1.PaymentSessionSetName(NativeBo,name.mBo);
             GC.KeepAlive(this);
 
         }
         public void SetNote(VString note)
         {
-            Module1.PaymentSessionSetNote(NativeBo,(NativeCashbookBaseStructs.VString*) note.mBo);
+            Module1.PaymentSessionSetNote(NativeBo,note.mBo);
             GC.KeepAlive(this);
 
         }
@@ -46,7 +46,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetFreeForPayment(Workflow workflow)
         {
-            Module1.PaymentSessionSetFreeForPayment(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetFreeForPayment(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -67,7 +67,7 @@ namespace CashbookWrapper
         }
         public void SetBacs(Workflow workflow)
         {
-            Module1.PaymentSessionSetBacs(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetBacs(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -85,7 +85,7 @@ namespace CashbookWrapper
         }
         public void SetRemittanceAdvice(Workflow workflow)
         {
-            Module1.PaymentSessionSetRemittanceAdvice(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetRemittanceAdvice(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -103,7 +103,7 @@ namespace CashbookWrapper
         }
         public void SetCheques(Workflow workflow)
         {
-            Module1.PaymentSessionSetCheques(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetCheques(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -121,7 +121,7 @@ namespace CashbookWrapper
         }
         public void SetPaymentsPosted(Workflow workflow)
         {
-            Module1.PaymentSessionSetPaymentsPosted(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetPaymentsPosted(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -139,7 +139,7 @@ namespace CashbookWrapper
         }
         public void SetBills(Workflow workflow)
         {
-            Module1.PaymentSessionSetBills(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetBills(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }
@@ -157,7 +157,7 @@ namespace CashbookWrapper
         }
         public void SetIsDone(Workflow workflow)
         {
-            Module1.PaymentSessionSetIsDone(NativeBo, (NativeCashbookBaseStructs.Workflow*)workflow.mBo);
+            Module1.PaymentSessionSetIsDone(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
 
         }

@@ -188,13 +188,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetSumOfSettlementAmounts(BaseWrapper.VFixed f)
 		{
-			Module1.gyz(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gyz(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdjustmentRemainingTotalAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzc(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzc(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -216,7 +216,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainderOpenItemAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzg(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzg(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -238,7 +238,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetAdjustmentRemainingPaymentAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzk(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzk(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -289,37 +289,37 @@ namespace CashbookWrapper
 
 		public unsafe void SetUserid(BaseWrapper.VString s)
 		{
-			Module1.gyf(NativeBo, (NativeCashbookBaseStructs.VString*)s.mBo);
+			Module1.gyf(NativeBo, s.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdviceNumberFrom(BaseWrapper.VString arg)
 		{
-			Module1.gyg(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gyg(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdviceNumberTo(BaseWrapper.VString arg)
 		{
-			Module1.gyh(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gyh(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDateFrom(BaseWrapper.VDate arg)
 		{
-			Module1.gyi(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gyi(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDateTo(BaseWrapper.VDate arg)
 		{
-			Module1.gyj(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gyj(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetPaymentAmountFrom(BaseWrapper.VFixed f)
 		{
-			Module1.gyk(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gyk(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -331,7 +331,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetPaymentAmountTo(BaseWrapper.VFixed f)
 		{
-			Module1.gym(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gym(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -460,19 +460,19 @@ namespace CashbookWrapper
 
 		public unsafe void SetAdviceNumber(BaseWrapper.VString arg)
 		{
-			Module1.gvr(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gvr(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetUserid(BaseWrapper.VString arg)
 		{
-			Module1.gvt(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gvt(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDate(BaseWrapper.VDate arg)
 		{
-			Module1.gvu(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gvu(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
@@ -483,7 +483,7 @@ namespace CashbookWrapper
 		public unsafe void SetCurrency(VCurrency currency)
 		{
 			priravio.VCurrency* ptr;
-			priravio.VCurrency* ptr2 = (priravio.VCurrency*)((IntPtr)currency.ReadProperties()).ToPointer();
+			priravio.VCurrency* ptr2 = (priravio.VCurrency*)currency.ReadProperties().ToPointer();
 			Module1.gvx(NativeBo, ptr2);
 			ptr = ptr2;
 			if (ptr != null)
@@ -495,19 +495,19 @@ namespace CashbookWrapper
 
 		public unsafe void SetPaymentAmount(BaseWrapper.VFixed f)
 		{
-			Module1.gvy(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gvy(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetRemainingAmount(BaseWrapper.VFixed f)
 		{
-			Module1.gwa(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gwa(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetValueDate(BaseWrapper.VDate arg)
 		{
-			Module1.gwd(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gwd(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
@@ -710,7 +710,7 @@ namespace CashbookWrapper
 		public unsafe void SetASCIITransferFormat(ASCIITransferFormat A_0)
 		{
 			priravio.ASCIITransferFormat* ptr;
-			priravio.ASCIITransferFormat* ptr2 = (priravio.ASCIITransferFormat*)((IntPtr)A_0.ReadProperties()).ToPointer();
+			priravio.ASCIITransferFormat* ptr2 = (priravio.ASCIITransferFormat*)A_0.ReadProperties().ToPointer();
 			Module1.gug(NativeBo, ptr2);
 			ptr = ptr2;
 			if (ptr != null)
@@ -728,13 +728,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetTransferFileName(BaseWrapper.VString arg)
 		{
-			Module1.guj(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.guj(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
 		{
-			Module1.gul(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gul(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -773,7 +773,7 @@ namespace CashbookWrapper
 		public unsafe void SetBankAccount(BankAccountShort arg)
 		{
 			priravio.BankAccountShort* ptr;
-			priravio.BankAccountShort* ptr2 = (priravio.BankAccountShort*)((IntPtr)arg.ReadProperties()).ToPointer();
+			priravio.BankAccountShort* ptr2 = (priravio.BankAccountShort*)arg.ReadProperties().ToPointer();
 			Module1.guo(NativeBo, ptr2);
 			ptr = ptr2;
 			if (ptr != null)
@@ -1092,7 +1092,7 @@ namespace BaseWrapper
 			priravio.AdviceRemittance* ptr;
 			// The snapshot is read into a temporary native struct and deleted after
 			// FillProperties. FillProperties must therefore copy, never keep, the pointer.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)((IntPtr)mCopy.ReadProperties()).ToPointer();
+			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)mCopy.ReadProperties().ToPointer();
 			IntPtr nativeClass = (IntPtr)(void*)ptr2;
 			FillProperties(nativeClass, bWithCopy: false);
 			ptr = ptr2;
@@ -1112,7 +1112,7 @@ namespace BaseWrapper
 			priravio.AdviceRemittance* ptr;
 			// Round-trips through native form, so the snapshot holds only what ReadProperties and
 			// FillProperties carry.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)((IntPtr)ReadProperties()).ToPointer();
+			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)ReadProperties().ToPointer();
 			IntPtr nativeClass = (IntPtr)(void*)ptr2;
 			mCopy.FillProperties(nativeClass, bWithCopy: false);
 			ptr = ptr2;

@@ -151,7 +151,7 @@ namespace CashbookWrapper
         /// <param name="arg">The accountCode.</param>
         public unsafe void SetAccountCode(BaseWrapper.VString arg)
         {
-            this.mBo->SetAccountCode_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetAccountCode_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -160,7 +160,7 @@ namespace CashbookWrapper
         /// <param name="arg">The shortName.</param>
         public unsafe void SetShortName(BaseWrapper.VString arg)
         {
-            this.mBo->SetShortName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetShortName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace CashbookWrapper
         /// <param name="arg">The postalCode.</param>
         public unsafe void SetPostalCode(BaseWrapper.VString arg)
         {
-            this.mBo->SetPostalCode_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetPostalCode_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -178,7 +178,7 @@ namespace CashbookWrapper
         /// <param name="arg">The town.</param>
         public unsafe void SetTown(BaseWrapper.VString arg)
         {
-            this.mBo->SetTown_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetTown_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

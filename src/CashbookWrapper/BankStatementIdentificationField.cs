@@ -149,7 +149,7 @@ namespace CashbookWrapper
         {
             // The value can be set as a string, a date or a fixed number. Which form the native
             // side uses is not decided here.
-            this.mBo->SetValueAsString_((NativeCashbookBaseStructs.VString*)s.mBo);
+            this.mBo->SetValueAsString_(s.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -137,7 +137,7 @@ namespace CashbookWrapper
         {
             // Each of these setters passes the VString's native pointer with no copy, so the
             // argument must stay alive for the call.
-            this.mBo->SetCompanyShortName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetCompanyShortName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace CashbookWrapper
         /// <param name="arg">Bank statement posting session name.</param>
         public unsafe void SetBankStatementPostingSessionName(BaseWrapper.VString arg)
         {
-            this.mBo->SetBankStatementPostingSessionName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetBankStatementPostingSessionName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace CashbookWrapper
         /// <param name="arg">The bank account code.</param>
         public unsafe void SetBankAccountCode(BaseWrapper.VString arg)
         {
-            this.mBo->SetBankAccountCode_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetBankAccountCode_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace CashbookWrapper
         /// <param name="arg">Bank account short name.</param>
         public unsafe void SetBankAccountShortName(BaseWrapper.VString arg)
         {
-            this.mBo->SetBankAccountShortName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetBankAccountShortName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         #endregion

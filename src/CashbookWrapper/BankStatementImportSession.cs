@@ -51,7 +51,7 @@ namespace CashbookWrapper
 		{
 			// The string is passed by pointer to its native object; the caller must keep the
 			// VString alive for the length of the call.
-			unsafe {Module1.htx(mBo, (NativeCashbookBaseStructs.VString*)(A_0.mBo)); }
+			unsafe {Module1.htx(mBo, A_0.mBo); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -79,7 +79,7 @@ namespace CashbookWrapper
 		{
 			// The date is handed over as a pointer to the wrapper's native VDate, so the VDate
 			// must not be disposed before this returns.
-			unsafe {Module1.hub(mBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate)); }
+			unsafe {Module1.hub(mBo, arg.mVDate); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -89,7 +89,7 @@ namespace CashbookWrapper
 		/// <param name="arg">Value date of bank statement</param>
 		public void SetValueDate(BaseWrapper.VDate arg)
 		{
-			unsafe {Module1.hud(mBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate)); }
+			unsafe {Module1.hud(mBo, arg.mVDate); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -99,7 +99,7 @@ namespace CashbookWrapper
 		/// <param name="A_0">header note</param>
 		public void SetNote(BaseWrapper.VString A_0)
 		{
-			unsafe {Module1.hue(mBo, (NativeCashbookBaseStructs.VString*)(A_0.mBo)); }
+			unsafe {Module1.hue(mBo, A_0.mBo); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -110,7 +110,7 @@ namespace CashbookWrapper
 		public void SetTransactionDate(BaseWrapper.VDate arg)
 		{
 			// This date applies to every entry of the statement, not to a single line.
-			unsafe {Module1.huh(mBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate)); }
+			unsafe {Module1.huh(mBo, arg.mVDate); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -120,7 +120,7 @@ namespace CashbookWrapper
 		/// <param name="A_0">posting text</param>
 		public void SetPostingText(BaseWrapper.VString A_0)
 		{
-			unsafe {Module1.hui(mBo, (NativeCashbookBaseStructs.VString*)(A_0.mBo)); }
+			unsafe {Module1.hui(mBo, A_0.mBo); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -130,7 +130,7 @@ namespace CashbookWrapper
 		/// <param name="A_0">file name</param>
 		public void SetFileName(BaseWrapper.VString A_0)
 		{
-			unsafe {Module1.huk(mBo, (NativeCashbookBaseStructs.VString*)(A_0.mBo)); }
+			unsafe {Module1.huk(mBo, A_0.mBo); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -140,7 +140,7 @@ namespace CashbookWrapper
 		/// <param name="A_0">Directory name</param>
 		public void SetBackupDirectory(BaseWrapper.VString A_0)
 		{
-			unsafe {Module1.hum(mBo, (NativeCashbookBaseStructs.VString*)(A_0.mBo)); }
+			unsafe {Module1.hum(mBo, A_0.mBo); }
 			System.GC.KeepAlive(this);
 		}
 
@@ -197,7 +197,7 @@ namespace CashbookWrapper
 		{
 			// ReadProperties produces a fresh native copy of the managed format, which this method
 			// owns and must free.
-			unsafe {priravio.ASCIITransferFormat* nativeFormat = (priravio.ASCIITransferFormat*)(void*)(IntPtr)A_0.ReadProperties();
+			unsafe {priravio.ASCIITransferFormat* nativeFormat = (priravio.ASCIITransferFormat*)(void*)A_0.ReadProperties();
 
 			// The native side must copy the format during this call, because the copy is deleted
 			// straight afterwards.
@@ -279,7 +279,7 @@ namespace CashbookWrapper
 		{
 			// The amount is passed as a pointer to the wrapper's native fixed-point value; it must
 			// stay alive for the call.
-			unsafe {Module1.hvc(mBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed)); }
+			unsafe {Module1.hvc(mBo, arg.mVFixed); }
 			System.GC.KeepAlive(this);
 		}
 		
@@ -312,7 +312,7 @@ namespace CashbookWrapper
 		/// <param name="arg">Percentage rate</param>
 		public void SetTolerancePercent(BaseWrapper.VFixed arg)
 		{
-			unsafe {Module1.hvg(mBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed)); }
+			unsafe {Module1.hvg(mBo, arg.mVFixed); }
 			System.GC.KeepAlive(this);
 		}
 		

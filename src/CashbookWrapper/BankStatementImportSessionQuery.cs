@@ -23,7 +23,7 @@ namespace CashbookWrapper
         {
             // The pattern uses * to match any sequence of characters and ? to match a single
             // character.
-            this.mBo->SetCode_((NativeCashbookBaseStructs.VString*)s.mBo);
+            this.mBo->SetCode_(s.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

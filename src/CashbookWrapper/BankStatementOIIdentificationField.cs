@@ -281,7 +281,7 @@ namespace CashbookWrapper
         public unsafe void SetFormatString(BaseWrapper.VString arg)
         {
             // The format string is passed by pointer only, with no validation in this wrapper.
-            this.mBo->SetFormatString_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetFormatString_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace CashbookWrapper
         /// <param name="arg">The FixedConstants.</param>
         public unsafe void SetFixedConstants(BaseWrapper.VString arg)
         {
-            this.mBo->SetFixedConstants_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetFixedConstants_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -321,7 +321,7 @@ namespace CashbookWrapper
         /// <param name="arg">The AppearingCharacters.</param>
         public unsafe void SetAppearingCharacters(BaseWrapper.VString arg)
         {
-            this.mBo->SetAppearingCharacters_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetAppearingCharacters_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace CashbookWrapper
         /// <param name="arg">The Prefix.</param>
         public unsafe void SetPrefix(BaseWrapper.VString arg)
         {
-            this.mBo->SetPrefix_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.mBo->SetPrefix_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -58,7 +58,7 @@ namespace CashbookWrapper
         {
             // The native string is passed by pointer with no copy made here, so the argument must
             // stay alive for the length of the call.
-            this.NativeSessionBo->SetCode_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetCode_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace CashbookWrapper
         /// <param name="arg">The note.</param>
         public unsafe void SetNote(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetNote_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetNote_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace CashbookWrapper
         /// <param name="arg">The text of the posting.</param>
         public unsafe void SetPostingText(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetPostingText_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetPostingText_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace CashbookWrapper
         /// <param name="arg">The file name.</param>
         public unsafe void SetFileName(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetFileName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetFileName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace CashbookWrapper
         /// <param name="arg">The path.</param>
         public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetBackupDirectory_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetBackupDirectory_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -496,7 +496,7 @@ namespace CashbookWrapper
         {
             // The pattern uses * to match any sequence of characters and ? to match a single
             // character, as the parameter doc describes.
-            this.mBo->SetCode_((NativeCashbookBaseStructs.VString*)s.mBo);
+            this.mBo->SetCode_(s.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace CashbookWrapper
 		{
 			// The argument's handle is passed by pointer, so it must stay alive for the duration
 			// of the call.
-			Module1.ign(this.NativeBo, (NativeCashbookBaseStructs.ObjectID*)arg.mBo);
+			Module1.ign(this.NativeBo, arg.mBo);
 			// Keeps this wrapper reachable until the native call returns, so finalization cannot
 			// free NativeBo mid-call.
 			GC.KeepAlive(this);
@@ -21,13 +21,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetDiscountAmount(VFixed arg)
 		{
-			Module1.igp(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.igp(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetCostUnitCode(VString arg)
 		{
-			Module1.igs(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.igs(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 	}

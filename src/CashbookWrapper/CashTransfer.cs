@@ -30,7 +30,7 @@ namespace CashbookWrapper
 
             // ReadProperties hands back a native copy as an IntPtr; as in the bank account
             // setters, this copy is deleted once the check has run.
-            global::priravio.CompanyShort* nativeCompany = (global::priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties();
+            global::priravio.CompanyShort* nativeCompany = (global::priravio.CompanyShort*)(void*)company.ReadProperties();
             var ret = Module1.isSequenceNumberEnable(mBo, nativeCompany);
             if (nativeCompany != null)
                 Module1.DeleteCompanyShort(nativeCompany, 1u);
@@ -50,7 +50,7 @@ namespace CashbookWrapper
         {
             // ReadProperties builds a temporary native copy of the account that this method owns
             // and must release.
-            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)arg.ReadProperties();
             {
                 // The native side is expected to copy the account, because the temporary is
                 // deleted right after this call returns.
@@ -66,7 +66,7 @@ namespace CashbookWrapper
         {
             // Same ownership rule as SetAccount: the temporary copy lives only for the duration of
             // the native call.
-            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)arg.ReadProperties();
             {
                 Module1.setContraAccount(mBo, account);
                 // Deleting before setContraAccount would hand the engine a freed pointer, so the

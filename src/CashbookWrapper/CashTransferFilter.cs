@@ -63,7 +63,7 @@ namespace CashbookWrapper
         public void SetCashAccount(PersonalAccWrapper.BankAccount arg)
         {
             // ReadProperties returns a native copy of the account that this method owns.
-            unsafe {priravio.BankAccount* nativeAccount = (priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            unsafe {priravio.BankAccount* nativeAccount = (priravio.BankAccount*)(void*)arg.ReadProperties();
 
             // The native filter must copy the account during this call, because the copy is
             // deleted directly after.

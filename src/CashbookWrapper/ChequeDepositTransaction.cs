@@ -75,7 +75,7 @@ public unsafe bool  IsEnabledForCompany (BaseWrapper.CompanyShort company) {
 bool __result;
 	// The native company built by ReadProperties is passed only for this check and is freed
 	// here.
-	priravio.CompanyShort* nativeCompany = (priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties();
+	priravio.CompanyShort* nativeCompany = (priravio.CompanyShort*)(void*)company.ReadProperties();
 	bool mSeqNumberOK = global::Module1.IsChequeDepositSequenceNumberEnabled( mBo, nativeCompany );
 	if (nativeCompany != null)
 		global::Module1.DeleteCompanyShort( nativeCompany, 1u );
@@ -103,7 +103,7 @@ return __result ;
 public unsafe void SetSlipNumber (BaseWrapper.VString slipNumber) {
 	// The native string is taken straight from the wrapper without a copy here, so the VString
 	// must stay alive for the call.
-	NativeCashbookBaseStructs.VString* nativeSlipNumber = (NativeCashbookBaseStructs.VString*)slipNumber.mBo;
+	NativeCashbookBaseStructs.VString* nativeSlipNumber = slipNumber.mBo;
 	global::Module1.SetChequeDepositSlipNumber( mBo, nativeSlipNumber );
 GC.KeepAlive( this );
 }
@@ -126,7 +126,7 @@ GC.KeepAlive( this );
 public unsafe void SetBankAccount (PersonalAccWrapper.BankAccount bankAccount) {
 	// ReadProperties builds a new native bank account from the managed properties; it is freed
 	// below after the cheque deposit has taken its value.
-	priravio.BankAccount* nativeBankAccount = (priravio.BankAccount*)(void*)(IntPtr)bankAccount.ReadProperties();
+	priravio.BankAccount* nativeBankAccount = (priravio.BankAccount*)(void*)bankAccount.ReadProperties();
 	global::Module1.SetChequeDepositBankAccount( mBo, nativeBankAccount );
 	// The native copy from ReadProperties belongs to this method and is freed once the setter
 	// returns, so the setter must not keep the pointer; a null pointer is never freed.
@@ -199,7 +199,7 @@ GC.KeepAlive( this );
 public unsafe void SetTransactionDate (BaseWrapper.VDate arg) {
 	// The native date comes straight from the wrapper's mVDate, so the VDate must stay alive until
 	// the setter returns.
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositTransactionDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -220,7 +220,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetValueDate (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositValueDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -241,7 +241,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetDateOfReceipt (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositDateOfReceipt( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -305,7 +305,7 @@ return __result ;
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetDocumentDate (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositDocumentDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -326,7 +326,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetReferenceNumber (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositReferenceNumber( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -347,7 +347,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetSequenceNumber (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositSequenceNumber( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -368,7 +368,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetNote (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositNote( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -389,7 +389,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetProcessId (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositProcessId( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -455,7 +455,7 @@ GC.KeepAlive( this );
 public unsafe void SetTotal (BaseWrapper.VFixed arg) {
 	// The native fixed-point value is taken straight from mVFixed, so the amount keeps the native
 	// precision and is not converted through decimal.
-	NativeCashbookBaseStructs.VFixed* nativeTotal = (NativeCashbookBaseStructs.VFixed*)arg.mVFixed;
+	NativeCashbookBaseStructs.VFixed* nativeTotal = arg.mVFixed;
 	global::Module1.SetChequeDepositTotal( mBo, nativeTotal );
 GC.KeepAlive( this );
 }
@@ -1006,7 +1006,7 @@ public virtual unsafe void ResetBo () {
 	}
 	// The native data read from the copy is freed right after FillProperties, so FillProperties
 	// must copy what it needs and not keep the pointer.
-	priravio.DunningLetterOpenItemList* nativeCopy = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)mCopy.ReadProperties(); FillProperties((IntPtr)(void*)(nativeCopy), false );
+	priravio.DunningLetterOpenItemList* nativeCopy = (priravio.DunningLetterOpenItemList*)(void*)mCopy.ReadProperties(); FillProperties((IntPtr)(void*)(nativeCopy), false );
 	if(nativeCopy != null) {
 		global::Module1.DisposeOpenItemList( nativeCopy, 1u );
 	}
@@ -1019,7 +1019,7 @@ public virtual unsafe void MakeBoCopy () {
 	mCopy = (BoWrapperBase) Activator.CreateInstance (this.GetType());
 	// The current state is written into a fresh copy through the native format; the native data is
 	// freed afterwards, so the copy must hold its own values.
-	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)ReadProperties(); mCopy.FillProperties( (IntPtr)(void*)(nativeItem), false );
+	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)ReadProperties(); mCopy.FillProperties( (IntPtr)(void*)(nativeItem), false );
 	if(nativeItem != null) {
 		global::Module1.DisposeOpenItemList( nativeItem, 1u );
 	}
@@ -1130,7 +1130,7 @@ private bool mHasCollectionText;
 public unsafe DunningLetterOpenItemList (DunningLetterOpenItemList value) {
 	// Copy constructor: the native form of value is filled in with bWithCopy true and then freed,
 	// so the new object shares no native memory with value.
-	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)value.ReadProperties(); FillProperties((IntPtr)(void*)(nativeItem), true );
+	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)value.ReadProperties(); FillProperties((IntPtr)(void*)(nativeItem), true );
 	if(nativeItem != null) {
 		global::Module1.DisposeOpenItemList( nativeItem, 1u );
 	}

@@ -66,7 +66,7 @@ namespace CashbookWrapper
         {
             // The filter gets a temporary native account copy, deleted right after the call;
             // setAccount must copy it.
-            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)arg.ReadProperties();
             {
                 Module1.setAccount(mBo, account);
                 if (account != null)
