@@ -47,7 +47,7 @@ namespace CashbookWrapper
         }
         #endregion BWBoInterface members
 
-        public DateTime LastChangeDate => (DateTime)GetLastChangedDate().ToDateTime();
+        public DateTime LastChangeDate => GetLastChangedDate().ToDateTime();
 
         public string LastChangeUserID => GetLastChangedUserID().ToString();
 

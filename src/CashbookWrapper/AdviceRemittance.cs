@@ -50,7 +50,7 @@ namespace CashbookWrapper
 				int num = 0;
 				mHasAdjustmentRemittanceAmount = value != Decimal.Zero;
 				mAdjustmentRemittanceAmount = value;
-				mIsOK = OpenItemPaymentAmount != (Decimal)num || mAdjustmentRemittanceAmount != (Decimal)num;
+				mIsOK = OpenItemPaymentAmount != num || mAdjustmentRemittanceAmount != num;
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace CashbookWrapper
 			// A null preset clears HasAdjustmentPreset.
 			set
 			{
-				mHasAdjustmentPreset = ((object)value) != null;
+				mHasAdjustmentPreset = value != null;
 				mAdjustmentPreset = value;
 			}
 		}
@@ -172,10 +172,10 @@ namespace CashbookWrapper
 			// reads it and returns zero for a null item.
 			set
 			{
-				mHasAdviceOpenItem = ((object)value) != null;
+				mHasAdviceOpenItem = value != null;
 				mAdviceOpenItem = value;
 				int num = 0;
-				mIsOK = OpenItemPaymentAmount != (Decimal)num || AdjustmentRemittanceAmount != (Decimal)num;
+				mIsOK = OpenItemPaymentAmount != num || AdjustmentRemittanceAmount != num;
 			}
 		}
 
@@ -394,7 +394,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDocumentDate().ToDateTime()));
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDocumentDate().ToDateTime());
 				return result;
 			}
 			set
@@ -411,7 +411,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDueDate().ToDateTime()));
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDueDate().ToDateTime());
 				return result;
 			}
 			set
@@ -495,16 +495,16 @@ namespace CashbookWrapper
 					// zero.
 					using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed < (Decimal)num && value > (Decimal)num)
+						if (vFixed < num && value > num)
 						{
-							value *= (Decimal)num2;
+							value *= num2;
 						}
 					}
 					using (BaseWrapper.VFixed vFixed2 = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed2 > (Decimal)num && value < (Decimal)num)
+						if (vFixed2 > num && value < num)
 						{
-							value *= (Decimal)num2;
+							value *= num2;
 						}
 					}
 					using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
@@ -528,11 +528,11 @@ namespace CashbookWrapper
 				int num = 0;
 				int num2 = -1;
 				int num3 = 100;
-				if (value < (Decimal)num)
+				if (value < num)
 				{
-					value *= (Decimal)num2;
+					value *= num2;
 				}
-				if (value > (Decimal)num3)
+				if (value > num3)
 				{
 					value = 100m;
 				}
@@ -581,9 +581,9 @@ namespace CashbookWrapper
 				bool num3 = mAdviceOpenItem.IsOk();
 				using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 				{
-					if (vFixed < (Decimal)num && value > (Decimal)num)
+					if (vFixed < num && value > num)
 					{
-						value *= (Decimal)num2;
+						value *= num2;
 					}
 				}
 				Decimal d = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
@@ -705,7 +705,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime()));
+				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime());
 				return result;
 			}
 			set
@@ -731,11 +731,11 @@ namespace CashbookWrapper
 				int num = 0;
 				int num2 = -1;
 				int num3 = 100;
-				if (value < (Decimal)num)
+				if (value < num)
 				{
-					value *= (Decimal)num2;
+					value *= num2;
 				}
-				if (value > (Decimal)num3)
+				if (value > num3)
 				{
 					value = 100m;
 				}
@@ -784,7 +784,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : ((string)mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode()));
+				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode());
 				return result;
 			}
 			set
@@ -827,7 +827,7 @@ namespace CashbookWrapper
 		{
 			unsafe
 			{
-				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)(nint)value;
+				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)value;
 				FillProperties(value2, bWithCopy: true);
 			}
 		}

@@ -180,7 +180,7 @@ namespace CashbookWrapper
 		{
 			// The year is passed by its native handle. The argument must be a FinancialYearHandle
 			// or the cast throws.
-			Module1.gyx(NativeBo, (priravio.FinancialYear*)((NomledgerWrapper.FinancialYearHandle)arg).mBo);
+			Module1.gyx(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -454,7 +454,7 @@ namespace CashbookWrapper
 	{
 		public unsafe void SetPersonalAccountShort(PersonalAccountShort arg)
 		{
-			Module1.gvp(NativeBo, (priravio.PersonalAccountShort*)((PersonalAccountShortBase)arg).mBo);
+			Module1.gvp(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -525,7 +525,7 @@ namespace CashbookWrapper
 		{
 			// Only the Workflow's native handle is passed. The wrapper type is cast to reach mBo,
 			// and another Workflow subtype would throw.
-			Module1.gwf(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwf(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -547,7 +547,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetFreeForPosting(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwj(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwj(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -569,7 +569,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetPosted(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwn(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwn(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -591,7 +591,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetIsDone(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwr(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwr(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -795,7 +795,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetAssociation(PersonalAccountAssociationShort arg)
 		{
-			Module1.gur(NativeBo, (priravio.PersonalAccountAssociationShort*)((PersonalAccountAssociationHandle)arg).mBo);
+			Module1.gur(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -819,7 +819,7 @@ namespace CashbookWrapper
 		{
 			// The preset's native handle is passed, not copied here. The preset wrapper must stay
 			// alive while the engine can still use it.
-			Module1.guy(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.guy(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -841,7 +841,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainingPaymentAmountAdjustment(TransactionPreset A_0)
 		{
-			Module1.gvc(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.gvc(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -863,7 +863,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainingOpenItemAmountAdjustment(TransactionPreset A_0)
 		{
-			Module1.gvg(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.gvg(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -1059,7 +1059,7 @@ namespace BaseWrapper
 		public virtual bool IsEqual(BWObjectStruct value)
 		{
 			bool result;
-			if ((object)value != null)
+			if (value != null)
 			{
 				result = base.ObjectID == value.ObjectID;
 			}
@@ -1084,7 +1084,7 @@ namespace BaseWrapper
 		/// </summary>
 		public virtual unsafe void ResetBo()
 		{
-			if ((object)mCopy == null)
+			if (mCopy == null)
 			{
 				// Activator needs a public parameterless constructor on every concrete subtype.
 				mCopy = (BoStructBase)Activator.CreateInstance(GetType());
@@ -1153,7 +1153,7 @@ namespace BaseWrapper
 		public virtual bool CopyExists()
 		{
 			int num;
-			if ((object)mCopy != null)
+			if (mCopy != null)
 			{
 				num = 1;
 			}

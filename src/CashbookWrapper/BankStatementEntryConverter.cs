@@ -23,14 +23,14 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<BankStatementEntry>();
-                for (uint i = 0; i < Module1.GetStatementEntryCount((std.BankStatementEntryVector*)value); i++)
+                for (uint i = 0; i < Module1.GetStatementEntryCount(value); i++)
                 {
                     // A zero element becomes a null item in the list, not a skipped one.
-                    item = BankStatementEntryMarshaler.ToManaged(*(int*)Module1.GetStatementEntryAt((std.BankStatementEntryVector*)value, i));
+                    item = BankStatementEntryMarshaler.ToManaged(*(int*)Module1.GetStatementEntryAt(value, i));
                     saved_data.Add(item);
                 }
                 // The caller gives up the native vector, which is destroyed here.
-                Module1.DestroyBankStatementEntryVector((std.BankStatementEntryVector*)value);
+                Module1.DestroyBankStatementEntryVector(value);
                 return saved_data;
             }
             else

@@ -29,7 +29,7 @@ namespace CashbookWrapper
             {
                 // Converts the native last-changed date to a DateTime, which throws if the
                 // conversion yields null.
-                return (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                return this.GetLastChangedDate().ToDateTime();
             }
         }
         public string LastChangeUserID

@@ -22,16 +22,16 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<BankStatementIdentificationField>();
-                for (uint i = 0; i < Module1.GetIdentificationFieldCount((std.BankStatementIdentificationFieldVector*)value); i++)
+                for (uint i = 0; i < Module1.GetIdentificationFieldCount(value); i++)
                 {
                     // Zero elements map to null entries in the resulting list, so the list length
                     // always equals the native count.
-                    item = BankStatementIdentificationFieldMarshaler.ToManaged(*(int*)Module1.GetIdentificationFieldAt((std.BankStatementIdentificationFieldVector*)value, i));
+                    item = BankStatementIdentificationFieldMarshaler.ToManaged(*(int*)Module1.GetIdentificationFieldAt(value, i));
                     saved_data.Add(item);
                 }
                 // The native vector is destroyed once it has been copied, so it must not be
                 // reused.
-                Module1.DestroyIdentificationFieldVector((std.BankStatementIdentificationFieldVector*)value);
+                Module1.DestroyIdentificationFieldVector(value);
                 return saved_data;
             }
             else

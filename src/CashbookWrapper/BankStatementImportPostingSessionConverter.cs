@@ -20,15 +20,15 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<BankStatementImportPostingSession>();
-                for (uint i = 0; i < Module1.GetImportPostingSessionCount((std.BankStatementImportPostingVector*)value); i++)
+                for (uint i = 0; i < Module1.GetImportPostingSessionCount(value); i++)
                 {
                     // The session count is re-queried on each iteration.
-                    item = BankStatementImportPostingSessionMarshaler.ToManaged(*(int*)Module1.GetImportPostingSessionAt((std.BankStatementImportPostingVector*)value, i));
+                    item = BankStatementImportPostingSessionMarshaler.ToManaged(*(int*)Module1.GetImportPostingSessionAt(value, i));
                     saved_data.Add(item);
                 }
                 // The vector is destroyed after copying, so the same pointer must not be converted
                 // twice.
-                Module1.DestroyImportPostingSessionVector((std.BankStatementImportPostingVector*)value);
+                Module1.DestroyImportPostingSessionVector(value);
                 return saved_data;
             }
             else

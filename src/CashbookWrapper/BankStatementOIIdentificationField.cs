@@ -27,7 +27,7 @@ namespace CashbookWrapper
         {
             get
             {
-                return (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                return this.GetLastChangedDate().ToDateTime();
             }
         }
         public string LastChangeUserID

@@ -19,15 +19,15 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<BankStatementOIIdentificationField>();
-                for (uint i = 0; i < Module1.GetOiIdentificationFieldCount((std.BankStatementOIIdentificationFieldVector*)value); i++)
+                for (uint i = 0; i < Module1.GetOiIdentificationFieldCount(value); i++)
                 {
                     // The element is read as 32 bits and used as a pointer; zero entries may
                     // become null items.
-                    item = BankStatementOIIdentificationFieldMarshaler.ToManaged(*(int*)Module1.GetOiIdentificationFieldAt((std.BankStatementOIIdentificationFieldVector*)value, i));
+                    item = BankStatementOIIdentificationFieldMarshaler.ToManaged(*(int*)Module1.GetOiIdentificationFieldAt(value, i));
                     saved_data.Add(item);
                 }
                 // The vector is released after the copy, so the caller's pointer becomes invalid.
-                Module1.DestroyOiIdentificationFieldVector((std.BankStatementOIIdentificationFieldVector*)value);
+                Module1.DestroyOiIdentificationFieldVector(value);
                 return saved_data;
             }
             else

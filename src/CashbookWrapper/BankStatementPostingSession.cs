@@ -40,7 +40,7 @@ namespace CashbookWrapper
             priravio.BankAccount* __bankaccount1;
             // ReadProperties yields a fresh native copy of the bank account, which this method
             // owns. The session gets the copy, not the managed wrapper's own object.
-            __bankaccount1 = (priravio.BankAccount*)((System.IntPtr)arg.ReadProperties());
+            __bankaccount1 = (priravio.BankAccount*)arg.ReadProperties();
             this.NativeSessionBo->SetBankAccount_(__bankaccount1);
             if (__bankaccount1 != null)
             {
@@ -174,7 +174,7 @@ namespace CashbookWrapper
             priravio.ASCIITransferFormat* __aSCIITransferFormat1;
             // Works the same way as SetBankAccount: a native copy is created, handed to the
             // setter, and then freed here.
-            __aSCIITransferFormat1 = (priravio.ASCIITransferFormat*)((System.IntPtr)arg.ReadProperties());
+            __aSCIITransferFormat1 = (priravio.ASCIITransferFormat*)arg.ReadProperties();
             this.NativeSessionBo->SetASCIITransferFormat_(__aSCIITransferFormat1);
             if (__aSCIITransferFormat1 != null)
             {
@@ -349,7 +349,7 @@ namespace CashbookWrapper
             // The Workflow is cast to an internal base type to reach its native pointer. An
             // argument that is not of that type throws InvalidCastException before any native
             // call.
-            this.NativeSessionBo->SetTransferred_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetTransferred_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -379,7 +379,7 @@ namespace CashbookWrapper
         public unsafe void SetFreeForPosting(BaseWrapper.Workflow arg)
         {
             // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetFreeForPosting_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetFreeForPosting_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -409,7 +409,7 @@ namespace CashbookWrapper
         public unsafe void SetPosted(BaseWrapper.Workflow arg)
         {
             // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetPosted_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetPosted_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -439,7 +439,7 @@ namespace CashbookWrapper
         public unsafe void SetIsDone(BaseWrapper.Workflow arg)
         {
             // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetIsDone_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetIsDone_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -22,7 +22,7 @@ namespace CashbookWrapper
         {
             // The cancel data is passed as its raw native pointer, so cancelData must stay alive
             // and undisposed for the duration of this call.
-            Module1.repost(mBo, (global::priravio.CancelData*)cancelData.mBo);
+            Module1.repost(mBo, cancelData.mBo);
             GC.KeepAlive(this);
         }
         public virtual bool IsSequenceNumberEnable(global::BaseWrapper.CompanyShort company)
@@ -36,14 +36,14 @@ namespace CashbookWrapper
                 Module1.DeleteCompanyShort(nativeCompany, 1u);
             GC.KeepAlive(this);
             // The native result is cast to bool, so a nonzero native value reads as true.
-            return (bool)ret;
+            return ret;
         }
 
         public virtual void SetNominalTransactionBase(NomledgerWrapper.NominalTransactionBase @base)
         {
             // The base must be a NominalTransactionBaseHandle; any other implementation throws
             // InvalidCastException before the native call.
-            Module1.setNominalTransactionBase(mBo, (global::priravio.NominalTransactionBase*)((NomledgerWrapper.NominalTransactionBaseHandle)@base).mBo);
+            Module1.setNominalTransactionBase(mBo, ((NomledgerWrapper.NominalTransactionBaseHandle)@base).mBo);
             GC.KeepAlive(this);
         }
         public void SetAccount(PersonalAccWrapper.BankAccount arg)
@@ -95,49 +95,49 @@ namespace CashbookWrapper
         public virtual void SetTotals(NomledgerWrapper.Totals arg)
         {
             // The totals are shared by pointer, not copied here; arg must outlive the call.
-            Module1.setTotals(mBo, (global::priravio.Totals*)arg.mBo);
+            Module1.setTotals(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public virtual bool HasTotals()
         {
             var ret = Module1.hasTotals(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetDescription(global::BaseWrapper.VString arg)
         {
             // Strings, dates and amounts are passed as pointers into their wrappers without a
             // temporary copy, so nothing is freed afterwards.
-            Module1.setDescription(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setDescription(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public void SetTransactionDate(global::BaseWrapper.VDate arg)
         {
-            Module1.setTransactionDate(mBo, (global::NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.setTransactionDate(mBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         public void SetValueDate(global::BaseWrapper.VDate arg)
         {
-            Module1.setValueDate(mBo, (global::NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.setValueDate(mBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         public void SetDateOfReceipt(global::BaseWrapper.VDate arg)
         {
-            Module1.setDateOfReceipt(mBo, (global::NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.setDateOfReceipt(mBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         public void SetFinancialYear(NomledgerWrapper.FinancialYear arg)
         {
             // Requires a FinancialYearHandle; other FinancialYear implementations fail the cast.
-            Module1.setFinancialYear(mBo, (global::priravio.FinancialYear*)((NomledgerWrapper.FinancialYearHandle)arg).mBo);
+            Module1.setFinancialYear(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public bool IsUnfinished()
         {
             var ret = Module1.isUnfinished(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public virtual void SetIsUnfinished(bool unfinished)
@@ -149,46 +149,46 @@ namespace CashbookWrapper
         {
             var ret = Module1.isJournalized(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetDocumentDate(global::BaseWrapper.VDate arg)
         {
-            Module1.setDocumentDate(mBo, (global::NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.setDocumentDate(mBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         public void SetReferenceNumber(global::BaseWrapper.VString arg)
         {
-            Module1.setReferenceNumber(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setReferenceNumber(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public void SetSequenceNumber(global::BaseWrapper.VString arg)
         {
-            Module1.setSequenceNumber(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setSequenceNumber(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public void SetNote(global::BaseWrapper.VString arg)
         {
-            Module1.setNote(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setNote(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public void SetProcessId(global::BaseWrapper.VString arg)
         {
-            Module1.setProcessId(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setProcessId(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public bool HasForeignCurrencyRate()
         {
             var ret = Module1.hasForeignCurrencyRate(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetForeignCurrencyRate(NomledgerWrapper.ForeignCurrencyRate arg)
         {
             // ClearForeignCurrencyRate, not a null rate, is the way to drop a rate; arg.mBo is
             // passed straight through.
-            Module1.setForeignCurrencyRate(mBo, (global::priravio.ForeignCurrencyRate*)arg.mBo);
+            Module1.setForeignCurrencyRate(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public void ClearForeignCurrencyRate()
@@ -201,33 +201,33 @@ namespace CashbookWrapper
             // The object IDs are converted to a native list before the call; an empty list is
             // forwarded as an empty list.
             Module1.setOidFixTaxCodes(this.mBo, ObjectIDConverter.Convert(oids));
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         public void SetTotal(global::BaseWrapper.VFixed arg)
         {
-            Module1.setTotal(mBo, (global::NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+            Module1.setTotal(mBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         public virtual bool IsCancelTransaction()
         {
             var ret = Module1.isCancelTransaction(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public virtual bool IsCancelled()
         {
             var ret = Module1.isCancelled(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public virtual bool HasOidReverseTransaction()
         {
             var ret = Module1.hasOidReverseTransaction(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         #region IOperatorInterface members

@@ -83,7 +83,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
+                DateTime retVal = GetLastChangedDate().ToDateTime();
                 return retVal;
             }
         }

@@ -46,7 +46,7 @@ namespace CashbookWrapper
 
         public void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
         {
-            unsafe {Module1.imk(mBo, (priravio.TransactionFilter*)(arg.mBo)); }
+            unsafe {Module1.imk(mBo, arg.mBo); }
             System.GC.KeepAlive(this);
         }
 

@@ -87,7 +87,7 @@ namespace CashbookWrapper
             get
             {
                 // Converts the native last-change date to a DateTime on every read.
-                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
+                DateTime retVal = GetLastChangedDate().ToDateTime();
                 return retVal;
             }
         }
@@ -140,7 +140,7 @@ namespace CashbookWrapper
         public void SetTotals(NomledgerWrapper.Totals arg)
         {
             // The totals are passed by native pointer and must be valid for the call.
-            unsafe {Module1.ijy(mBo, (priravio.Totals*)(arg.mBo)); }
+            unsafe {Module1.ijy(mBo, arg.mBo); }
             System.GC.KeepAlive(this);
         }
     }

@@ -46,7 +46,7 @@ namespace CashbookWrapper
                 // runs.
                 for (uint i = 0; i < Module1.ejq(value); i++)
                 {
-                    item = InvoiceAllocationMarshaler.ToManaged(*(int*)Module1.ejp(value, i));
+                    item = InvoiceAllocationMarshaler.ToManaged(*Module1.ejp(value, i));
                     saved_data.Add(item);
                 }
                 // Frees the native vector after copying, so the caller must not reuse it.
@@ -95,7 +95,7 @@ namespace CashbookWrapper
                 for (uint i = 0; i < Module1.ejk(value); i++)
                 {
                     // Each 32-bit element is taken as the native item pointer.
-                    item = CashSeveralAccountEntryMarshaler.ToManaged(*(int*)Module1.ejj(value, i));
+                    item = CashSeveralAccountEntryMarshaler.ToManaged(*Module1.ejj(value, i));
                     saved_data.Add(item);
                 }
                 Module1.eko(value);
@@ -141,7 +141,7 @@ namespace CashbookWrapper
                 saved_data = new List<BaseWrapper.ObjectID>();
                 for (uint i = 0; i < Module1.ObjectIdVectorSize(value); i++)
                 {
-                    item = ObjectIDMarshaler.ToManaged(*(int*)Module1.ObjectIdVectorAt(value, i));
+                    item = ObjectIDMarshaler.ToManaged(*Module1.ObjectIdVectorAt(value, i));
                     saved_data.Add(item);
                 }
                 // The vector is destroyed only after every ID has been copied out.
@@ -189,7 +189,7 @@ namespace CashbookWrapper
                 saved_data = new List<NomledgerWrapper.NominalLedgerEntry>();
                 for (uint i = 0; i < Module1.NominalLedgerEntryVectorSize(value); i++)
                 {
-                    item = NominalLedgerEntryMarshaler.ToManaged(*(int*)Module1.NominalLedgerEntryVectorAt(value, i));
+                    item = NominalLedgerEntryMarshaler.ToManaged(*Module1.NominalLedgerEntryVectorAt(value, i));
                     saved_data.Add(item);
                 }
                 // After this call the native pointer is invalid.

@@ -762,7 +762,7 @@ namespace CashbookWrapper
                 System.DateTime retval;
                 // Converts the native last-change date to a DateTime on every read, with no
                 // caching.
-                retval = (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                retval = this.GetLastChangedDate().ToDateTime();
                 return retval;
             }
         }
@@ -889,7 +889,7 @@ namespace CashbookWrapper
         public void SetReturnDebitNoteFeesTransactionPreset(NomledgerWrapper.TransactionPreset value)
         {
             // The preset is cast to its base type to reach the native pointer that is passed on.
-            Module1.OptionsSetReturnDebitNoteFeesTransactionPreset(this.NativeBusinessObject, ((NomledgerWrapper.TransactionPresetBase)value).mBo);
+            Module1.OptionsSetReturnDebitNoteFeesTransactionPreset(this.NativeBusinessObject, value.mBo);
             GC.KeepAlive(this);
         }
     }
@@ -938,7 +938,7 @@ namespace CashbookWrapper
             get
             {
                 System.DateTime retval;
-                retval = (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                retval = this.GetLastChangedDate().ToDateTime();
                 return retval;
             }
         }
@@ -1123,7 +1123,7 @@ namespace CashbookWrapper
             get
             {
                 System.DateTime retval;
-                retval = (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                retval = this.GetLastChangedDate().ToDateTime();
                 return retval;
             }
         }
@@ -1183,7 +1183,7 @@ namespace CashbookWrapper
         public void SetPersonalAccountShort(PersonalAccWrapper.PersonalAccountShort value)
         {
             // The account is cast to its base type to reach the native pointer that is passed on.
-            Module1.KeyAnalysisSetPersonalAccountShort(this.NativeBusinessObject, ((PersonalAccWrapper.PersonalAccountShortBase)value).mBo);
+            Module1.KeyAnalysisSetPersonalAccountShort(this.NativeBusinessObject, value.mBo);
             GC.KeepAlive(this);
         }
         public void ClearPersonalAccountShort()

@@ -23,7 +23,7 @@ namespace priravio
         {
             // Releases the native object through the native helper; the pointer must not be used
             // afterwards.
-            Module1.hjn((priravio.PaymentExportFormat*)A_0);
+            Module1.hjn(A_0);
         }
     }
 }

@@ -84,7 +84,7 @@ namespace CashbookWrapper
         {
             get
             {
-                return (DateTime)GetLastChangedDate().ToDateTime();
+                return GetLastChangedDate().ToDateTime();
             }
         }
 
@@ -131,13 +131,13 @@ namespace CashbookWrapper
         {
             var ret = Module1.hasTaxCodeShort(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetTaxCodeShort(NomledgerWrapper.TaxCodeShort arg)
         {
             // Requires a TaxCodeShortHandle; other TaxCodeShort implementations throw on the cast.
-            Module1.setTaxCodeShort(mBo, (global::priravio.TaxCodeShort*)((NomledgerWrapper.TaxCodeShortHandle)arg).mBo);
+            Module1.setTaxCodeShort(mBo, ((NomledgerWrapper.TaxCodeShortHandle)arg).mBo);
             GC.KeepAlive(this);
         }
         public void ClearTaxCodeShort()
@@ -149,12 +149,12 @@ namespace CashbookWrapper
         }
         public void SetDiscountAmount(global::BaseWrapper.VFixed arg)
         {
-            Module1.setDiscountAmount(mBo, (global::NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+            Module1.setDiscountAmount(mBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         public void SetCostUnitCode(global::BaseWrapper.VString arg)
         {
-            Module1.setCostUnitCode(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setCostUnitCode(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
     }

@@ -89,7 +89,7 @@ namespace CashbookWrapper
         {
             get
             {
-                return (DateTime)GetLastChangedDate().ToDateTime();
+                return GetLastChangedDate().ToDateTime();
             }
         }
 
@@ -136,49 +136,49 @@ namespace CashbookWrapper
         public void SetChequeDate(global::BaseWrapper.VDate arg)
         {
             // The date is passed by pointer to the wrapper's native value without a copy here.
-            Module1.setChequeDate(mBo, (global::NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.setChequeDate(mBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         public void SetReferenceNumber(global::BaseWrapper.VString arg)
         {
-            Module1.setReferenceNumber(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setReferenceNumber(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetProcessID(global::BaseWrapper.VString arg)
         {
-            Module1.setProcessID(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setProcessID(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetSortingCode(global::BaseWrapper.VString arg)
         {
-            Module1.setSortingCode(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setSortingCode(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetBankAccountNumber(global::BaseWrapper.VString arg)
         {
-            Module1.setBankAccountNumber(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setBankAccountNumber(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetSwift(global::BaseWrapper.VString arg)
         {
-            Module1.setSwift(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setSwift(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetOtherReference(global::BaseWrapper.VString arg)
         {
-            Module1.setOtherReference(mBo, (global::NativeCashbookBaseStructs.VString*)arg.mBo);
+            Module1.setOtherReference(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
         public bool IsInputTax()
         {
             var ret = Module1.isInputTax(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetIsInputTax([MarshalAs(UnmanagedType.U1)] bool isInputTax)
@@ -202,20 +202,20 @@ namespace CashbookWrapper
         public void SetNominalLedgerEntry(NomledgerWrapper.NominalLedgerEntry arg)
         {
             // Only NominalLedgerEntryImpl is accepted; any other implementation fails the cast.
-            Module1.setNominalLedgerEntry(mBo, (global::priravio.NominalLedgerEntry*)((NomledgerWrapper.NominalLedgerEntryImpl)arg).mBo);
+            Module1.setNominalLedgerEntry(mBo, ((NomledgerWrapper.NominalLedgerEntryImpl)arg).mBo);
             GC.KeepAlive(this);
         }
         public bool HasPersonalAccountOneOff()
         {
             var ret = Module1.hasPersonalAccountOneOff(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetPersonalAccountOneOff(PersonalAccWrapper.PersonalAccountOneOff data)
         { 
             // Data must be a PersonalAccountOneOffHandle for the cast to succeed.
-            Module1.setPersonalAccountOneOff(mBo, (global::priravio.PersonalAccountOneOff*)((PersonalAccWrapper.PersonalAccountOneOffHandle)data).mBo);
+            Module1.setPersonalAccountOneOff(mBo, ((PersonalAccWrapper.PersonalAccountOneOffHandle)data).mBo);
             GC.KeepAlive(this);
         }
         public void ClearPersonalAccountOneOff()
@@ -227,7 +227,7 @@ namespace CashbookWrapper
         {
             var ret = Module1.hasIsDownPayment(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetIsDownPayment(ChequeDepositDownPayment arg)
@@ -247,7 +247,7 @@ namespace CashbookWrapper
         {
             var ret = Module1.hasExecuteOpenItemAllocation(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetExecuteOpenItemAllocation(ExecuteChequeOpenItemAllocation arg)

@@ -176,7 +176,7 @@ GC.KeepAlive( this );
 public virtual unsafe void SetNominalTransactionBase (NomledgerWrapper.NominalTransactionBase arg) {
 	// The argument must be backed by a NominalTransactionBaseHandle, or this cast throws
 	// InvalidCastException before any native call.
-	priravio.NominalTransactionBase* nativeTransaction = (priravio.NominalTransactionBase*)((NomledgerWrapper.NominalTransactionBaseHandle)arg).mBo;
+	priravio.NominalTransactionBase* nativeTransaction = ((NomledgerWrapper.NominalTransactionBaseHandle)arg).mBo;
 	global::Module1.SetChequeDepositNominalTransactionBase( mBo, nativeTransaction );
 GC.KeepAlive( this );
 }
@@ -249,7 +249,7 @@ GC.KeepAlive( this );
 public virtual unsafe void SetFinancialYear (NomledgerWrapper.FinancialYear arg) {
 	// The argument must be backed by a FinancialYearHandle, or this cast throws
 	// InvalidCastException before the native call.
-	priravio.FinancialYear* nativeYear = (priravio.FinancialYear*)((NomledgerWrapper.FinancialYearHandle)arg).mBo;
+	priravio.FinancialYear* nativeYear = arg.mBo;
 	global::Module1.SetChequeDepositFinancialYear( mBo, nativeYear );
 GC.KeepAlive( this );
 }
@@ -421,7 +421,7 @@ return __result ;
 public unsafe void SetForeignCurrencyRate (NomledgerWrapper.ForeignCurrencyRate arg) {
 	// The rate's native object is passed directly; ClearForeignCurrencyRate removes it again and
 	// HasForeignCurrencyRate reports whether one is set.
-	priravio.ForeignCurrencyRate* nativeRate = (priravio.ForeignCurrencyRate*)arg.mBo;
+	priravio.ForeignCurrencyRate* nativeRate = arg.mBo;
 	global::Module1.SetChequeDepositForeignCurrencyRate( mBo, nativeRate );
 GC.KeepAlive( this );
 }
@@ -539,7 +539,7 @@ return __result ;
 /// present.
 /// </summary>
 public virtual unsafe void SetTotals (NomledgerWrapper.Totals arg) {
-	priravio.Totals* nativeTotals = (priravio.Totals*)arg.mBo;
+	priravio.Totals* nativeTotals = arg.mBo;
 	global::Module1.SetChequeDepositTotals( mBo, nativeTotals );
 GC.KeepAlive( this );
 }
@@ -574,7 +574,7 @@ public class ChequeDepositTransactionWithBatchTotals : ChequeDepositTransactionB
 /// views share the native totals.
 /// </summary>
 public unsafe void SetTotals (NomledgerWrapper.Totals arg) {
-	priravio.Totals* nativeTotals = (priravio.Totals*)arg.mBo;
+	priravio.Totals* nativeTotals = arg.mBo;
 	global::Module1.SetChequeDepositTotals( mBo, nativeTotals );
 GC.KeepAlive( this );
 }
@@ -596,7 +596,7 @@ System.Collections.Generic.List<ChequeDepositEntry> ret;	if(value == null) {
 		ret = new System.Collections.Generic.List<ChequeDepositEntry>();
 		// The size is read again on each pass, and the loop ends only when the index reaches it;
 		// an empty vector gives an empty list, not null.
-		uint index;		for(index = (uint)0; index < global::Module1.SizeChequeDeposits( value ); index++) {
+		uint index;		for(index = 0; index < global::Module1.SizeChequeDeposits( value ); index++) {
 			// Each element is read as an int and turned into a managed ChequeDepositEntry, so the
 			// managed list holds values, not native pointers.
 			ret.Add(ChequeDepositEntryConverter.ToManaged(*(int*) global::Module1.GetChequeDepositAt( value, index )));

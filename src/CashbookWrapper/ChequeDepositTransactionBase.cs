@@ -87,7 +87,7 @@ namespace CashbookWrapper
             get
             {
                 // Each read converts the native change date afresh, so no value is cached.
-                return (DateTime)GetLastChangedDate().ToDateTime();
+                return GetLastChangedDate().ToDateTime();
             }
         }
 

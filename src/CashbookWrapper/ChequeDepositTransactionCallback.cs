@@ -41,13 +41,13 @@ namespace CashbookWrapper
             // Finished status is taken from the queue's initialized flag.
             var ret = Module1.IsInitializedAuc(mCallback);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
         public virtual unsafe bool HasData()
         {
             var ret = Module1.HasPendingItemsAuc(mCallback);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
         /// <summary>
         /// Pops one native transaction from the queue and wraps it; each call consumes an item, so

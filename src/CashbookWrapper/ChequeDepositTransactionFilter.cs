@@ -59,7 +59,7 @@ namespace CashbookWrapper
         {
             var ret = Module1.hasAccount(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetAccount(PersonalAccWrapper.BankAccount arg)
@@ -84,7 +84,7 @@ namespace CashbookWrapper
         {
             // The transaction filter is passed by its raw pointer, so arg must stay alive during
             // the call.
-            Module1.setTransactionFilter(mBo, (global::priravio.TransactionFilter*)arg.mBo);
+            Module1.setTransactionFilter(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
 

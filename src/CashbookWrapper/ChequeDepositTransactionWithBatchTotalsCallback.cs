@@ -32,13 +32,13 @@ namespace CashbookWrapper
         {
             var ret = Module1.IsInitializedAuc(mCallback);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
         public virtual unsafe bool HasData()
         {
             var ret = Module1.HasPendingItemsAuc(mCallback);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
         /// <summary>
         /// Same ownership rule as the short callback: the default native object is freed, then the
