@@ -47,10 +47,9 @@ namespace CashbookWrapper
 			// directly through IsOK.
 			set
 			{
-				int num = 0;
 				mHasAdjustmentRemittanceAmount = value != Decimal.Zero;
 				mAdjustmentRemittanceAmount = value;
-				mIsOK = OpenItemPaymentAmount != num || mAdjustmentRemittanceAmount != num;
+				mIsOK = OpenItemPaymentAmount != Decimal.Zero || mAdjustmentRemittanceAmount != Decimal.Zero;
 			}
 		}
 
@@ -174,8 +173,7 @@ namespace CashbookWrapper
 			{
 				mHasAdviceOpenItem = value != null;
 				mAdviceOpenItem = value;
-				int num = 0;
-				mIsOK = OpenItemPaymentAmount != num || AdjustmentRemittanceAmount != num;
+				mIsOK = OpenItemPaymentAmount != Decimal.Zero || AdjustmentRemittanceAmount != Decimal.Zero;
 			}
 		}
 
@@ -484,8 +482,6 @@ namespace CashbookWrapper
 			// sign as given. Nothing is stored when no open item is attached.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
 				// Unlike most setters, this one checks only for null and not mHasAdviceOpenItem.
 				// The discount percent and discount amount setters do the same.
 				if (mAdviceOpenItem != null)
@@ -495,16 +491,16 @@ namespace CashbookWrapper
 					// zero.
 					using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed < num && value > num)
+						if (vFixed < Decimal.Zero && value > Decimal.Zero)
 						{
-							value *= num2;
+							value *= Decimal.MinusOne;
 						}
 					}
 					using (BaseWrapper.VFixed vFixed2 = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed2 > num && value < num)
+						if (vFixed2 > Decimal.Zero && value < Decimal.Zero)
 						{
-							value *= num2;
+							value *= Decimal.MinusOne;
 						}
 					}
 					using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
@@ -525,14 +521,11 @@ namespace CashbookWrapper
 			// becomes 100.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
-				int num3 = 100;
-				if (value < num)
+				if (value < Decimal.Zero)
 				{
-					value *= num2;
+					value *= Decimal.MinusOne;
 				}
-				if (value > num3)
+				if (value > 100m)
 				{
 					value = 100m;
 				}
@@ -569,8 +562,6 @@ namespace CashbookWrapper
 			// Example: settlement -80, value 100 gives -100 and then -80.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
 				if (mAdviceOpenItem == null)
 				{
 					return;
@@ -578,21 +569,21 @@ namespace CashbookWrapper
 				// IsOk is read before anything changes. The flag passed to
 				// SetForeignDiscountAmount is its inverse, so it is true only when the item was
 				// not OK before this call.
-				bool num3 = mAdviceOpenItem.IsOk();
+				bool wasOk = mAdviceOpenItem.IsOk();
 				using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 				{
-					if (vFixed < num && value > num)
+					if (vFixed < Decimal.Zero && value > Decimal.Zero)
 					{
-						value *= num2;
+						value *= Decimal.MinusOne;
 					}
 				}
-				Decimal d = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
-				Decimal d2 = Math.Abs(d);
-				if (Math.Abs(value) > d2)
+				Decimal settlement = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
+				Decimal settlementSize = Math.Abs(settlement);
+				if (Math.Abs(value) > settlementSize)
 				{
-					value = d;
+					value = settlement;
 				}
-				byte pbool = (byte)(num3 ? 0u : 1u);
+				byte pbool = (byte)(wasOk ? 0u : 1u);
 				using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
 				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, pbool != 0);
 			}
@@ -607,12 +598,10 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal d = OpenItemDiscountAmount;
-				Decimal d2 = PaymentArrangementAmount;
-				Decimal num2 = OpenItemPaymentAmount + d + d2;
-				Decimal num3 = OpenItemOpenAmount - num2;
-				Decimal result = num3;
-				return result;
+				Decimal discount = OpenItemDiscountAmount;
+				Decimal arrangement = PaymentArrangementAmount;
+				Decimal settled = OpenItemPaymentAmount + discount + arrangement;
+				return OpenItemOpenAmount - settled;
 			}
 		}
 
@@ -625,14 +614,12 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal d = OpenItemDiscountAmount;
-				Decimal d2 = PaymentArrangementAmount;
-				Decimal d3 = OpenItemPaymentAmount + d;
-				Decimal d4 = OpenItemOpenAmount - d3 - d2;
-				Decimal d5 = AdjustmentRemittanceAmount;
-				Decimal d6 = d4 - d5;
-				Decimal result = d6;
-				return result;
+				Decimal discount = OpenItemDiscountAmount;
+				Decimal arrangement = PaymentArrangementAmount;
+				Decimal settled = OpenItemPaymentAmount + discount;
+				Decimal remaining = OpenItemOpenAmount - settled - arrangement;
+				Decimal adjustment = AdjustmentRemittanceAmount;
+				return remaining - adjustment;
 			}
 		}
 
@@ -728,14 +715,11 @@ namespace CashbookWrapper
 			// The percent is held to the range 0 to 100, as with the discount percent.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
-				int num3 = 100;
-				if (value < num)
+				if (value < Decimal.Zero)
 				{
-					value *= num2;
+					value *= Decimal.MinusOne;
 				}
-				if (value > num3)
+				if (value > 100m)
 				{
 					value = 100m;
 				}
@@ -827,8 +811,7 @@ namespace CashbookWrapper
 		{
 			unsafe
 			{
-				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)value;
-				FillProperties(value2, bWithCopy: true);
+				FillProperties(value, bWithCopy: true);
 			}
 		}
 
