@@ -482,13 +482,11 @@ namespace CashbookWrapper
 		/// </summary>
 		public unsafe void SetCurrency(VCurrency currency)
 		{
-			priravio.VCurrency* ptr;
-			priravio.VCurrency* ptr2 = (priravio.VCurrency*)currency.ReadProperties().ToPointer();
-			Module1.gvx(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.VCurrency* nativeCurrency = (priravio.VCurrency*)currency.ReadProperties().ToPointer();
+			Module1.gvx(NativeBo, nativeCurrency);
+			if (nativeCurrency != null)
 			{
-				Module1.DeleteVCurrency(ptr, 1u);
+				Module1.DeleteVCurrency(nativeCurrency, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -709,13 +707,11 @@ namespace CashbookWrapper
 		/// </summary>
 		public unsafe void SetASCIITransferFormat(ASCIITransferFormat A_0)
 		{
-			priravio.ASCIITransferFormat* ptr;
-			priravio.ASCIITransferFormat* ptr2 = (priravio.ASCIITransferFormat*)A_0.ReadProperties().ToPointer();
-			Module1.gug(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.ASCIITransferFormat* nativeFormat = (priravio.ASCIITransferFormat*)A_0.ReadProperties().ToPointer();
+			Module1.gug(NativeBo, nativeFormat);
+			if (nativeFormat != null)
 			{
-				Module1.DeleteAsciiTransferFormat(ptr, 1u);
+				Module1.DeleteAsciiTransferFormat(nativeFormat, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -772,13 +768,11 @@ namespace CashbookWrapper
 
 		public unsafe void SetBankAccount(BankAccountShort arg)
 		{
-			priravio.BankAccountShort* ptr;
-			priravio.BankAccountShort* ptr2 = (priravio.BankAccountShort*)arg.ReadProperties().ToPointer();
-			Module1.guo(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.BankAccountShort* nativeAccount = (priravio.BankAccountShort*)arg.ReadProperties().ToPointer();
+			Module1.guo(NativeBo, nativeAccount);
+			if (nativeAccount != null)
 			{
-				Module1.DeleteBankAccountShort(ptr, 1u);
+				Module1.DeleteBankAccountShort(nativeAccount, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -1089,16 +1083,14 @@ namespace BaseWrapper
 				// Activator needs a public parameterless constructor on every concrete subtype.
 				mCopy = (BoStructBase)Activator.CreateInstance(GetType());
 			}
-			priravio.AdviceRemittance* ptr;
 			// The snapshot is read into a temporary native struct and deleted after
 			// FillProperties. FillProperties must therefore copy, never keep, the pointer.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)mCopy.ReadProperties().ToPointer();
-			IntPtr nativeClass = (IntPtr)(void*)ptr2;
+			priravio.AdviceRemittance* nativeCopy = (priravio.AdviceRemittance*)mCopy.ReadProperties().ToPointer();
+			IntPtr nativeClass = (IntPtr)(void*)nativeCopy;
 			FillProperties(nativeClass, bWithCopy: false);
-			ptr = ptr2;
-			if (ptr != null)
+			if (nativeCopy != null)
 			{
-				global::Module1.DeleteAdviceRemittance(ptr, 1u);
+				global::Module1.DeleteAdviceRemittance(nativeCopy, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -1109,16 +1101,14 @@ namespace BaseWrapper
 		public virtual unsafe void MakeBoCopy()
 		{
 			mCopy = (BoStructBase)Activator.CreateInstance(GetType());
-			priravio.AdviceRemittance* ptr;
 			// Round-trips through native form, so the snapshot holds only what ReadProperties and
 			// FillProperties carry.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)ReadProperties().ToPointer();
-			IntPtr nativeClass = (IntPtr)(void*)ptr2;
+			priravio.AdviceRemittance* nativeCopy = (priravio.AdviceRemittance*)ReadProperties().ToPointer();
+			IntPtr nativeClass = (IntPtr)(void*)nativeCopy;
 			mCopy.FillProperties(nativeClass, bWithCopy: false);
-			ptr = ptr2;
-			if (ptr != null)
+			if (nativeCopy != null)
 			{
-				global::Module1.DeleteAdviceRemittance(ptr, 1u);
+				global::Module1.DeleteAdviceRemittance(nativeCopy, 1u);
 			}
 			GC.KeepAlive(this);
 		}
