@@ -177,8 +177,7 @@ namespace CashbookWrapper
             // Native side stores decimal places as short; widening to int is lossless.
             short decimalPlaces = Module1.AdvancePaymentGetCurrencyDecimalPlaces(NativeBo);
             GC.KeepAlive(this);
-            int i = decimalPlaces;
-            return i;
+            return decimalPlaces;
         }
 
         public void SetCurrencyDecimalPlaces(int i)

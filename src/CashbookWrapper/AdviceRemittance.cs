@@ -39,8 +39,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal _Result = mAdjustmentRemittanceAmount;
-				return _Result;
+				return mAdjustmentRemittanceAmount;
 			}
 			// A line counts as OK as soon as either the payment or the adjustment is non-zero.
 			// Setting the adjustment recomputes that flag and overwrites any value assigned
@@ -57,8 +56,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mBOChanged;
-				return _Result;
+				return mBOChanged;
 			}
 			set
 			{
@@ -70,8 +68,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mRemoveRemittance;
-				return _Result;
+				return mRemoveRemittance;
 			}
 			set
 			{
@@ -83,8 +80,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdjustmentPreset;
-				return _Result;
+				return mHasAdjustmentPreset;
 			}
 		}
 
@@ -92,8 +88,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdjustmentRemittanceAmount;
-				return _Result;
+				return mHasAdjustmentRemittanceAmount;
 			}
 		}
 
@@ -101,8 +96,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdviceOpenItem;
-				return _Result;
+				return mHasAdviceOpenItem;
 			}
 		}
 
@@ -110,8 +104,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				AdviceRemittanceImportResult result = mAdviceRemittanceImportResult;
-				return result;
+				return mAdviceRemittanceImportResult;
 			}
 			set
 			{
@@ -123,8 +116,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				AdviceRemittanceMessageEnum result = mAdviceRemittanceMessage;
-				return result;
+				return mAdviceRemittanceMessage;
 			}
 			set
 			{
@@ -136,8 +128,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				int result = mSortNumber;
-				return result;
+				return mSortNumber;
 			}
 			set
 			{
@@ -149,8 +140,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				NomledgerWrapper.TransactionPreset result = mAdjustmentPreset;
-				return result;
+				return mAdjustmentPreset;
 			}
 			// A null preset clears HasAdjustmentPreset.
 			set
@@ -164,8 +154,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				PersonalAccWrapper.InvoiceAllocationOpenItem result = mAdviceOpenItem;
-				return result;
+				return mAdviceOpenItem;
 			}
 			// The presence flag is set before the recomputation, because OpenItemPaymentAmount
 			// reads it and returns zero for a null item.
@@ -183,8 +172,7 @@ namespace CashbookWrapper
 			{
 				// Without an import result every import field reads as an empty string or zero,
 				// and setters do nothing.
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSortNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSortNumber().ToString());
 			}
 			set
 			{
@@ -200,8 +188,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetReferenceNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetReferenceNumber().ToString());
 			}
 			set
 			{
@@ -217,8 +204,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSequenceNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSequenceNumber().ToString());
 			}
 			set
 			{
@@ -234,8 +220,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasGrossAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetGrossAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasGrossAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetGrossAmount().ToDecimal());
 			}
 			// A zero amount clears the field instead of storing 0, so the Has check in the getter
 			// then reports the amount as absent. The getter still returns zero in that case.
@@ -260,8 +245,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasDiscountAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetDiscountAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasDiscountAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetDiscountAmount().ToDecimal());
 			}
 			set
 			{
@@ -284,8 +268,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasAdjustmentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetAdjustmentAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasAdjustmentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetAdjustmentAmount().ToDecimal());
 			}
 			set
 			{
@@ -308,8 +291,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasPaymentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetPaymentAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasPaymentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetPaymentAmount().ToDecimal());
 			}
 			set
 			{
@@ -349,8 +331,7 @@ namespace CashbookWrapper
 				// Every open-item accessor needs both the presence flag and a non-null item.
 				// Without them, getters return an empty string, zero or DateTime.MinValue, and
 				// setters are silently ignored.
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetReferenceNumber().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetReferenceNumber().ToString());
 			}
 			set
 			{
@@ -366,8 +347,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetSequenceNumber().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetSequenceNumber().ToString());
 			}
 		}
 
@@ -375,8 +355,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetProcessId().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetProcessId().ToString());
 			}
 			set
 			{
@@ -392,8 +371,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDocumentDate().ToDateTime());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDocumentDate().ToDateTime());
 			}
 			set
 			{
@@ -409,8 +387,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDueDate().ToDateTime());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDueDate().ToDateTime());
 			}
 			set
 			{
@@ -439,8 +416,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOriginalAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOriginalAmount().ToDecimal());
 			}
 			set
 			{
@@ -456,8 +432,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOpenAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOpenAmount().ToDecimal());
 			}
 			set
 			{
@@ -473,8 +448,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal());
 			}
 			// The sign of the value is forced to match the sign of the item's open amount, so a
 			// negative open amount gets a negative settlement and a positive one gets a positive
@@ -514,8 +488,7 @@ namespace CashbookWrapper
 			get
 			{
 				// The stored percent may carry a sign, but it is always reported as a magnitude.
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasDiscountPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPercentDiscountForDisplay().abs().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasDiscountPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPercentDiscountForDisplay().abs().ToDecimal()));
 			}
 			// Only the magnitude is kept and it is capped at 100, so -15 becomes 15 and 250
 			// becomes 100.
@@ -553,8 +526,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasForeignDiscountAmount()) ? Decimal.Zero : mAdviceOpenItem.GetForeignDiscountAmount().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasForeignDiscountAmount()) ? Decimal.Zero : mAdviceOpenItem.GetForeignDiscountAmount().ToDecimal()));
 			}
 			// The order matters here. The sign is aligned to a negative open amount first, and
 			// only then is the size capped against the current settlement. If the discount exceeds
@@ -627,8 +599,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool result = mHasAdviceOpenItem && mAdviceOpenItem != null && mAdviceOpenItem.IsCustomer();
-				return result;
+				return mHasAdviceOpenItem && mAdviceOpenItem != null && mAdviceOpenItem.IsCustomer();
 			}
 		}
 
@@ -636,8 +607,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountCode().ToString());
 			}
 		}
 
@@ -645,8 +615,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountShortAddress().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountShortAddress().ToString());
 			}
 		}
 
@@ -654,8 +623,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountCode().ToString());
 			}
 		}
 
@@ -663,8 +631,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountShortName().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountShortName().ToString());
 			}
 		}
 
@@ -672,8 +639,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetTermsOfPaymentCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetTermsOfPaymentCode().ToString());
 			}
 		}
 
@@ -692,8 +658,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime());
 			}
 			set
 			{
@@ -709,8 +674,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementPercent().abs().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementPercent().abs().ToDecimal()));
 			}
 			// The percent is held to the range 0 to 100, as with the discount percent.
 			set
@@ -735,8 +699,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementAmount()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementAmount().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementAmount()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementAmount().ToDecimal()));
 			}
 			set
 			{
@@ -752,8 +715,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOidAccountForPaymentArrangementTransaction());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOidAccountForPaymentArrangementTransaction());
 			}
 			set
 			{
@@ -768,8 +730,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode());
 			}
 			set
 			{
@@ -785,8 +746,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mIsOK;
-				return _Result;
+				return mIsOK;
 			}
 			set
 			{
@@ -798,8 +758,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mAdjust;
-				return _Result;
+				return mAdjust;
 			}
 			set
 			{

@@ -95,8 +95,7 @@ namespace CashbookWrapper
 		/// </summary>
 		public virtual Type GetBOType()
 		{
-			Type result = typeof(CustomerAdviceOptions);
-			return result;
+			return typeof(CustomerAdviceOptions);
 		}
 
 		/// <summary>
@@ -397,14 +396,12 @@ namespace CashbookWrapper
 		{
 			Module1.gsu(NativeBo, ((AdvicePostingSession)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		/// <summary>
@@ -414,8 +411,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -423,8 +419,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -623,22 +618,19 @@ namespace CashbookWrapper
 		{
 			Module1.gsw(NativeBo, ((AdvicePostingSessionShort)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		public DateTime LastChangeDate
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -646,8 +638,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -687,8 +678,7 @@ namespace CashbookWrapper
 		{
 			com.priravio.accounting.adviceposting.AdviceTransferTypeEnum adviceTransferTypeEnum = Module1.gue(NativeBo);
 			GC.KeepAlive(this);
-			AdviceTransferTypeEnum result = (AdviceTransferTypeEnum)adviceTransferTypeEnum;
-			return result;
+			return (AdviceTransferTypeEnum)adviceTransferTypeEnum;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -925,22 +915,19 @@ namespace CashbookWrapper
 		{
 			Module1.gsv(NativeBo, ((AdviceOptions)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		public DateTime LastChangeDate
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -948,8 +935,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -986,8 +972,7 @@ namespace BaseWrapper
 		{
 			get
 			{
-				string lastUserID = base.LastUserID;
-				return lastUserID;
+				return base.LastUserID;
 			}
 			set
 			{
@@ -999,8 +984,7 @@ namespace BaseWrapper
 		{
 			get
 			{
-				DateTime timeStamp = base.TimeStamp;
-				return timeStamp;
+				return base.TimeStamp;
 			}
 			set
 			{
@@ -1016,23 +1000,19 @@ namespace BaseWrapper
 		{
 			get
 			{
-				BWObjectStruct bWObjectStruct = null;
-				bWObjectStruct = new BWObjectStruct();
+				BWObjectStruct bWObjectStruct = new BWObjectStruct();
 				bWObjectStruct.LastUserID = base.LastUserID;
 				bWObjectStruct.ObjectID = base.ObjectID;
 				bWObjectStruct.Version = base.Version;
-				BWObjectStruct bWObjectStruct2 = bWObjectStruct;
-				DateTime timeStamp = base.TimeStamp;
-				bWObjectStruct.TimeStamp = timeStamp;
-				return bWObjectStruct2;
+				bWObjectStruct.TimeStamp = base.TimeStamp;
+				return bWObjectStruct;
 			}
 			set
 			{
 				base.LastUserID = value.LastUserID;
 				base.ObjectID = value.ObjectID;
 				base.Version = value.Version;
-				DateTime timeStamp = value.TimeStamp;
-				base.TimeStamp = timeStamp;
+				base.TimeStamp = value.TimeStamp;
 			}
 		}
 
@@ -1042,8 +1022,7 @@ namespace BaseWrapper
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsNew()
 		{
-			bool result = string.IsNullOrEmpty(base.ObjectID);
-			return result;
+			return string.IsNullOrEmpty(base.ObjectID);
 		}
 
 		/// <summary>
@@ -1125,8 +1104,7 @@ namespace BaseWrapper
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(BWObjectStruct value1, BWObjectStruct value2)
 		{
-			bool result = value1.ObjectID == value2.ObjectID;
-			return result;
+			return value1.ObjectID == value2.ObjectID;
 		}
 
 		/// <summary>
@@ -1135,24 +1113,13 @@ namespace BaseWrapper
 		/// </summary>
 		public virtual int GetHashCode(BWObjectStruct value)
 		{
-			int result = value.ObjectID.GetHashCode();
-			return result;
+			return value.ObjectID.GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool CopyExists()
 		{
-			int num;
-			if (mCopy != null)
-			{
-				num = 1;
-			}
-			else
-			{
-				num = 0;
-			}
-			bool result = (byte)num != 0;
-			return result;
+			return mCopy != null;
 		}
 
 		/// <summary>

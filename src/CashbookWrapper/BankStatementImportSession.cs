@@ -37,8 +37,7 @@ namespace CashbookWrapper
             // Keeps this wrapper reachable until the native call returns, so a finalizer cannot
             // release mBo while native code is using it.
             System.GC.KeepAlive(this);
-            BankStatementImportSession retval = this;
-            return retval;
+            return this;
 		}
 
 		#region Parameters

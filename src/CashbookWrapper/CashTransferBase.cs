@@ -69,30 +69,26 @@ namespace CashbookWrapper
             // into this object's native object.
             Module1.ikb(mBo, ((CashTransfer)value).mBo);
             System.GC.KeepAlive(this);
-            BWBoInterface retVal = this;
-            return retVal;
+            return this;
         }
 
         public virtual object GetObjectStruct()
         {
-            object retVal = this;
-            return retVal;
+            return this;
         }
 
         public new System.DateTime LastChangeDate
         {
             get
             {
-                DateTime retVal = GetLastChangedDate().ToDateTime();
-                return retVal;
+                return GetLastChangedDate().ToDateTime();
             }
         }
         public new string LastChangeUserID
         {
             get
             {
-                string retVal = GetLastChangedUserID().ToString();
-                return retVal;
+                return GetLastChangedUserID().ToString();
             }
         }
 

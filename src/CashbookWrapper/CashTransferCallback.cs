@@ -69,8 +69,7 @@ namespace CashbookWrapper
 
         public virtual Type GetBOType()
         {
-            System.Type retVal = typeof(CashTransfer);
-            return retVal;
+            return typeof(CashTransfer);
         }
 
         /// <summary>

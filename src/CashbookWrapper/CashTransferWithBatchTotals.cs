@@ -72,14 +72,12 @@ namespace CashbookWrapper
             // an InvalidCastException at the cast.
             Module1.ijo(mBo, ((CashTransferWithBatchTotals)value).mBo);
             System.GC.KeepAlive(this);
-            BWBoInterface retVal = this;
-            return retVal;
+            return this;
         }
 
         public virtual object GetObjectStruct()
         {
-            object retVal = this;
-            return retVal;
+            return this;
         }
 
         public new System.DateTime LastChangeDate
@@ -87,16 +85,14 @@ namespace CashbookWrapper
             get
             {
                 // Converts the native last-change date to a DateTime on every read.
-                DateTime retVal = GetLastChangedDate().ToDateTime();
-                return retVal;
+                return GetLastChangedDate().ToDateTime();
             }
         }
         public new string LastChangeUserID
         {
             get
             {
-                string retVal = GetLastChangedUserID().ToString();
-                return retVal;
+                return GetLastChangedUserID().ToString();
             }
         }
 

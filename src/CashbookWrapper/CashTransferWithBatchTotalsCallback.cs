@@ -69,8 +69,7 @@ namespace CashbookWrapper
 
         public virtual Type GetBOType()
         {
-            System.Type retVal = typeof(CashTransferWithBatchTotals);
-            return retVal;
+            return typeof(CashTransferWithBatchTotals);
         }
 
         /// <summary>
