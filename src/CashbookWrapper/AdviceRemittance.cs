@@ -555,9 +555,8 @@ namespace CashbookWrapper
 				{
 					value = settlement;
 				}
-				byte pbool = (byte)(wasOk ? 0u : 1u);
 				using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
-				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, pbool != 0);
+				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, !wasOk);
 			}
 		}
 
@@ -780,10 +779,9 @@ namespace CashbookWrapper
 			{
 				// ReadProperties yields a native copy. It is loaded into this instance and then
 				// deleted here, so this constructor owns that copy and must free it.
-				void* intPtr = (void*)value.ReadProperties();
-				nint value2 = (nint)intPtr;
-				FillProperties(value2, bWithCopy: true);
-				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)(void*)(nint)intPtr;
+				void* nativeCopy = (void*)value.ReadProperties();
+				FillProperties((nint)nativeCopy, bWithCopy: true);
+				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)nativeCopy;
 				if (ptr != null)
 				{
 					Module1.DeleteAdviceRemittance(ptr, 1u);

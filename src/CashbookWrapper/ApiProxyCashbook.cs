@@ -68,14 +68,13 @@ namespace CashbookWrapper
 			// A fresh wrapper may already hold its own native object. It is deleted before mBo is
 			// replaced by the popped item, so that object is not leaked.
 			result = new CustomerAdviceOptions();
-			CustomerAdviceOptions obj = (CustomerAdviceOptions)result;
 			CustomerAdviceOptions customerAdviceOptions = (CustomerAdviceOptions)result;
 			priravio.CustomerAdviceOptions* ptr = customerAdviceOptions.mBo;
 			if (ptr != null)
 			{
 				Module1.DeleteCustomerAdviceOptions(ptr, 1u);
 			}
-			obj.mBo = Module1.cjp(mCallback);
+			customerAdviceOptions.mBo = Module1.cjp(mCallback);
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -609,8 +609,8 @@ namespace CashbookWrapper
             else
             {
                 // Each comparison makes two native calls, one per entry, to read the sort numbers.
-                int num1 = this.GetSortNumber();
-                return num1.CompareTo(comparePart.GetSortNumber());
+                int sortNumber = this.GetSortNumber();
+                return sortNumber.CompareTo(comparePart.GetSortNumber());
             }
         }
         #endregion
