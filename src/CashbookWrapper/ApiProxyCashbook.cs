@@ -176,8 +176,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetFinancialYear(FinancialYear arg)
 		{
-			// The year is passed by its native handle. The argument must be a FinancialYearHandle
-			// or the cast throws.
+			// The year is passed by its native handle.
 			Module1.gyx(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
@@ -515,8 +514,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetTransferred(BaseWrapper.Workflow workflow)
 		{
-			// Only the Workflow's native handle is passed. The wrapper type is cast to reach mBo,
-			// and another Workflow subtype would throw.
+			// Only the Workflow's native handle is passed.
 			Module1.gwf(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}

@@ -27,8 +27,7 @@ namespace CashbookWrapper
         {
             get
             {
-                // Converts the native last-changed date to a DateTime, which throws if the
-                // conversion yields null.
+                // Converts the native last-changed date to a DateTime on every read.
                 return this.GetLastChangedDate().ToDateTime();
             }
         }
@@ -158,7 +157,7 @@ namespace CashbookWrapper
         /// <param name="value">The value as date.</param>
         public unsafe void SetValueAsDate(BaseWrapper.VDate value)
         {
-            this.mBo->SetValueAsDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)value.mVDate));
+            this.mBo->SetValueAsDate_(value.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -167,7 +166,7 @@ namespace CashbookWrapper
         /// <param name="value">The value as fixed.</param>
         public unsafe void SetValueAsFixed(BaseWrapper.VFixed value)
         {
-            this.mBo->SetValueAsFixed_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)value.mVFixed));
+            this.mBo->SetValueAsFixed_(value.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>

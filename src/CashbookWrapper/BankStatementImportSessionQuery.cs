@@ -43,7 +43,7 @@ namespace CashbookWrapper
         public unsafe void SetFromDate(BaseWrapper.VDate arg)
         {
             // Passes the wrapper's native date pointer directly, with no copy made.
-            this.mBo->SetFromDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetFromDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace CashbookWrapper
         /// <param name="arg">End date for date restriction.</param>
         public unsafe void SetToDate(BaseWrapper.VDate arg)
         {
-            this.mBo->SetToDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetToDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -67,9 +67,9 @@ namespace CashbookWrapper
         /// <param name="arg">The creationDate.</param>
         public unsafe void SetCreationDate(BaseWrapper.VDate arg)
         {
-            // The native date pointer is taken from the wrapper's field and cast. A wrapper with
-            // no native date passes a null pointer through unchanged.
-            this.NativeSessionBo->SetCreationDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            // The native date pointer is taken from the wrapper's field. A wrapper with no native
+            // date passes a null pointer through unchanged.
+            this.NativeSessionBo->SetCreationDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace CashbookWrapper
         /// <param name="arg">The value date.</param>
         public unsafe void SetValueDate(BaseWrapper.VDate arg)
         {
-            this.NativeSessionBo->SetValueDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.NativeSessionBo->SetValueDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace CashbookWrapper
         /// <param name="arg">The transactionDate.</param>
         public unsafe void SetTransactionDate(BaseWrapper.VDate arg)
         {
-            this.NativeSessionBo->SetTransactionDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.NativeSessionBo->SetTransactionDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace CashbookWrapper
             // The tolerance amount and the tolerance percent are separate optional values, each
             // with its own Has and Clear methods. Setting one does not clear the other in this
             // wrapper.
-            this.NativeSessionBo->SetToleranceAmount_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)arg.mVFixed));
+            this.NativeSessionBo->SetToleranceAmount_(arg.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace CashbookWrapper
         /// <param name="arg">The TolerancePercentage.</param>
         public unsafe void SetTolerancePercent(BaseWrapper.VFixed arg)
         {
-            this.NativeSessionBo->SetTolerancePercent_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)arg.mVFixed));
+            this.NativeSessionBo->SetTolerancePercent_(arg.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -346,9 +346,7 @@ namespace CashbookWrapper
         /// <param name="arg">The Transferred.</param>
         public unsafe void SetTransferred(BaseWrapper.Workflow arg)
         {
-            // The Workflow is cast to an internal base type to reach its native pointer. An
-            // argument that is not of that type throws InvalidCastException before any native
-            // call.
+            // Only the Workflow's native pointer is passed.
             this.NativeSessionBo->SetTransferred_(arg.mBo);
             System.GC.KeepAlive(this);
         }
@@ -378,7 +376,6 @@ namespace CashbookWrapper
         /// <param name="arg">The FreeForPosting.</param>
         public unsafe void SetFreeForPosting(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
             this.NativeSessionBo->SetFreeForPosting_(arg.mBo);
             System.GC.KeepAlive(this);
         }
@@ -408,7 +405,6 @@ namespace CashbookWrapper
         /// <param name="arg">The Posted.</param>
         public unsafe void SetPosted(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
             this.NativeSessionBo->SetPosted_(arg.mBo);
             System.GC.KeepAlive(this);
         }
@@ -438,7 +434,6 @@ namespace CashbookWrapper
         /// <param name="arg">The IsDone.</param>
         public unsafe void SetIsDone(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
             this.NativeSessionBo->SetIsDone_(arg.mBo);
             System.GC.KeepAlive(this);
         }
@@ -516,7 +511,7 @@ namespace CashbookWrapper
         /// <param name="arg">Start date for date restriction</param>
         public unsafe void SetFromDate(BaseWrapper.VDate arg)
         {
-            this.mBo->SetFromDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetFromDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -525,7 +520,7 @@ namespace CashbookWrapper
         /// <param name="arg">End date for date restriction.</param>
         public unsafe void SetToDate(BaseWrapper.VDate arg)
         {
-            this.mBo->SetToDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetToDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>

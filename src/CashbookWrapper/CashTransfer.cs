@@ -35,7 +35,6 @@ namespace CashbookWrapper
             if (nativeCompany != null)
                 Module1.DeleteCompanyShort(nativeCompany, 1u);
             GC.KeepAlive(this);
-            // The native result is cast to bool, so a nonzero native value reads as true.
             return ret;
         }
 
@@ -129,7 +128,6 @@ namespace CashbookWrapper
         }
         public void SetFinancialYear(NomledgerWrapper.FinancialYear arg)
         {
-            // Requires a FinancialYearHandle; other FinancialYear implementations fail the cast.
             Module1.setFinancialYear(mBo, arg.mBo);
             GC.KeepAlive(this);
         }

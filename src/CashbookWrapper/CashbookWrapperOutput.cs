@@ -888,7 +888,7 @@ namespace CashbookWrapper
         }
         public void SetReturnDebitNoteFeesTransactionPreset(NomledgerWrapper.TransactionPreset value)
         {
-            // The preset is cast to its base type to reach the native pointer that is passed on.
+            // The preset's native pointer is passed on.
             Module1.OptionsSetReturnDebitNoteFeesTransactionPreset(this.NativeBusinessObject, value.mBo);
             GC.KeepAlive(this);
         }
@@ -1182,7 +1182,7 @@ namespace CashbookWrapper
         }
         public void SetPersonalAccountShort(PersonalAccWrapper.PersonalAccountShort value)
         {
-            // The account is cast to its base type to reach the native pointer that is passed on.
+            // The account's native pointer is passed on.
             Module1.KeyAnalysisSetPersonalAccountShort(this.NativeBusinessObject, value.mBo);
             GC.KeepAlive(this);
         }

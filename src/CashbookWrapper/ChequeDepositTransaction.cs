@@ -247,8 +247,6 @@ GC.KeepAlive( this );
 }
 
 public virtual unsafe void SetFinancialYear (NomledgerWrapper.FinancialYear arg) {
-	// The argument must be backed by a FinancialYearHandle, or this cast throws
-	// InvalidCastException before the native call.
 	priravio.FinancialYear* nativeYear = arg.mBo;
 	global::Module1.SetChequeDepositFinancialYear( mBo, nativeYear );
 GC.KeepAlive( this );
