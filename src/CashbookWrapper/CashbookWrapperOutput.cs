@@ -226,14 +226,14 @@ namespace CashbookWrapper
         {
             object retval;
             BankStatementKeyAnalysis r_cr_Out;
-            priravio.BankStatementKeyAnalysis* r0000_00;
+            priravio.BankStatementKeyAnalysis* initialNative;
             // A newly built wrapper may already own a native object from its constructor.
             r_cr_Out = new BankStatementKeyAnalysis();
-            r0000_00 = r_cr_Out.NativeBusinessObject;
+            initialNative = r_cr_Out.NativeBusinessObject;
             // That native object is disposed first, so replacing the pointer on the next line does
             // not leak it.
-            if (r0000_00 != null)
-                Module1.DisposeKeyAnalysis(r0000_00, 1u);
+            if (initialNative != null)
+                Module1.DisposeKeyAnalysis(initialNative, 1u);
             // The wrapper now owns the popped native object and releases it when it is disposed or
             // finalized.
             r_cr_Out.NativeBusinessObject = Module1.PopKeyAnalysis(this.mCallback);
@@ -372,11 +372,11 @@ namespace CashbookWrapper
         {
             object retval;
             BankStatementPostingSession r_cr_Out;
-            priravio.BankStatementPostingSession* r0000_00;
+            priravio.BankStatementPostingSession* initialNative;
             r_cr_Out = new BankStatementPostingSession();
-            r0000_00 = r_cr_Out.NativeSessionBo;
-            if (r0000_00 != null)
-                Module1.DisposePostingSession(r0000_00, 1u);
+            initialNative = r_cr_Out.NativeSessionBo;
+            if (initialNative != null)
+                Module1.DisposePostingSession(initialNative, 1u);
             // The popped native session now belongs to the returned wrapper.
             r_cr_Out.NativeSessionBo = Module1.PopPostingSession(this.mCallback);
             GC.KeepAlive(this);
@@ -499,11 +499,11 @@ namespace CashbookWrapper
         {
             object retval;
             BankStatementImportSession r_cr_Out;
-            priravio.BankStatementImportSession* r0000_00;
+            priravio.BankStatementImportSession* initialNative;
             r_cr_Out = new BankStatementImportSession();
-            r0000_00 = r_cr_Out.mBo;
-            if (r0000_00 != null)
-                Module1.DisposeImportSession(r0000_00, 1u);
+            initialNative = r_cr_Out.mBo;
+            if (initialNative != null)
+                Module1.DisposeImportSession(initialNative, 1u);
             // The popped native import session now belongs to the returned wrapper.
             r_cr_Out.mBo = Module1.PopImportSession(this.mCallback);
             GC.KeepAlive(this);
@@ -624,11 +624,11 @@ namespace CashbookWrapper
         {
             object retval;
             BankStatementIdentification r_cr_Out;
-            priravio.BankStatementIdentification* r0000_00;
+            priravio.BankStatementIdentification* initialNative;
             r_cr_Out = new BankStatementIdentification();
-            r0000_00 = r_cr_Out.mBo;
-            if (r0000_00 != null)
-                Module1.DisposeStatementIdentification(r0000_00, 1u);
+            initialNative = r_cr_Out.mBo;
+            if (initialNative != null)
+                Module1.DisposeStatementIdentification(initialNative, 1u);
             r_cr_Out.mBo = Module1.PopStatementIdentification(this.mCallback);
             GC.KeepAlive(this);
             retval = r_cr_Out;
