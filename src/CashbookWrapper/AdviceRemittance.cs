@@ -39,18 +39,16 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal _Result = mAdjustmentRemittanceAmount;
-				return _Result;
+				return mAdjustmentRemittanceAmount;
 			}
 			// A line counts as OK as soon as either the payment or the adjustment is non-zero.
 			// Setting the adjustment recomputes that flag and overwrites any value assigned
 			// directly through IsOK.
 			set
 			{
-				int num = 0;
 				mHasAdjustmentRemittanceAmount = value != Decimal.Zero;
 				mAdjustmentRemittanceAmount = value;
-				mIsOK = OpenItemPaymentAmount != (Decimal)num || mAdjustmentRemittanceAmount != (Decimal)num;
+				mIsOK = OpenItemPaymentAmount != Decimal.Zero || mAdjustmentRemittanceAmount != Decimal.Zero;
 			}
 		}
 
@@ -58,8 +56,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mBOChanged;
-				return _Result;
+				return mBOChanged;
 			}
 			set
 			{
@@ -71,8 +68,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mRemoveRemittance;
-				return _Result;
+				return mRemoveRemittance;
 			}
 			set
 			{
@@ -84,8 +80,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdjustmentPreset;
-				return _Result;
+				return mHasAdjustmentPreset;
 			}
 		}
 
@@ -93,8 +88,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdjustmentRemittanceAmount;
-				return _Result;
+				return mHasAdjustmentRemittanceAmount;
 			}
 		}
 
@@ -102,8 +96,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mHasAdviceOpenItem;
-				return _Result;
+				return mHasAdviceOpenItem;
 			}
 		}
 
@@ -111,8 +104,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				AdviceRemittanceImportResult result = mAdviceRemittanceImportResult;
-				return result;
+				return mAdviceRemittanceImportResult;
 			}
 			set
 			{
@@ -124,8 +116,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				AdviceRemittanceMessageEnum result = mAdviceRemittanceMessage;
-				return result;
+				return mAdviceRemittanceMessage;
 			}
 			set
 			{
@@ -137,8 +128,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				int result = mSortNumber;
-				return result;
+				return mSortNumber;
 			}
 			set
 			{
@@ -150,13 +140,12 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				NomledgerWrapper.TransactionPreset result = mAdjustmentPreset;
-				return result;
+				return mAdjustmentPreset;
 			}
 			// A null preset clears HasAdjustmentPreset.
 			set
 			{
-				mHasAdjustmentPreset = ((object)value) != null;
+				mHasAdjustmentPreset = value != null;
 				mAdjustmentPreset = value;
 			}
 		}
@@ -165,17 +154,15 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				PersonalAccWrapper.InvoiceAllocationOpenItem result = mAdviceOpenItem;
-				return result;
+				return mAdviceOpenItem;
 			}
 			// The presence flag is set before the recomputation, because OpenItemPaymentAmount
 			// reads it and returns zero for a null item.
 			set
 			{
-				mHasAdviceOpenItem = ((object)value) != null;
+				mHasAdviceOpenItem = value != null;
 				mAdviceOpenItem = value;
-				int num = 0;
-				mIsOK = OpenItemPaymentAmount != (Decimal)num || AdjustmentRemittanceAmount != (Decimal)num;
+				mIsOK = OpenItemPaymentAmount != Decimal.Zero || AdjustmentRemittanceAmount != Decimal.Zero;
 			}
 		}
 
@@ -185,8 +172,7 @@ namespace CashbookWrapper
 			{
 				// Without an import result every import field reads as an empty string or zero,
 				// and setters do nothing.
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSortNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSortNumber().ToString());
 			}
 			set
 			{
@@ -202,8 +188,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetReferenceNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetReferenceNumber().ToString());
 			}
 			set
 			{
@@ -219,8 +204,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSequenceNumber().ToString());
-				return result;
+				return ((mAdviceRemittanceImportResult == null) ? "" : mAdviceRemittanceImportResult.GetSequenceNumber().ToString());
 			}
 			set
 			{
@@ -236,8 +220,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasGrossAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetGrossAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasGrossAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetGrossAmount().ToDecimal());
 			}
 			// A zero amount clears the field instead of storing 0, so the Has check in the getter
 			// then reports the amount as absent. The getter still returns zero in that case.
@@ -262,8 +245,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasDiscountAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetDiscountAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasDiscountAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetDiscountAmount().ToDecimal());
 			}
 			set
 			{
@@ -286,8 +268,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasAdjustmentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetAdjustmentAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasAdjustmentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetAdjustmentAmount().ToDecimal());
 			}
 			set
 			{
@@ -310,8 +291,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasPaymentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetPaymentAmount().ToDecimal());
-				return result;
+				return ((mAdviceRemittanceImportResult == null || !mAdviceRemittanceImportResult.HasPaymentAmount()) ? Decimal.Zero : mAdviceRemittanceImportResult.GetPaymentAmount().ToDecimal());
 			}
 			set
 			{
@@ -351,8 +331,7 @@ namespace CashbookWrapper
 				// Every open-item accessor needs both the presence flag and a non-null item.
 				// Without them, getters return an empty string, zero or DateTime.MinValue, and
 				// setters are silently ignored.
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetReferenceNumber().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetReferenceNumber().ToString());
 			}
 			set
 			{
@@ -368,8 +347,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetSequenceNumber().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetSequenceNumber().ToString());
 			}
 		}
 
@@ -377,8 +355,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetProcessId().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetProcessId().ToString());
 			}
 			set
 			{
@@ -394,8 +371,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDocumentDate().ToDateTime()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDocumentDate().ToDateTime());
 			}
 			set
 			{
@@ -411,8 +387,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetDueDate().ToDateTime()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetDueDate().ToDateTime());
 			}
 			set
 			{
@@ -441,8 +416,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOriginalAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOriginalAmount().ToDecimal());
 			}
 			set
 			{
@@ -458,8 +432,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOpenAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignOpenAmount().ToDecimal());
 			}
 			set
 			{
@@ -475,8 +448,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal());
 			}
 			// The sign of the value is forced to match the sign of the item's open amount, so a
 			// negative open amount gets a negative settlement and a positive one gets a positive
@@ -484,8 +456,6 @@ namespace CashbookWrapper
 			// sign as given. Nothing is stored when no open item is attached.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
 				// Unlike most setters, this one checks only for null and not mHasAdviceOpenItem.
 				// The discount percent and discount amount setters do the same.
 				if (mAdviceOpenItem != null)
@@ -495,16 +465,16 @@ namespace CashbookWrapper
 					// zero.
 					using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed < (Decimal)num && value > (Decimal)num)
+						if (vFixed < Decimal.Zero && value > Decimal.Zero)
 						{
-							value *= (Decimal)num2;
+							value *= Decimal.MinusOne;
 						}
 					}
 					using (BaseWrapper.VFixed vFixed2 = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 					{
-						if (vFixed2 > (Decimal)num && value < (Decimal)num)
+						if (vFixed2 > Decimal.Zero && value < Decimal.Zero)
 						{
-							value *= (Decimal)num2;
+							value *= Decimal.MinusOne;
 						}
 					}
 					using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
@@ -518,21 +488,17 @@ namespace CashbookWrapper
 			get
 			{
 				// The stored percent may carry a sign, but it is always reported as a magnitude.
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasDiscountPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPercentDiscountForDisplay().abs().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasDiscountPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPercentDiscountForDisplay().abs().ToDecimal()));
 			}
 			// Only the magnitude is kept and it is capped at 100, so -15 becomes 15 and 250
 			// becomes 100.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
-				int num3 = 100;
-				if (value < (Decimal)num)
+				if (value < Decimal.Zero)
 				{
-					value *= (Decimal)num2;
+					value *= Decimal.MinusOne;
 				}
-				if (value > (Decimal)num3)
+				if (value > 100m)
 				{
 					value = 100m;
 				}
@@ -560,8 +526,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasForeignDiscountAmount()) ? Decimal.Zero : mAdviceOpenItem.GetForeignDiscountAmount().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasForeignDiscountAmount()) ? Decimal.Zero : mAdviceOpenItem.GetForeignDiscountAmount().ToDecimal()));
 			}
 			// The order matters here. The sign is aligned to a negative open amount first, and
 			// only then is the size capped against the current settlement. If the discount exceeds
@@ -569,8 +534,6 @@ namespace CashbookWrapper
 			// Example: settlement -80, value 100 gives -100 and then -80.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
 				if (mAdviceOpenItem == null)
 				{
 					return;
@@ -578,23 +541,22 @@ namespace CashbookWrapper
 				// IsOk is read before anything changes. The flag passed to
 				// SetForeignDiscountAmount is its inverse, so it is true only when the item was
 				// not OK before this call.
-				bool num3 = mAdviceOpenItem.IsOk();
+				bool wasOk = mAdviceOpenItem.IsOk();
 				using (BaseWrapper.VFixed vFixed = new BaseWrapper.VFixed(mAdviceOpenItem.GetForeignOpenAmount()))
 				{
-					if (vFixed < (Decimal)num && value > (Decimal)num)
+					if (vFixed < Decimal.Zero && value > Decimal.Zero)
 					{
-						value *= (Decimal)num2;
+						value *= Decimal.MinusOne;
 					}
 				}
-				Decimal d = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
-				Decimal d2 = Math.Abs(d);
-				if (Math.Abs(value) > d2)
+				Decimal settlement = mAdviceOpenItem.GetForeignSettlementAmount().ToDecimal();
+				Decimal settlementSize = Math.Abs(settlement);
+				if (Math.Abs(value) > settlementSize)
 				{
-					value = d;
+					value = settlement;
 				}
-				byte pbool = (byte)(num3 ? 0u : 1u);
 				using BaseWrapper.VFixed pAmount = new BaseWrapper.VFixed(value);
-				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, pbool != 0);
+				mAdviceOpenItem.SetForeignDiscountAmount(pAmount, !wasOk);
 			}
 		}
 
@@ -607,12 +569,10 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal d = OpenItemDiscountAmount;
-				Decimal d2 = PaymentArrangementAmount;
-				Decimal num2 = OpenItemPaymentAmount + d + d2;
-				Decimal num3 = OpenItemOpenAmount - num2;
-				Decimal result = num3;
-				return result;
+				Decimal discount = OpenItemDiscountAmount;
+				Decimal arrangement = PaymentArrangementAmount;
+				Decimal settled = OpenItemPaymentAmount + discount + arrangement;
+				return OpenItemOpenAmount - settled;
 			}
 		}
 
@@ -625,14 +585,12 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal d = OpenItemDiscountAmount;
-				Decimal d2 = PaymentArrangementAmount;
-				Decimal d3 = OpenItemPaymentAmount + d;
-				Decimal d4 = OpenItemOpenAmount - d3 - d2;
-				Decimal d5 = AdjustmentRemittanceAmount;
-				Decimal d6 = d4 - d5;
-				Decimal result = d6;
-				return result;
+				Decimal discount = OpenItemDiscountAmount;
+				Decimal arrangement = PaymentArrangementAmount;
+				Decimal settled = OpenItemPaymentAmount + discount;
+				Decimal remaining = OpenItemOpenAmount - settled - arrangement;
+				Decimal adjustment = AdjustmentRemittanceAmount;
+				return remaining - adjustment;
 			}
 		}
 
@@ -640,8 +598,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool result = mHasAdviceOpenItem && mAdviceOpenItem != null && mAdviceOpenItem.IsCustomer();
-				return result;
+				return mHasAdviceOpenItem && mAdviceOpenItem != null && mAdviceOpenItem.IsCustomer();
 			}
 		}
 
@@ -649,8 +606,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountCode().ToString());
 			}
 		}
 
@@ -658,8 +614,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountShortAddress().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountShortAddress().ToString());
 			}
 		}
 
@@ -667,8 +622,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountCode().ToString());
 			}
 		}
 
@@ -676,8 +630,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountShortName().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetPersonalAccountControlAccountShortName().ToString());
 			}
 		}
 
@@ -685,8 +638,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetTermsOfPaymentCode().ToString());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetTermsOfPaymentCode().ToString());
 			}
 		}
 
@@ -705,8 +657,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : ((DateTime)mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? DateTime.MinValue : mAdviceOpenItem.GetPaymentArrangementValidUntil().ToDateTime());
 			}
 			set
 			{
@@ -722,20 +673,16 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementPercent().abs().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementPercent()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementPercent().abs().ToDecimal()));
 			}
 			// The percent is held to the range 0 to 100, as with the discount percent.
 			set
 			{
-				int num = 0;
-				int num2 = -1;
-				int num3 = 100;
-				if (value < (Decimal)num)
+				if (value < Decimal.Zero)
 				{
-					value *= (Decimal)num2;
+					value *= Decimal.MinusOne;
 				}
-				if (value > (Decimal)num3)
+				if (value > 100m)
 				{
 					value = 100m;
 				}
@@ -751,8 +698,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				Decimal result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementAmount()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementAmount().ToDecimal()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? Decimal.Zero : ((!mAdviceOpenItem.HasPaymentArrangementAmount()) ? Decimal.Zero : mAdviceOpenItem.GetPaymentArrangementAmount().ToDecimal()));
 			}
 			set
 			{
@@ -768,8 +714,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOidAccountForPaymentArrangementTransaction());
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetOidAccountForPaymentArrangementTransaction());
 			}
 			set
 			{
@@ -784,8 +729,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : ((string)mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode()));
-				return result;
+				return ((!mHasAdviceOpenItem || mAdviceOpenItem == null) ? "" : mAdviceOpenItem.GetAccountForPaymentArrangementTransactionCode());
 			}
 			set
 			{
@@ -801,8 +745,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mIsOK;
-				return _Result;
+				return mIsOK;
 			}
 			set
 			{
@@ -814,8 +757,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				bool _Result = mAdjust;
-				return _Result;
+				return mAdjust;
 			}
 			set
 			{
@@ -827,8 +769,7 @@ namespace CashbookWrapper
 		{
 			unsafe
 			{
-				nint value2 = (nint)(priravio.AdviceRemittance*)(void*)(nint)value;
-				FillProperties(value2, bWithCopy: true);
+				FillProperties(value, bWithCopy: true);
 			}
 		}
 
@@ -838,10 +779,9 @@ namespace CashbookWrapper
 			{
 				// ReadProperties yields a native copy. It is loaded into this instance and then
 				// deleted here, so this constructor owns that copy and must free it.
-				void* intPtr = (void*)value.ReadProperties();
-				nint value2 = (nint)intPtr;
-				FillProperties(value2, bWithCopy: true);
-				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)(void*)(nint)intPtr;
+				void* nativeCopy = (void*)value.ReadProperties();
+				FillProperties((nint)nativeCopy, bWithCopy: true);
+				priravio.AdviceRemittance* ptr = (priravio.AdviceRemittance*)nativeCopy;
 				if (ptr != null)
 				{
 					Module1.DeleteAdviceRemittance(ptr, 1u);

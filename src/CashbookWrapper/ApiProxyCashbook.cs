@@ -68,14 +68,13 @@ namespace CashbookWrapper
 			// A fresh wrapper may already hold its own native object. It is deleted before mBo is
 			// replaced by the popped item, so that object is not leaked.
 			result = new CustomerAdviceOptions();
-			CustomerAdviceOptions obj = (CustomerAdviceOptions)result;
 			CustomerAdviceOptions customerAdviceOptions = (CustomerAdviceOptions)result;
 			priravio.CustomerAdviceOptions* ptr = customerAdviceOptions.mBo;
 			if (ptr != null)
 			{
 				Module1.DeleteCustomerAdviceOptions(ptr, 1u);
 			}
-			obj.mBo = Module1.cjp(mCallback);
+			customerAdviceOptions.mBo = Module1.cjp(mCallback);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -95,8 +94,7 @@ namespace CashbookWrapper
 		/// </summary>
 		public virtual Type GetBOType()
 		{
-			Type result = typeof(CustomerAdviceOptions);
-			return result;
+			return typeof(CustomerAdviceOptions);
 		}
 
 		/// <summary>
@@ -145,10 +143,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfq();
+				DestroyCallback();
 				return;
 			}
-			lfr();
+			FinalizeCallback();
 		}
 
 		/// <summary>
@@ -178,9 +176,8 @@ namespace CashbookWrapper
 
 		public unsafe void SetFinancialYear(FinancialYear arg)
 		{
-			// The year is passed by its native handle. The argument must be a FinancialYearHandle
-			// or the cast throws.
-			Module1.gyx(NativeBo, (priravio.FinancialYear*)((NomledgerWrapper.FinancialYearHandle)arg).mBo);
+			// The year is passed by its native handle.
+			Module1.gyx(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -188,13 +185,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetSumOfSettlementAmounts(BaseWrapper.VFixed f)
 		{
-			Module1.gyz(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gyz(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdjustmentRemainingTotalAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzc(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzc(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -216,7 +213,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainderOpenItemAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzg(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzg(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -238,7 +235,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetAdjustmentRemainingPaymentAmount(BaseWrapper.VFixed arg)
 		{
-			Module1.gzk(NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.gzk(NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -289,37 +286,37 @@ namespace CashbookWrapper
 
 		public unsafe void SetUserid(BaseWrapper.VString s)
 		{
-			Module1.gyf(NativeBo, (NativeCashbookBaseStructs.VString*)s.mBo);
+			Module1.gyf(NativeBo, s.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdviceNumberFrom(BaseWrapper.VString arg)
 		{
-			Module1.gyg(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gyg(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdviceNumberTo(BaseWrapper.VString arg)
 		{
-			Module1.gyh(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gyh(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDateFrom(BaseWrapper.VDate arg)
 		{
-			Module1.gyi(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gyi(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDateTo(BaseWrapper.VDate arg)
 		{
-			Module1.gyj(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gyj(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetPaymentAmountFrom(BaseWrapper.VFixed f)
 		{
-			Module1.gyk(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gyk(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -331,7 +328,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetPaymentAmountTo(BaseWrapper.VFixed f)
 		{
-			Module1.gym(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gym(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -360,10 +357,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfy();
+				DisposeNative();
 				return;
 			}
-			lfz();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -397,14 +394,12 @@ namespace CashbookWrapper
 		{
 			Module1.gsu(NativeBo, ((AdvicePostingSession)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		/// <summary>
@@ -414,8 +409,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -423,8 +417,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -433,10 +426,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfw();
+				DisposeNative();
 				return;
 			}
-			lfx();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -454,25 +447,25 @@ namespace CashbookWrapper
 	{
 		public unsafe void SetPersonalAccountShort(PersonalAccountShort arg)
 		{
-			Module1.gvp(NativeBo, (priravio.PersonalAccountShort*)((PersonalAccountShortBase)arg).mBo);
+			Module1.gvp(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAdviceNumber(BaseWrapper.VString arg)
 		{
-			Module1.gvr(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gvr(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetUserid(BaseWrapper.VString arg)
 		{
-			Module1.gvt(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gvt(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDate(BaseWrapper.VDate arg)
 		{
-			Module1.gvu(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gvu(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
@@ -482,32 +475,30 @@ namespace CashbookWrapper
 		/// </summary>
 		public unsafe void SetCurrency(VCurrency currency)
 		{
-			priravio.VCurrency* ptr;
-			priravio.VCurrency* ptr2 = (priravio.VCurrency*)((IntPtr)currency.ReadProperties()).ToPointer();
-			Module1.gvx(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.VCurrency* nativeCurrency = (priravio.VCurrency*)currency.ReadProperties().ToPointer();
+			Module1.gvx(NativeBo, nativeCurrency);
+			if (nativeCurrency != null)
 			{
-				Module1.DeleteVCurrency(ptr, 1u);
+				Module1.DeleteVCurrency(nativeCurrency, 1u);
 			}
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetPaymentAmount(BaseWrapper.VFixed f)
 		{
-			Module1.gvy(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gvy(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetRemainingAmount(BaseWrapper.VFixed f)
 		{
-			Module1.gwa(NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.gwa(NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetValueDate(BaseWrapper.VDate arg)
 		{
-			Module1.gwd(NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.gwd(NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
@@ -523,9 +514,8 @@ namespace CashbookWrapper
 
 		public unsafe void SetTransferred(BaseWrapper.Workflow workflow)
 		{
-			// Only the Workflow's native handle is passed. The wrapper type is cast to reach mBo,
-			// and another Workflow subtype would throw.
-			Module1.gwf(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			// Only the Workflow's native handle is passed.
+			Module1.gwf(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -547,7 +537,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetFreeForPosting(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwj(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwj(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -569,7 +559,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetPosted(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwn(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwn(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -591,7 +581,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetIsDone(BaseWrapper.Workflow workflow)
 		{
-			Module1.gwr(NativeBo, (NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)workflow).mBo);
+			Module1.gwr(NativeBo, workflow.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -625,22 +615,19 @@ namespace CashbookWrapper
 		{
 			Module1.gsw(NativeBo, ((AdvicePostingSessionShort)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		public DateTime LastChangeDate
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -648,8 +635,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -658,10 +644,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfs();
+				DisposeNative();
 				return;
 			}
-			lft();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -689,8 +675,7 @@ namespace CashbookWrapper
 		{
 			com.priravio.accounting.adviceposting.AdviceTransferTypeEnum adviceTransferTypeEnum = Module1.gue(NativeBo);
 			GC.KeepAlive(this);
-			AdviceTransferTypeEnum result = (AdviceTransferTypeEnum)adviceTransferTypeEnum;
-			return result;
+			return (AdviceTransferTypeEnum)adviceTransferTypeEnum;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -709,13 +694,11 @@ namespace CashbookWrapper
 		/// </summary>
 		public unsafe void SetASCIITransferFormat(ASCIITransferFormat A_0)
 		{
-			priravio.ASCIITransferFormat* ptr;
-			priravio.ASCIITransferFormat* ptr2 = (priravio.ASCIITransferFormat*)((IntPtr)A_0.ReadProperties()).ToPointer();
-			Module1.gug(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.ASCIITransferFormat* nativeFormat = (priravio.ASCIITransferFormat*)A_0.ReadProperties().ToPointer();
+			Module1.gug(NativeBo, nativeFormat);
+			if (nativeFormat != null)
 			{
-				Module1.DeleteAsciiTransferFormat(ptr, 1u);
+				Module1.DeleteAsciiTransferFormat(nativeFormat, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -728,13 +711,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetTransferFileName(BaseWrapper.VString arg)
 		{
-			Module1.guj(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.guj(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
 		{
-			Module1.gul(NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.gul(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -772,13 +755,11 @@ namespace CashbookWrapper
 
 		public unsafe void SetBankAccount(BankAccountShort arg)
 		{
-			priravio.BankAccountShort* ptr;
-			priravio.BankAccountShort* ptr2 = (priravio.BankAccountShort*)((IntPtr)arg.ReadProperties()).ToPointer();
-			Module1.guo(NativeBo, ptr2);
-			ptr = ptr2;
-			if (ptr != null)
+			priravio.BankAccountShort* nativeAccount = (priravio.BankAccountShort*)arg.ReadProperties().ToPointer();
+			Module1.guo(NativeBo, nativeAccount);
+			if (nativeAccount != null)
 			{
-				Module1.DeleteBankAccountShort(ptr, 1u);
+				Module1.DeleteBankAccountShort(nativeAccount, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -795,7 +776,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetAssociation(PersonalAccountAssociationShort arg)
 		{
-			Module1.gur(NativeBo, (priravio.PersonalAccountAssociationShort*)((PersonalAccountAssociationHandle)arg).mBo);
+			Module1.gur(NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -819,7 +800,7 @@ namespace CashbookWrapper
 		{
 			// The preset's native handle is passed, not copied here. The preset wrapper must stay
 			// alive while the engine can still use it.
-			Module1.guy(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.guy(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -841,7 +822,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainingPaymentAmountAdjustment(TransactionPreset A_0)
 		{
-			Module1.gvc(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.gvc(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -863,7 +844,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetRemainingOpenItemAmountAdjustment(TransactionPreset A_0)
 		{
-			Module1.gvg(NativeBo, (priravio.TransactionPreset*)((NomledgerWrapper.__n1d7edbb3c0b217d4ee95a9f3)A_0).mBo);
+			Module1.gvg(NativeBo, A_0.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -931,22 +912,19 @@ namespace CashbookWrapper
 		{
 			Module1.gsv(NativeBo, ((AdviceOptions)(object)value).NativeBo);
 			GC.KeepAlive(this);
-			BWBoInterface result = this;
-			return result;
+			return this;
 		}
 
 		public virtual object GetObjectStruct()
 		{
-			object result = this;
-			return result;
+			return this;
 		}
 
 		public DateTime LastChangeDate
 		{
 			get
 			{
-				DateTime result = GetLastChangedDate().ToDateTime();
-				return result;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -954,8 +932,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string result = GetLastChangedUserID().ToString();
-				return result;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 
@@ -964,10 +941,10 @@ namespace CashbookWrapper
 		{
 			if (A_0)
 			{
-				lfu();
+				DisposeNative();
 				return;
 			}
-			lfv();
+			FinalizeNative();
 		}
 
 		public void Dispose()
@@ -992,8 +969,7 @@ namespace BaseWrapper
 		{
 			get
 			{
-				string lastUserID = base.LastUserID;
-				return lastUserID;
+				return base.LastUserID;
 			}
 			set
 			{
@@ -1005,8 +981,7 @@ namespace BaseWrapper
 		{
 			get
 			{
-				DateTime timeStamp = base.TimeStamp;
-				return timeStamp;
+				return base.TimeStamp;
 			}
 			set
 			{
@@ -1022,23 +997,19 @@ namespace BaseWrapper
 		{
 			get
 			{
-				BWObjectStruct bWObjectStruct = null;
-				bWObjectStruct = new BWObjectStruct();
+				BWObjectStruct bWObjectStruct = new BWObjectStruct();
 				bWObjectStruct.LastUserID = base.LastUserID;
 				bWObjectStruct.ObjectID = base.ObjectID;
 				bWObjectStruct.Version = base.Version;
-				BWObjectStruct bWObjectStruct2 = bWObjectStruct;
-				DateTime timeStamp = base.TimeStamp;
-				bWObjectStruct.TimeStamp = timeStamp;
-				return bWObjectStruct2;
+				bWObjectStruct.TimeStamp = base.TimeStamp;
+				return bWObjectStruct;
 			}
 			set
 			{
 				base.LastUserID = value.LastUserID;
 				base.ObjectID = value.ObjectID;
 				base.Version = value.Version;
-				DateTime timeStamp = value.TimeStamp;
-				base.TimeStamp = timeStamp;
+				base.TimeStamp = value.TimeStamp;
 			}
 		}
 
@@ -1048,8 +1019,7 @@ namespace BaseWrapper
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsNew()
 		{
-			bool result = string.IsNullOrEmpty(base.ObjectID);
-			return result;
+			return string.IsNullOrEmpty(base.ObjectID);
 		}
 
 		/// <summary>
@@ -1059,7 +1029,7 @@ namespace BaseWrapper
 		public virtual bool IsEqual(BWObjectStruct value)
 		{
 			bool result;
-			if ((object)value != null)
+			if (value != null)
 			{
 				result = base.ObjectID == value.ObjectID;
 			}
@@ -1084,21 +1054,19 @@ namespace BaseWrapper
 		/// </summary>
 		public virtual unsafe void ResetBo()
 		{
-			if ((object)mCopy == null)
+			if (mCopy == null)
 			{
 				// Activator needs a public parameterless constructor on every concrete subtype.
 				mCopy = (BoStructBase)Activator.CreateInstance(GetType());
 			}
-			priravio.AdviceRemittance* ptr;
 			// The snapshot is read into a temporary native struct and deleted after
 			// FillProperties. FillProperties must therefore copy, never keep, the pointer.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)((IntPtr)mCopy.ReadProperties()).ToPointer();
-			IntPtr nativeClass = (IntPtr)(void*)ptr2;
+			priravio.AdviceRemittance* nativeCopy = (priravio.AdviceRemittance*)mCopy.ReadProperties().ToPointer();
+			IntPtr nativeClass = (IntPtr)(void*)nativeCopy;
 			FillProperties(nativeClass, bWithCopy: false);
-			ptr = ptr2;
-			if (ptr != null)
+			if (nativeCopy != null)
 			{
-				global::Module1.DeleteAdviceRemittance(ptr, 1u);
+				global::Module1.DeleteAdviceRemittance(nativeCopy, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -1109,16 +1077,14 @@ namespace BaseWrapper
 		public virtual unsafe void MakeBoCopy()
 		{
 			mCopy = (BoStructBase)Activator.CreateInstance(GetType());
-			priravio.AdviceRemittance* ptr;
 			// Round-trips through native form, so the snapshot holds only what ReadProperties and
 			// FillProperties carry.
-			priravio.AdviceRemittance* ptr2 = (priravio.AdviceRemittance*)((IntPtr)ReadProperties()).ToPointer();
-			IntPtr nativeClass = (IntPtr)(void*)ptr2;
+			priravio.AdviceRemittance* nativeCopy = (priravio.AdviceRemittance*)ReadProperties().ToPointer();
+			IntPtr nativeClass = (IntPtr)(void*)nativeCopy;
 			mCopy.FillProperties(nativeClass, bWithCopy: false);
-			ptr = ptr2;
-			if (ptr != null)
+			if (nativeCopy != null)
 			{
-				global::Module1.DeleteAdviceRemittance(ptr, 1u);
+				global::Module1.DeleteAdviceRemittance(nativeCopy, 1u);
 			}
 			GC.KeepAlive(this);
 		}
@@ -1135,8 +1101,7 @@ namespace BaseWrapper
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(BWObjectStruct value1, BWObjectStruct value2)
 		{
-			bool result = value1.ObjectID == value2.ObjectID;
-			return result;
+			return value1.ObjectID == value2.ObjectID;
 		}
 
 		/// <summary>
@@ -1145,24 +1110,13 @@ namespace BaseWrapper
 		/// </summary>
 		public virtual int GetHashCode(BWObjectStruct value)
 		{
-			int result = value.ObjectID.GetHashCode();
-			return result;
+			return value.ObjectID.GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool CopyExists()
 		{
-			int num;
-			if ((object)mCopy != null)
-			{
-				num = 1;
-			}
-			else
-			{
-				num = 0;
-			}
-			bool result = (byte)num != 0;
-			return result;
+			return mCopy != null;
 		}
 
 		/// <summary>

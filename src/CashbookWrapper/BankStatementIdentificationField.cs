@@ -27,9 +27,8 @@ namespace CashbookWrapper
         {
             get
             {
-                // Converts the native last-changed date to a DateTime, which throws if the
-                // conversion yields null.
-                return (System.DateTime)this.GetLastChangedDate().ToDateTime();
+                // Converts the native last-changed date to a DateTime on every read.
+                return this.GetLastChangedDate().ToDateTime();
             }
         }
         public string LastChangeUserID
@@ -149,7 +148,7 @@ namespace CashbookWrapper
         {
             // The value can be set as a string, a date or a fixed number. Which form the native
             // side uses is not decided here.
-            this.mBo->SetValueAsString_((NativeCashbookBaseStructs.VString*)s.mBo);
+            this.mBo->SetValueAsString_(s.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -158,7 +157,7 @@ namespace CashbookWrapper
         /// <param name="value">The value as date.</param>
         public unsafe void SetValueAsDate(BaseWrapper.VDate value)
         {
-            this.mBo->SetValueAsDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)value.mVDate));
+            this.mBo->SetValueAsDate_(value.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -167,7 +166,7 @@ namespace CashbookWrapper
         /// <param name="value">The value as fixed.</param>
         public unsafe void SetValueAsFixed(BaseWrapper.VFixed value)
         {
-            this.mBo->SetValueAsFixed_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)value.mVFixed));
+            this.mBo->SetValueAsFixed_(value.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -40,7 +40,7 @@ namespace CashbookWrapper
             priravio.BankAccount* __bankaccount1;
             // ReadProperties yields a fresh native copy of the bank account, which this method
             // owns. The session gets the copy, not the managed wrapper's own object.
-            __bankaccount1 = (priravio.BankAccount*)((System.IntPtr)arg.ReadProperties());
+            __bankaccount1 = (priravio.BankAccount*)arg.ReadProperties();
             this.NativeSessionBo->SetBankAccount_(__bankaccount1);
             if (__bankaccount1 != null)
             {
@@ -58,7 +58,7 @@ namespace CashbookWrapper
         {
             // The native string is passed by pointer with no copy made here, so the argument must
             // stay alive for the length of the call.
-            this.NativeSessionBo->SetCode_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetCode_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -67,9 +67,9 @@ namespace CashbookWrapper
         /// <param name="arg">The creationDate.</param>
         public unsafe void SetCreationDate(BaseWrapper.VDate arg)
         {
-            // The native date pointer is taken from the wrapper's field and cast. A wrapper with
-            // no native date passes a null pointer through unchanged.
-            this.NativeSessionBo->SetCreationDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            // The native date pointer is taken from the wrapper's field. A wrapper with no native
+            // date passes a null pointer through unchanged.
+            this.NativeSessionBo->SetCreationDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace CashbookWrapper
         /// <param name="arg">The value date.</param>
         public unsafe void SetValueDate(BaseWrapper.VDate arg)
         {
-            this.NativeSessionBo->SetValueDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.NativeSessionBo->SetValueDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace CashbookWrapper
         /// <param name="arg">The note.</param>
         public unsafe void SetNote(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetNote_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetNote_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace CashbookWrapper
         /// <param name="arg">The transactionDate.</param>
         public unsafe void SetTransactionDate(BaseWrapper.VDate arg)
         {
-            this.NativeSessionBo->SetTransactionDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.NativeSessionBo->SetTransactionDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace CashbookWrapper
         /// <param name="arg">The text of the posting.</param>
         public unsafe void SetPostingText(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetPostingText_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetPostingText_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace CashbookWrapper
         /// <param name="arg">The file name.</param>
         public unsafe void SetFileName(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetFileName_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetFileName_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace CashbookWrapper
         /// <param name="arg">The path.</param>
         public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
         {
-            this.NativeSessionBo->SetBackupDirectory_((NativeCashbookBaseStructs.VString*)arg.mBo);
+            this.NativeSessionBo->SetBackupDirectory_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace CashbookWrapper
             priravio.ASCIITransferFormat* __aSCIITransferFormat1;
             // Works the same way as SetBankAccount: a native copy is created, handed to the
             // setter, and then freed here.
-            __aSCIITransferFormat1 = (priravio.ASCIITransferFormat*)((System.IntPtr)arg.ReadProperties());
+            __aSCIITransferFormat1 = (priravio.ASCIITransferFormat*)arg.ReadProperties();
             this.NativeSessionBo->SetASCIITransferFormat_(__aSCIITransferFormat1);
             if (__aSCIITransferFormat1 != null)
             {
@@ -242,7 +242,7 @@ namespace CashbookWrapper
             // The tolerance amount and the tolerance percent are separate optional values, each
             // with its own Has and Clear methods. Setting one does not clear the other in this
             // wrapper.
-            this.NativeSessionBo->SetToleranceAmount_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)arg.mVFixed));
+            this.NativeSessionBo->SetToleranceAmount_(arg.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace CashbookWrapper
         /// <param name="arg">The TolerancePercentage.</param>
         public unsafe void SetTolerancePercent(BaseWrapper.VFixed arg)
         {
-            this.NativeSessionBo->SetTolerancePercent_((NativeCashbookBaseStructs.VFixed*)((System.IntPtr)arg.mVFixed));
+            this.NativeSessionBo->SetTolerancePercent_(arg.mVFixed);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -346,10 +346,8 @@ namespace CashbookWrapper
         /// <param name="arg">The Transferred.</param>
         public unsafe void SetTransferred(BaseWrapper.Workflow arg)
         {
-            // The Workflow is cast to an internal base type to reach its native pointer. An
-            // argument that is not of that type throws InvalidCastException before any native
-            // call.
-            this.NativeSessionBo->SetTransferred_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            // Only the Workflow's native pointer is passed.
+            this.NativeSessionBo->SetTransferred_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -378,8 +376,7 @@ namespace CashbookWrapper
         /// <param name="arg">The FreeForPosting.</param>
         public unsafe void SetFreeForPosting(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetFreeForPosting_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetFreeForPosting_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -408,8 +405,7 @@ namespace CashbookWrapper
         /// <param name="arg">The Posted.</param>
         public unsafe void SetPosted(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetPosted_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetPosted_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -438,8 +434,7 @@ namespace CashbookWrapper
         /// <param name="arg">The IsDone.</param>
         public unsafe void SetIsDone(BaseWrapper.Workflow arg)
         {
-            // Uses the same cast to the internal workflow type as SetTransferred.
-            this.NativeSessionBo->SetIsDone_((NativeCashbookBaseStructs.Workflow*)((BaseWrapper.__na84befa0c47dc68c404aa7ce)arg).mBo);
+            this.NativeSessionBo->SetIsDone_(arg.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -496,7 +491,7 @@ namespace CashbookWrapper
         {
             // The pattern uses * to match any sequence of characters and ? to match a single
             // character, as the parameter doc describes.
-            this.mBo->SetCode_((NativeCashbookBaseStructs.VString*)s.mBo);
+            this.mBo->SetCode_(s.mBo);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -516,7 +511,7 @@ namespace CashbookWrapper
         /// <param name="arg">Start date for date restriction</param>
         public unsafe void SetFromDate(BaseWrapper.VDate arg)
         {
-            this.mBo->SetFromDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetFromDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -525,7 +520,7 @@ namespace CashbookWrapper
         /// <param name="arg">End date for date restriction.</param>
         public unsafe void SetToDate(BaseWrapper.VDate arg)
         {
-            this.mBo->SetToDate_((NativeCashbookBaseStructs.VDate*)((System.IntPtr)arg.mVDate));
+            this.mBo->SetToDate_(arg.mVDate);
             System.GC.KeepAlive(this);
         }
         /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using BaseWrapper;
 
-// The members of the cash transaction classes that the first commit calls but does not hold: the
-// commit stamp of each business object, the release routines that Dispose calls and the typed
-// queue of each callback.
+// The members of the cash transaction classes that their other files call: the commit stamp of
+// each business object, the release routines that Dispose calls and the typed queue of each
+// callback.
 namespace CashbookWrapper
 {
     public partial class CashTransactionCallbackBase
@@ -17,12 +17,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lgi()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lgj()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -38,12 +38,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lgk()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lgl()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -68,7 +68,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgo()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -80,9 +80,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lgp()
+        private void FinalizeNative()
         {
-            lgo();
+            DisposeNative();
         }
     }
 
@@ -105,7 +105,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgq()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -117,9 +117,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lgr()
+        private void FinalizeNative()
         {
-            lgq();
+            DisposeNative();
         }
     }
 
@@ -314,7 +314,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lgm()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -323,9 +323,9 @@ namespace CashbookWrapper
             }
         }
 
-        private void lgn()
+        private void FinalizeNative()
         {
-            lgm();
+            DisposeNative();
         }
     }
     public partial class CashTransaction
@@ -370,7 +370,7 @@ namespace CashbookWrapper
     /// The conversion rate the engine hands back, as the framework's managed rate; null stays
     /// null. The native rate is freed.
     /// </summary>
-    internal class BankStatementHelperSeven
+    internal class ConversionRateMarshaler
     {
         internal static unsafe FrameworkWrapper.ConversionRate ToManaged(priravio.ConversionRate* value)
         {

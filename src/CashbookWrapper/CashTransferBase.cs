@@ -41,7 +41,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native transfer once; later calls find it null.
         /// </summary>
-        private unsafe void ljs()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -53,9 +53,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljt()
+        private void FinalizeNative()
         {
-            ljs();
+            DisposeNative();
         }
 
         public virtual void Delete() { }
@@ -69,30 +69,26 @@ namespace CashbookWrapper
             // into this object's native object.
             Module1.ikb(mBo, ((CashTransfer)value).mBo);
             System.GC.KeepAlive(this);
-            BWBoInterface retVal = this;
-            return retVal;
+            return this;
         }
 
         public virtual object GetObjectStruct()
         {
-            object retVal = this;
-            return retVal;
+            return this;
         }
 
         public new System.DateTime LastChangeDate
         {
             get
             {
-                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
-                return retVal;
+                return GetLastChangedDate().ToDateTime();
             }
         }
         public new string LastChangeUserID
         {
             get
             {
-                string retVal = GetLastChangedUserID().ToString();
-                return retVal;
+                return GetLastChangedUserID().ToString();
             }
         }
 
@@ -103,13 +99,13 @@ namespace CashbookWrapper
             {
 
 
-                ljs();
+                DisposeNative();
             }
             else
             {
 
 
-                ljt();
+                FinalizeNative();
             }
         }
 

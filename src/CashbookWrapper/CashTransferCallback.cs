@@ -69,8 +69,7 @@ namespace CashbookWrapper
 
         public virtual Type GetBOType()
         {
-            System.Type retVal = typeof(CashTransfer);
-            return retVal;
+            return typeof(CashTransfer);
         }
 
         /// <summary>
@@ -117,12 +116,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue, which stays the engine's.
         /// </summary>
-        private void ljk()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void ljl()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -135,12 +134,12 @@ namespace CashbookWrapper
             if (A_0)
             {
 
-                ljk();
+                DestroyCallback();
             }
             else
             {
 
-                ljl();
+                FinalizeCallback();
             }
         }
 

@@ -25,7 +25,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native filter once; later calls find it null.
         /// </summary>
-        private void ljo()
+        private void DisposeNative()
         {
             unsafe {
             if (mBo != null)
@@ -39,14 +39,14 @@ namespace CashbookWrapper
         /// <summary>
         /// The native filter holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljp()
+        private void FinalizeNative()
         {
-            ljo();
+            DisposeNative();
         }
 
         public void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
         {
-            unsafe {Module1.imk(mBo, (priravio.TransactionFilter*)(arg.mBo)); }
+            unsafe {Module1.imk(mBo, arg.mBo); }
             System.GC.KeepAlive(this);
         }
 
@@ -63,7 +63,7 @@ namespace CashbookWrapper
         public void SetCashAccount(PersonalAccWrapper.BankAccount arg)
         {
             // ReadProperties returns a native copy of the account that this method owns.
-            unsafe {priravio.BankAccount* nativeAccount = (priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            unsafe {priravio.BankAccount* nativeAccount = (priravio.BankAccount*)(void*)arg.ReadProperties();
 
             // The native filter must copy the account during this call, because the copy is
             // deleted directly after.
@@ -89,11 +89,11 @@ namespace CashbookWrapper
         {
             if (A_0)
             {
-                ljo();
+                DisposeNative();
             }
             else
             {
-                ljp();
+                FinalizeNative();
             }
         }
 

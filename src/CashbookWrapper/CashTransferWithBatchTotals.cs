@@ -45,7 +45,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native transfer with batch totals once; later calls find it null.
         /// </summary>
-        private unsafe void ljq()
+        private unsafe void DisposeNative()
         {
             if (mBo != null)
             {
@@ -57,9 +57,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void ljr()
+        private void FinalizeNative()
         {
-            ljq();
+            DisposeNative();
         }
 
         public virtual void Delete() { }
@@ -72,14 +72,12 @@ namespace CashbookWrapper
             // an InvalidCastException at the cast.
             Module1.ijo(mBo, ((CashTransferWithBatchTotals)value).mBo);
             System.GC.KeepAlive(this);
-            BWBoInterface retVal = this;
-            return retVal;
+            return this;
         }
 
         public virtual object GetObjectStruct()
         {
-            object retVal = this;
-            return retVal;
+            return this;
         }
 
         public new System.DateTime LastChangeDate
@@ -87,16 +85,14 @@ namespace CashbookWrapper
             get
             {
                 // Converts the native last-change date to a DateTime on every read.
-                DateTime retVal = (DateTime)GetLastChangedDate().ToDateTime();
-                return retVal;
+                return GetLastChangedDate().ToDateTime();
             }
         }
         public new string LastChangeUserID
         {
             get
             {
-                string retVal = GetLastChangedUserID().ToString();
-                return retVal;
+                return GetLastChangedUserID().ToString();
             }
         }
 
@@ -107,13 +103,13 @@ namespace CashbookWrapper
             {
 
 
-                ljq();
+                DisposeNative();
             }
             else
             {
 
 
-                ljr();
+                FinalizeNative();
             }
         }
 
@@ -140,7 +136,7 @@ namespace CashbookWrapper
         public void SetTotals(NomledgerWrapper.Totals arg)
         {
             // The totals are passed by native pointer and must be valid for the call.
-            unsafe {Module1.ijy(mBo, (priravio.Totals*)(arg.mBo)); }
+            unsafe {Module1.ijy(mBo, arg.mBo); }
             System.GC.KeepAlive(this);
         }
     }

@@ -69,8 +69,7 @@ namespace CashbookWrapper
 
         public virtual Type GetBOType()
         {
-            System.Type retVal = typeof(CashTransferWithBatchTotals);
-            return retVal;
+            return typeof(CashTransferWithBatchTotals);
         }
 
         /// <summary>
@@ -116,12 +115,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue, which stays the engine's.
         /// </summary>
-        private void ljm()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void ljn()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -131,11 +130,11 @@ namespace CashbookWrapper
         {
             if (A_0)
             {
-                ljm();
+                DestroyCallback();
             }
             else
             {
-                ljn();
+                FinalizeCallback();
             }
         }
 

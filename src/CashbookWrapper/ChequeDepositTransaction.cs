@@ -75,7 +75,7 @@ public unsafe bool  IsEnabledForCompany (BaseWrapper.CompanyShort company) {
 bool __result;
 	// The native company built by ReadProperties is passed only for this check and is freed
 	// here.
-	priravio.CompanyShort* nativeCompany = (priravio.CompanyShort*)(void*)(IntPtr)company.ReadProperties();
+	priravio.CompanyShort* nativeCompany = (priravio.CompanyShort*)(void*)company.ReadProperties();
 	bool mSeqNumberOK = global::Module1.IsChequeDepositSequenceNumberEnabled( mBo, nativeCompany );
 	if (nativeCompany != null)
 		global::Module1.DeleteCompanyShort( nativeCompany, 1u );
@@ -103,7 +103,7 @@ return __result ;
 public unsafe void SetSlipNumber (BaseWrapper.VString slipNumber) {
 	// The native string is taken straight from the wrapper without a copy here, so the VString
 	// must stay alive for the call.
-	NativeCashbookBaseStructs.VString* nativeSlipNumber = (NativeCashbookBaseStructs.VString*)slipNumber.mBo;
+	NativeCashbookBaseStructs.VString* nativeSlipNumber = slipNumber.mBo;
 	global::Module1.SetChequeDepositSlipNumber( mBo, nativeSlipNumber );
 GC.KeepAlive( this );
 }
@@ -126,7 +126,7 @@ GC.KeepAlive( this );
 public unsafe void SetBankAccount (PersonalAccWrapper.BankAccount bankAccount) {
 	// ReadProperties builds a new native bank account from the managed properties; it is freed
 	// below after the cheque deposit has taken its value.
-	priravio.BankAccount* nativeBankAccount = (priravio.BankAccount*)(void*)(IntPtr)bankAccount.ReadProperties();
+	priravio.BankAccount* nativeBankAccount = (priravio.BankAccount*)(void*)bankAccount.ReadProperties();
 	global::Module1.SetChequeDepositBankAccount( mBo, nativeBankAccount );
 	// The native copy from ReadProperties belongs to this method and is freed once the setter
 	// returns, so the setter must not keep the pointer; a null pointer is never freed.
@@ -176,7 +176,7 @@ GC.KeepAlive( this );
 public virtual unsafe void SetNominalTransactionBase (NomledgerWrapper.NominalTransactionBase arg) {
 	// The argument must be backed by a NominalTransactionBaseHandle, or this cast throws
 	// InvalidCastException before any native call.
-	priravio.NominalTransactionBase* nativeTransaction = (priravio.NominalTransactionBase*)((NomledgerWrapper.NominalTransactionBaseHandle)arg).mBo;
+	priravio.NominalTransactionBase* nativeTransaction = ((NomledgerWrapper.NominalTransactionBaseHandle)arg).mBo;
 	global::Module1.SetChequeDepositNominalTransactionBase( mBo, nativeTransaction );
 GC.KeepAlive( this );
 }
@@ -199,7 +199,7 @@ GC.KeepAlive( this );
 public unsafe void SetTransactionDate (BaseWrapper.VDate arg) {
 	// The native date comes straight from the wrapper's mVDate, so the VDate must stay alive until
 	// the setter returns.
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositTransactionDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -220,7 +220,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetValueDate (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositValueDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -241,15 +241,13 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetDateOfReceipt (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositDateOfReceipt( mBo, nativeDate );
 GC.KeepAlive( this );
 }
 
 public virtual unsafe void SetFinancialYear (NomledgerWrapper.FinancialYear arg) {
-	// The argument must be backed by a FinancialYearHandle, or this cast throws
-	// InvalidCastException before the native call.
-	priravio.FinancialYear* nativeYear = (priravio.FinancialYear*)((NomledgerWrapper.FinancialYearHandle)arg).mBo;
+	priravio.FinancialYear* nativeYear = arg.mBo;
 	global::Module1.SetChequeDepositFinancialYear( mBo, nativeYear );
 GC.KeepAlive( this );
 }
@@ -305,7 +303,7 @@ return __result ;
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetDocumentDate (BaseWrapper.VDate arg) {
-	NativeCashbookBaseStructs.VDate* nativeDate = (NativeCashbookBaseStructs.VDate*)arg.mVDate;
+	NativeCashbookBaseStructs.VDate* nativeDate = arg.mVDate;
 	global::Module1.SetChequeDepositDocumentDate( mBo, nativeDate );
 GC.KeepAlive( this );
 }
@@ -326,7 +324,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetReferenceNumber (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositReferenceNumber( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -347,7 +345,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetSequenceNumber (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositSequenceNumber( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -368,7 +366,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetNote (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositNote( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -389,7 +387,7 @@ GC.KeepAlive( this );
 /// <see cref="void"/>
 /// </returns>
 public unsafe void SetProcessId (BaseWrapper.VString arg) {
-	NativeCashbookBaseStructs.VString* nativeString = (NativeCashbookBaseStructs.VString*)arg.mBo;
+	NativeCashbookBaseStructs.VString* nativeString = arg.mBo;
 	global::Module1.SetChequeDepositProcessId( mBo, nativeString );
 GC.KeepAlive( this );
 }
@@ -421,7 +419,7 @@ return __result ;
 public unsafe void SetForeignCurrencyRate (NomledgerWrapper.ForeignCurrencyRate arg) {
 	// The rate's native object is passed directly; ClearForeignCurrencyRate removes it again and
 	// HasForeignCurrencyRate reports whether one is set.
-	priravio.ForeignCurrencyRate* nativeRate = (priravio.ForeignCurrencyRate*)arg.mBo;
+	priravio.ForeignCurrencyRate* nativeRate = arg.mBo;
 	global::Module1.SetChequeDepositForeignCurrencyRate( mBo, nativeRate );
 GC.KeepAlive( this );
 }
@@ -455,7 +453,7 @@ GC.KeepAlive( this );
 public unsafe void SetTotal (BaseWrapper.VFixed arg) {
 	// The native fixed-point value is taken straight from mVFixed, so the amount keeps the native
 	// precision and is not converted through decimal.
-	NativeCashbookBaseStructs.VFixed* nativeTotal = (NativeCashbookBaseStructs.VFixed*)arg.mVFixed;
+	NativeCashbookBaseStructs.VFixed* nativeTotal = arg.mVFixed;
 	global::Module1.SetChequeDepositTotal( mBo, nativeTotal );
 GC.KeepAlive( this );
 }
@@ -539,7 +537,7 @@ return __result ;
 /// present.
 /// </summary>
 public virtual unsafe void SetTotals (NomledgerWrapper.Totals arg) {
-	priravio.Totals* nativeTotals = (priravio.Totals*)arg.mBo;
+	priravio.Totals* nativeTotals = arg.mBo;
 	global::Module1.SetChequeDepositTotals( mBo, nativeTotals );
 GC.KeepAlive( this );
 }
@@ -574,7 +572,7 @@ public class ChequeDepositTransactionWithBatchTotals : ChequeDepositTransactionB
 /// views share the native totals.
 /// </summary>
 public unsafe void SetTotals (NomledgerWrapper.Totals arg) {
-	priravio.Totals* nativeTotals = (priravio.Totals*)arg.mBo;
+	priravio.Totals* nativeTotals = arg.mBo;
 	global::Module1.SetChequeDepositTotals( mBo, nativeTotals );
 GC.KeepAlive( this );
 }
@@ -596,7 +594,7 @@ System.Collections.Generic.List<ChequeDepositEntry> ret;	if(value == null) {
 		ret = new System.Collections.Generic.List<ChequeDepositEntry>();
 		// The size is read again on each pass, and the loop ends only when the index reaches it;
 		// an empty vector gives an empty list, not null.
-		uint index;		for(index = (uint)0; index < global::Module1.SizeChequeDeposits( value ); index++) {
+		uint index;		for(index = 0; index < global::Module1.SizeChequeDeposits( value ); index++) {
 			// Each element is read as an int and turned into a managed ChequeDepositEntry, so the
 			// managed list holds values, not native pointers.
 			ret.Add(ChequeDepositEntryConverter.ToManaged(*(int*) global::Module1.GetChequeDepositAt( value, index )));
@@ -1006,7 +1004,7 @@ public virtual unsafe void ResetBo () {
 	}
 	// The native data read from the copy is freed right after FillProperties, so FillProperties
 	// must copy what it needs and not keep the pointer.
-	priravio.DunningLetterOpenItemList* nativeCopy = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)mCopy.ReadProperties(); FillProperties((IntPtr)(void*)(nativeCopy), false );
+	priravio.DunningLetterOpenItemList* nativeCopy = (priravio.DunningLetterOpenItemList*)(void*)mCopy.ReadProperties(); FillProperties((IntPtr)(void*)(nativeCopy), false );
 	if(nativeCopy != null) {
 		global::Module1.DisposeOpenItemList( nativeCopy, 1u );
 	}
@@ -1019,7 +1017,7 @@ public virtual unsafe void MakeBoCopy () {
 	mCopy = (BoWrapperBase) Activator.CreateInstance (this.GetType());
 	// The current state is written into a fresh copy through the native format; the native data is
 	// freed afterwards, so the copy must hold its own values.
-	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)ReadProperties(); mCopy.FillProperties( (IntPtr)(void*)(nativeItem), false );
+	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)ReadProperties(); mCopy.FillProperties( (IntPtr)(void*)(nativeItem), false );
 	if(nativeItem != null) {
 		global::Module1.DisposeOpenItemList( nativeItem, 1u );
 	}
@@ -1130,7 +1128,7 @@ private bool mHasCollectionText;
 public unsafe DunningLetterOpenItemList (DunningLetterOpenItemList value) {
 	// Copy constructor: the native form of value is filled in with bWithCopy true and then freed,
 	// so the new object shares no native memory with value.
-	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)(IntPtr)value.ReadProperties(); FillProperties((IntPtr)(void*)(nativeItem), true );
+	priravio.DunningLetterOpenItemList* nativeItem = (priravio.DunningLetterOpenItemList*)(void*)value.ReadProperties(); FillProperties((IntPtr)(void*)(nativeItem), true );
 	if(nativeItem != null) {
 		global::Module1.DisposeOpenItemList( nativeItem, 1u );
 	}

@@ -59,14 +59,14 @@ namespace CashbookWrapper
         {
             var ret = Module1.hasAccount(mBo);
             GC.KeepAlive(this);
-            return (bool)ret;
+            return ret;
         }
 
         public void SetAccount(PersonalAccWrapper.BankAccount arg)
         {
             // The filter gets a temporary native account copy, deleted right after the call;
             // setAccount must copy it.
-            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)(IntPtr)arg.ReadProperties();
+            global::priravio.BankAccount* account = (global::priravio.BankAccount*)(void*)arg.ReadProperties();
             {
                 Module1.setAccount(mBo, account);
                 if (account != null)
@@ -84,7 +84,7 @@ namespace CashbookWrapper
         {
             // The transaction filter is passed by its raw pointer, so arg must stay alive during
             // the call.
-            Module1.setTransactionFilter(mBo, (global::priravio.TransactionFilter*)arg.mBo);
+            Module1.setTransactionFilter(mBo, arg.mBo);
             GC.KeepAlive(this);
         }
 
