@@ -1,7 +1,7 @@
 // Stand-in for the native engine: the cheque deposit transaction (construction, assignment and its
 // accessors), each one line over NativeStore, the field named after the accessor. Nested objects
 // are stored as copies, the entries and tax code IDs as managed lists. Its destructor is in
-// Destructors.cs, its scalar deleting destructor in src/Module1.Helpers.CD.cs; its commit and
+// Destructors.cs, its scalar deleting destructor in src/Module1.ChequeDeposit.cs; its commit and
 // delete in Server.cs.
 using System;
 using System.Collections.Generic;

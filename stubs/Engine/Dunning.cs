@@ -2,7 +2,7 @@
 // dunning letter session, the session query and the proposal print option (construction,
 // assignment and their accessors), each one line over NativeStore, the field named after the
 // accessor. Nested objects are stored as copies, lists as managed lists (of copies). Their
-// destructors are in Destructors.cs, their scalar deleting destructors in src/Module1.7.cs.
+// destructors are in Destructors.cs, their scalar deleting destructors in src/Module1.Dunning.cs.
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,7 @@
-// Missing native helpers beside Module1.2.cs's LockedQueueA functions: the two cash transfer
-// result queues. The queue of cash transfers is LockedQueueA (which the callback named arx); the
-// queue of cash transfers with batch totals (ary) has the same 92-byte layout. Their pops and
-// checks are those of every result queue (PopQueueFront, CheckQueuePutData, ... in
-// Module1.Helpers.Cash.cs).
+// Native helpers beside Module1.Advice.cs's LockedQueueA functions: the two cash transfer result
+// queues. The queue of cash transfers is LockedQueueA (which the callback named arx); the queue of
+// cash transfers with batch totals (ary) has the same 92-byte layout. Their pops and checks are
+// those of every result queue (PopQueueFront, CheckQueuePutData, ... in Module1.ResultQueues.cs).
 using System.Runtime.InteropServices;
 
 internal partial class Module1

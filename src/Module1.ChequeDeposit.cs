@@ -1,8 +1,8 @@
-// Missing native helpers called from the cheque deposit and dunning wrappers: the pointer vector of
-// cheque deposit entries (count, checked access, insert, release), the cheque deposit's scalar
-// deleting destructor, and the result queues of the deposit and dunning callbacks (CallbackQueue,
+// Native helpers called from the cheque deposit and dunning wrappers: the pointer vector of cheque
+// deposit entries (count, checked access, insert, release), the cheque deposit's scalar deleting
+// destructor, and the result queues of the deposit and dunning callbacks (CallbackQueue,
 // FeedbackSession, FeedbackCache: deque at +8, closed flag at 48, lock at 52, running flag at 84,
-// feedback at 88) over the shared queue functions of Module1.Helpers.Cash.cs.
+// feedback at 88) over the shared queue functions of Module1.ResultQueues.cs.
 using System.Runtime.InteropServices;
 
 internal partial class Module1

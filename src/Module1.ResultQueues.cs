@@ -1,9 +1,8 @@
-// Missing native helpers of the cash transaction, reconciliation and bank statement session
-// wrappers: the 4-byte pointer vectors of the list converters (std.aqh invoice allocations, aqi
-// several-account entries, aqj object IDs, aqk nominal ledger entries; first, last and end at 0, 4
-// and 8), and the result queues of the callbacks (the 92-byte layout: a deque of pointers at 8 with
-// map at +4, map size at +8, start offset at +12 and count at +16, closed flag at 48, lock at 52,
-// feedback at 88).
+// Native helpers of the cash transaction, reconciliation and bank statement session wrappers: the
+// 4-byte pointer vectors of the list converters (std.aqh invoice allocations, aqi several-account
+// entries, aqj object IDs, aqk nominal ledger entries; first, last and end at 0, 4 and 8), and the
+// result queues of the callbacks (the 92-byte layout: a deque of pointers at 8 with map at +4, map
+// size at +8, start offset at +12 and count at +16, closed flag at 48, lock at 52, feedback at 88).
 internal partial class Module1
 {
     // ----- Pointer vectors -----

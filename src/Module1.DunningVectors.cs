@@ -1,5 +1,5 @@
-// Missing native helpers called from Module1.7.cs and module1.8.cs: the per-file static fields,
-// the pointer vectors of the dunning letters (range errors, reallocating insert, deleting
+// Native helpers called from Module1.Dunning.cs and Module1.PaymentRun.cs: the per-file static
+// fields, the pointer vectors of the dunning letters (range errors, reallocating insert, deleting
 // destructor), the cheque deposit entry copy, the deque cursor, the cheque number and payment
 // session vectors and the red-black tree of string keys.
 using com.priravio.serverbase.query;
@@ -7,13 +7,13 @@ using com.priravio.serverbase.query;
 internal partial class Module1
 {
 	/// <summary>
-	/// Result of the per-file ORB initializer for Module1.7's part of the module, set by
+	/// Result of the per-file ORB initializer for Module1.Dunning's part of the module, set by
 	/// InitBvdField.
 	/// </summary>
 	internal static int BvdValue;
 
 	/// <summary>
-	/// The same per-file ORB initializer as gtk, for Module1.7's part of the module.
+	/// The same per-file ORB initializer as gtk, for Module1.Dunning's part of the module.
 	/// </summary>
 	internal static int CreateBvdValue()
 	{
@@ -408,7 +408,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Result of the per-file ORB initializer (gtk) for module1.8's part of the module, set by
+	/// Result of the per-file ORB initializer (gtk) for Module1.PaymentRun's part of the module, set by
 	/// ResetCachedState.
 	/// </summary>
 	internal static int bwu;

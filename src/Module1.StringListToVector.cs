@@ -1,5 +1,6 @@
-// Missing native helper beside Module1.4.cs's ConvertToStringList: the managed string list turned
-// into a native vector of wide strings (24-byte elements) for the engine's analysis code setters.
+// Native helper beside Module1.StringVector.cs's ConvertToStringList: the managed string list
+// turned into a native vector of wide strings (24-byte elements) for the engine's analysis code
+// setters.
 using System.Collections.Generic;
 
 internal partial class Module1

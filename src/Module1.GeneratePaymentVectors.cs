@@ -457,7 +457,7 @@ internal partial class Module1
     /// <summary>
     /// The pops and checks of the four worker queues (reporter, loader, scheduler, receiver) are
     /// those of every result queue (PopQueueFront, CheckQueuePutData, ... in
-    /// Module1.Helpers.Cash.cs).
+    /// Module1.ResultQueues.cs).
     /// </summary>
     internal unsafe static priravio.AdvancePaymentSession* PopReporterFront(NativeCashbookBaseStructs.ReporterBase* _This)
     {

@@ -385,8 +385,8 @@ internal partial class Module1
 
 	// The key analysis, posting session, import session and identification containers at offset
 	// 8 of the synchronized collections are result queues over a deque of pointers, laid out as
-	// the other queues of that 92-byte layout (LockedQueueA/B in Module1.2.cs, the deque in
-	// Module1.7.cs): proxy at 0, block map at 4, map size (a power of two) at 8, offset of the
+	// the other queues of that 92-byte layout (LockedQueueA/B in Module1.Advice.cs, the deque in
+	// Module1.Dunning.cs): proxy at 0, block map at 4, map size (a power of two) at 8, offset of the
 	// first element at 12 and element count at 16. A block holds 4 pointers, so element number
 	// off lives in block (off / 4) & (map size - 1), at slot off % 4. "Clear" takes the front
 	// element off the queue, "Data" is the front slot.

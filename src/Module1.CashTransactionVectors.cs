@@ -1,17 +1,17 @@
-// Missing native helpers called from Module1.3.cs and Module1.5.cs: the static fields set by their
-// init functions, the cash transaction and bank entry vectors (range errors, reallocating insert,
-// deleting destructor), the feedback queue sizes, checked array iterators, the TAO sequence
-// buffers (swap, pointer-array allocation and release, struct array delete), the wide string
-// elements of the string vector and the reallocating inserts of the bank statement vectors.
+// Native helpers called from Module1.CashTransaction.cs and Module1.BankStatement.cs: the static
+// fields set by their init functions, the cash transaction and bank entry vectors (range errors,
+// reallocating insert, deleting destructor), the feedback queue sizes, checked array iterators, the
+// TAO sequence buffers (swap, pointer-array allocation and release, struct array delete), the wide
+// string elements of the string vector and the reallocating inserts of the bank statement vectors.
 internal partial class Module1
 {
     /// <summary>
-    /// Result of the ORB initializer for Module1.3's part of the module (see gtk).
+    /// Result of the ORB initializer for Module1.CashTransaction's part of the module (see gtk).
     /// </summary>
     internal static int bsf;
 
     /// <summary>
-    /// Result of the ORB initializer for Module1.5's part of the module (see CreateSharedInstance).
+    /// Result of the ORB initializer for Module1.BankStatement's part of the module (see CreateSharedInstance).
     /// </summary>
     internal static int sharedInstance;
 
@@ -26,7 +26,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The same per-file ORB initializer as gtk, for Module1.5's part of the module.
+    /// The same per-file ORB initializer as gtk, for Module1.BankStatement's part of the module.
     /// </summary>
     internal static int CreateSharedInstance()
     {
