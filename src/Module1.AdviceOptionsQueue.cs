@@ -8,7 +8,7 @@ internal partial class Module1
     /// deque at +8 is taken and removed (ClearAdviceDeque). The caller owns the object it gets.
     /// The queue must not be empty.
     /// </summary>
-    internal static unsafe priravio.CustomerAdviceOptions* cjp(NativeCashbookBaseStructs.LockedQueueB* queue)
+    internal static unsafe priravio.CustomerAdviceOptions* PopCustomerAdviceOptions(NativeCashbookBaseStructs.LockedQueueB* queue)
     {
         _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
         EnterCriticalSection(section);
@@ -23,7 +23,7 @@ internal partial class Module1
     /// Reports the objects waiting in the queue (count read under the lock at 52) to the feedback
     /// at 88, which raises EventPutData; nothing when the queue is empty or has no feedback.
     /// </summary>
-    internal static unsafe void cjr(NativeCashbookBaseStructs.LockedQueueB* queue)
+    internal static unsafe void CheckCustomerAdviceOptionsPutData(NativeCashbookBaseStructs.LockedQueueB* queue)
     {
         _RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
         EnterCriticalSection(section);
@@ -40,7 +40,7 @@ internal partial class Module1
     /// Reports a closed queue (flag at 48) to the feedback at 88, which raises EventFinish with 0:
     /// the flag carries no result of its own.
     /// </summary>
-    internal static unsafe void cjs(NativeCashbookBaseStructs.LockedQueueB* queue)
+    internal static unsafe void CheckCustomerAdviceOptionsFinished(NativeCashbookBaseStructs.LockedQueueB* queue)
     {
         CashbookWrapper.BWFeedback* feedback = *(CashbookWrapper.BWFeedback**)((byte*)queue + 88);
         if (IsClosedFlagSetB(queue) && feedback != null)
@@ -53,7 +53,7 @@ internal partial class Module1
     /// The queue's layout (deque at 8, closed flag at 48, lock at 52, running flag at 84,
     /// feedback at 88) holds no pending exception, so there is nothing to rethrow.
     /// </summary>
-    internal static unsafe void cjt(NativeCashbookBaseStructs.LockedQueueB* queue)
+    internal static unsafe void CheckCustomerAdviceOptionsException(NativeCashbookBaseStructs.LockedQueueB* queue)
     {
     }
 }

@@ -183,7 +183,7 @@ internal partial class Module1
 
     internal static void InitializeStatics()
     {
-        sharedInstance = CreateSharedInstance();
+        BankStatementOrbInitResult = InitializeBankStatementOrbSupport();
     }
 
     /// <summary>

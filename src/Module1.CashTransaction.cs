@@ -108,9 +108,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static void InitializeBsf()
+    internal static void InitializeCashTransactionStatics()
     {
-        bsf = gtk();
+        CashTransactionOrbInitResult = InitializeOrbSupport();
     }
 
     /// <summary>
@@ -220,14 +220,14 @@ internal partial class Module1
     /// <summary>
     /// Index into a native pointer list whose first word is the begin pointer and second the end
     /// pointer. The count is (end - begin) &gt;&gt; 2 because each slot holds one 4-byte pointer. A
-    /// position at or past the count goes to crn before any address is formed, so position == count
-    /// is rejected too.
+    /// position at or past the count goes to ThrowCashTransactionRangeError before any address is
+    /// formed, so position == count is rejected too.
     /// </summary>
     internal static unsafe CashTransaction** GetCashTransactionAt(CashTransactionVector *vector, uint position)
     {
         var temp = (CashTransactionVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
-            crn();
+            ThrowCashTransactionRangeError();
         CashTransaction **result = (CashTransaction**)(*(int*)temp + (int)(position * 4u));
         return result;
     }
@@ -251,7 +251,8 @@ internal partial class Module1
     /// <summary>
     /// The word at +8 marks the end of capacity. When end differs from it there is still room: the
     /// value is constructed in the slot at end and end moves up by one pointer. When end equals it
-    /// the list is full, and cui takes the value together with the current end.
+    /// the list is full, and InsertCashTransactionWithGrowth takes the value together with the
+    /// current end.
     /// </summary>
     internal static unsafe void PushBackCashTransactionImpl(CashTransactionVector *vector, CashTransaction** value)
     {
@@ -260,7 +261,7 @@ internal partial class Module1
         if (*(int*)end != *(int*)((nint)temp + 8))
             ReallocateAppendCashTransaction(vector, CopyCashTransactionPtr(value));
         else
-            cui(vector, *end, CopyCashTransactionPtr(value));
+            InsertCashTransactionWithGrowth(vector, *end, CopyCashTransactionPtr(value));
     }
 
     /// <summary>
@@ -280,7 +281,7 @@ internal partial class Module1
     {
         var temp = (BankEntryReconciliationVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
-            crq();
+            ThrowBankEntryReconciliationRangeError();
         BankEntryReconciliation **result = (BankEntryReconciliation**)(*(int*)temp + (int)(position * 4u));
         return result;
     }
@@ -299,7 +300,7 @@ internal partial class Module1
 
     /// <summary>
     /// Same growth rule as the cash transaction list. There is room while end differs from the
-    /// capacity word at +8; otherwise cun takes the append.
+    /// capacity word at +8; otherwise InsertBankEntryReconciliationWithGrowth takes the append.
     /// </summary>
     internal static unsafe void PushBackBankEntryReconciliationImpl(BankEntryReconciliationVector *vector, BankEntryReconciliation** value)
     {
@@ -308,7 +309,7 @@ internal partial class Module1
         if (*(int*)end != *(int*)((nint)temp + 8))
             ReallocateAppendBankEntryReconciliation(vector, CopyBankEntryReconciliationPtr(value));
         else
-            cun(vector, *end, CopyBankEntryReconciliationPtr(value));
+            InsertBankEntryReconciliationWithGrowth(vector, *end, CopyBankEntryReconciliationPtr(value));
     }
 
     /// <summary>
@@ -327,7 +328,7 @@ internal partial class Module1
     {
         var temp = (BankReconciliationVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
-            crr();
+            ThrowBankReconciliationRangeError();
         BankReconciliation **result = (BankReconciliation**)(*(int*)temp + (int)(position * 4u));
         return result;
     }
@@ -343,7 +344,7 @@ internal partial class Module1
     {
         var temp = (BankReconciliationShortVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
-            crs();
+            ThrowBankReconciliationShortRangeError();
         BankReconciliationShort **result = (BankReconciliationShort**)(*(int*)temp + (int)(position * 4u));
         return result;
     }
@@ -362,10 +363,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyAssignBankEntryReconciliationBuffer(BankEntryReconciliationBuffer* _This, BankEntryReconciliationBuffer* rhs)
     {
-        cfv((uint*)_This, (uint*)rhs);
-        cfv((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
-        cup((BankEntryReconciliationStruct**)((nint)_This + 8), (BankEntryReconciliationStruct**)((nint)rhs + 8));
-        cfw((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
+        SwapUInt32((uint*)_This, (uint*)rhs);
+        SwapUInt32((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
+        SwapBankEntryReconciliationStructPointer((BankEntryReconciliationStruct**)((nint)_This + 8), (BankEntryReconciliationStruct**)((nint)rhs + 8));
+        SwapBool((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
     }
 
     /// <summary>
@@ -384,10 +385,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyAssignCashTransactionBuffer(CashTransactionBuffer* _This, CashTransactionBuffer* rhs)
     {
-        cfv((uint*)_This, (uint*)rhs);
-        cfv((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
-        cus((CashTransactionStruct**)((nint)_This + 8), (CashTransactionStruct**)((nint)rhs + 8));
-        cfw((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
+        SwapUInt32((uint*)_This, (uint*)rhs);
+        SwapUInt32((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
+        SwapCashTransactionStructPointer((CashTransactionStruct**)((nint)_This + 8), (CashTransactionStruct**)((nint)rhs + 8));
+        SwapBool((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
     }
 
     /// <summary>
@@ -486,10 +487,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyAssignInvoiceAllocationBuffer(InvoiceAllocationBuffer* _This, InvoiceAllocationBuffer* rhs)
     {
-        cfv((uint*)_This, (uint*)rhs);
-        cfv((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
-        cuz((InvoiceAllocationStruct**)((nint)_This + 8), (InvoiceAllocationStruct**)((nint)rhs + 8));
-        cfw((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
+        SwapUInt32((uint*)_This, (uint*)rhs);
+        SwapUInt32((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
+        SwapInvoiceAllocationStructPointer((InvoiceAllocationStruct**)((nint)_This + 8), (InvoiceAllocationStruct**)((nint)rhs + 8));
+        SwapBool((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
     }
 
     internal static unsafe void DestroyInvoiceAllocationBuffer(InvoiceAllocationBuffer* _This)
@@ -504,10 +505,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyAssignStringBuffer(StringBuffer* _This, StringBuffer* rhs)
     {
-        cfv((uint*)_This, (uint*)rhs);
-        cfv((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
-        cvc((char***)((nint)_This + 8), (char***)((nint)rhs + 8));
-        cfw((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
+        SwapUInt32((uint*)_This, (uint*)rhs);
+        SwapUInt32((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
+        SwapCharBufferPointer((char***)((nint)_This + 8), (char***)((nint)rhs + 8));
+        SwapBool((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
     }
 
     /// <summary>
@@ -524,10 +525,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyAssignSByteBuffer(SByteBuffer* _This, SByteBuffer* rhs)
     {
-        cfv((uint*)_This, (uint*)rhs);
-        cfv((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
-        cvf((sbyte***)((nint)_This + 8), (sbyte***)((nint)rhs + 8));
-        cfw((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
+        SwapUInt32((uint*)_This, (uint*)rhs);
+        SwapUInt32((uint*)((nint)_This + 4), (uint*)((nint)rhs + 4));
+        SwapSByteBufferPointer((sbyte***)((nint)_This + 8), (sbyte***)((nint)rhs + 8));
+        SwapBool((bool*)((nint)_This + 12), (bool*)((nint)rhs + 12));
     }
 
     /// <summary>
@@ -552,7 +553,7 @@ internal partial class Module1
         // uint.MaxValue so the allocation cannot come back smaller than asked. For mx = 3: cb = 4
         // and size = 16 bytes.
         uint size = cb <= 1073741823U ? cb * 4u : uint.MaxValue;
-        var chunk = (sbyte**)gtj(size);
+        var chunk = (sbyte**)AllocateArray(size);
         *(int*)chunk = (int)((nint)chunk + (int)mx * 4 + 4);
         ZeroSBytePointerRange((sbyte**)((nint)chunk + 4), (sbyte**)((nint)chunk + (int)(mx * 4u) + 4));
         // The caller gets the address after the header. Only that address may be passed to
@@ -570,28 +571,29 @@ internal partial class Module1
             return null;
         uint cb = mx + 1;
         uint size = cb <= 1073741823U ? cb * 4U : uint.MaxValue;
-        var chunk = (char**)gtj(size);
+        var chunk = (char**)AllocateArray(size);
         *(int*)chunk = (int)((nint)chunk + (int)mx * 4 + 4);
         ZeroCharPointerRange((char**)((nint)chunk + 4), (char**)((nint)chunk + (int)(mx * 4u) + 4));
         return chunk + 1;
     }
 
     /// <summary>
-    /// A null buffer is skipped. Otherwise hcn gets flag value 3.
+    /// A null buffer is skipped. Otherwise DeleteCashTransactionStructArray gets flag value 3.
     /// </summary>
     internal static unsafe void DeleteCashTransactionStruct(CashTransactionStruct* buffer)
     {
         if (buffer != null)
-            hcn(buffer, 3u);
+            DeleteCashTransactionStructArray(buffer, 3u);
     }
 
     /// <summary>
-    /// A null buffer is skipped before hcq is called with flag 3.
+    /// A null buffer is skipped before DeleteBankEntryReconciliationStructArray is called with
+    /// flag 3.
     /// </summary>
     internal static unsafe void DeleteBankEntryReconciliationStruct(BankEntryReconciliationStruct* buffer)
     {
         if (buffer != null)
-            hcq(buffer, 3u);
+            DeleteBankEntryReconciliationStructArray(buffer, 3u);
     }
 
     internal static unsafe CashTransactionAllocator* AsCashTransactionVectorProxy(CashTransactionAllocatorBase* proxy)
@@ -659,8 +661,8 @@ internal partial class Module1
 
     /// <summary>
     /// A non-null buffer is an address returned by the allocate helper. The slot before it holds
-    /// the end of the range. csx runs over [buffer, end) first, then the whole block, header
-    /// included, is freed from its true start. A null buffer goes to grv unchanged.
+    /// the end of the range. ReleaseBytesRange runs over [buffer, end) first, then the whole block,
+    /// header included, is freed from its true start. A null buffer goes to DeleteArray unchanged.
     /// </summary>
     internal static unsafe void DeallocateSByteBuffer(sbyte** buffer)
     {
@@ -668,10 +670,10 @@ internal partial class Module1
         {
             var temp = buffer - 1;
             var end = *(sbyte***)temp;
-            csx(buffer, end);
+            ReleaseBytesRange(buffer, end);
             buffer = temp;
         }
-        grv(buffer);
+        DeleteArray(buffer);
     }
 
     internal static unsafe void ZeroCharPointerRange(char** begin, char** end)
@@ -680,8 +682,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Mirrors DeallocateSByteBuffer. The range end is read from the slot before buffer, csy runs
-    /// over the elements, then the block is freed from the header.
+    /// Mirrors DeallocateSByteBuffer. The range end is read from the slot before buffer,
+    /// ReleaseCharsRange runs over the elements, then the block is freed from the header.
     /// </summary>
     internal static unsafe void DeallocateCharBuffer(char** buffer)
     {
@@ -689,20 +691,20 @@ internal partial class Module1
         {
             char **temp = buffer - 1;
             char **end = *(char***)temp;
-            csy(buffer, end);
+            ReleaseCharsRange(buffer, end);
             buffer = temp;
         }
 
-        grv(buffer);
+        DeleteArray(buffer);
     }
 
     /// <summary>
-    /// A null buffer is skipped before hct is called with flag 3.
+    /// A null buffer is skipped before DeleteInvoiceAllocationStructArray is called with flag 3.
     /// </summary>
     internal static unsafe void DeleteInvoiceAllocationStruct(InvoiceAllocationStruct* buffer)
     {
         if (buffer != null)
-            hct(buffer, 3u);
+            DeleteInvoiceAllocationStructArray(buffer, 3u);
     }
 
     /// <summary>

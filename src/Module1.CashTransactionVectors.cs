@@ -6,51 +6,55 @@
 internal partial class Module1
 {
     /// <summary>
-    /// Result of the ORB initializer for Module1.CashTransaction's part of the module (see gtk).
+    /// Result of the ORB initializer for Module1.CashTransaction's part of the module (see
+    /// InitializeOrbSupport).
     /// </summary>
-    internal static int bsf;
+    internal static int CashTransactionOrbInitResult;
 
     /// <summary>
-    /// Result of the ORB initializer for Module1.BankStatement's part of the module (see CreateSharedInstance).
+    /// Result of the ORB initializer for Module1.BankStatement's part of the module (see
+    /// InitializeBankStatementOrbSupport).
     /// </summary>
-    internal static int sharedInstance;
+    internal static int BankStatementOrbInitResult;
 
     /// <summary>
     /// The per-file ORB initializer each module file runs once at start-up (its result is kept in
-    /// bqw, bsf and bwu). It stands for the registration of the ORB's type-code support, which
-    /// needs no work in this process; it reports 0, the status of a registration that succeeded.
+    /// OrbInitResult, CashTransactionOrbInitResult and PaymentRunOrbInitResult). It stands for the
+    /// registration of the ORB's type-code support, which needs no work in this process; it reports
+    /// 0, the status of a registration that succeeded.
     /// </summary>
-    internal static int gtk()
+    internal static int InitializeOrbSupport()
     {
         return 0;
     }
 
     /// <summary>
-    /// The same per-file ORB initializer as gtk, for Module1.BankStatement's part of the module.
+    /// The same per-file ORB initializer as InitializeOrbSupport, for Module1.BankStatement's part
+    /// of the module.
     /// </summary>
-    internal static int CreateSharedInstance()
+    internal static int InitializeBankStatementOrbSupport()
     {
-        return gtk();
+        return InitializeOrbSupport();
     }
 
     // ----- Range and length errors of the vectors -----
 
-    internal static void crn()
+    internal static void ThrowCashTransactionRangeError()
     {
         _Xout_of_range("invalid vector<T> subscript");
     }
 
-    internal static void crq()
+    internal static void ThrowBankEntryReconciliationRangeError()
     {
         _Xout_of_range("invalid vector<T> subscript");
     }
 
-    internal static void crr()
+    internal static void ThrowBankReconciliationRangeError()
     {
         _Xout_of_range("invalid vector<T> subscript");
     }
 
-    internal static void crs()
+    internal static void ThrowBankReconciliationShortRangeError()
     {
         _Xout_of_range("invalid vector<T> subscript");
     }
@@ -103,7 +107,7 @@ internal partial class Module1
     /// are copied in front of it and the rest behind it, so the order is kept. The old block is
     /// freed and first, last and end move to the new block. Returns the new element's slot.
     /// </summary>
-    internal static unsafe priravio.CashTransaction** cui(std.CashTransactionVector* vector, priravio.CashTransaction** _Whereptr, priravio.CashTransaction** _Val)
+    internal static unsafe priravio.CashTransaction** InsertCashTransactionWithGrowth(std.CashTransactionVector* vector, priravio.CashTransaction** _Whereptr, priravio.CashTransaction** _Val)
     {
         var temp = (std.CashTransactionVectorBase*)vector;
         var first = (priravio.CashTransaction***)temp;
@@ -139,9 +143,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same reallocating insert as cui, for the bank entry reconciliation list.
+    /// Same reallocating insert as InsertCashTransactionWithGrowth, for the bank entry
+    /// reconciliation list.
     /// </summary>
-    internal static unsafe priravio.BankEntryReconciliation** cun(std.BankEntryReconciliationVector* vector, priravio.BankEntryReconciliation** _Whereptr, priravio.BankEntryReconciliation** _Val)
+    internal static unsafe priravio.BankEntryReconciliation** InsertBankEntryReconciliationWithGrowth(std.BankEntryReconciliationVector* vector, priravio.BankEntryReconciliation** _Whereptr, priravio.BankEntryReconciliation** _Val)
     {
         var temp = (std.BankEntryReconciliationVectorBase*)vector;
         var first = (priravio.BankEntryReconciliation***)temp;
@@ -387,49 +392,35 @@ internal partial class Module1
     // ----- TAO sequence buffers (maximum, length, buffer, release at 0/4/8/12) -----
     // The CopyAssign*/Copy*Buffer methods exchange the four fields with these swaps.
 
-    internal static unsafe void cfv(uint* _Left, uint* _Right)
-    {
-        uint temp = *_Left;
-        *_Left = *_Right;
-        *_Right = temp;
-    }
-
-    internal static unsafe void cfw(bool* _Left, bool* _Right)
-    {
-        bool temp = *_Left;
-        *_Left = *_Right;
-        *_Right = temp;
-    }
-
-    internal static unsafe void cup(com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct** _Left, com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct** _Right)
+    internal static unsafe void SwapBankEntryReconciliationStructPointer(com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct** _Left, com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct** _Right)
     {
         com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct* temp = *_Left;
         *_Left = *_Right;
         *_Right = temp;
     }
 
-    internal static unsafe void cus(com.priravio.accounting.cashtransaction.CashTransactionStruct** _Left, com.priravio.accounting.cashtransaction.CashTransactionStruct** _Right)
+    internal static unsafe void SwapCashTransactionStructPointer(com.priravio.accounting.cashtransaction.CashTransactionStruct** _Left, com.priravio.accounting.cashtransaction.CashTransactionStruct** _Right)
     {
         com.priravio.accounting.cashtransaction.CashTransactionStruct* temp = *_Left;
         *_Left = *_Right;
         *_Right = temp;
     }
 
-    internal static unsafe void cuz(com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct** _Left, com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct** _Right)
+    internal static unsafe void SwapInvoiceAllocationStructPointer(com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct** _Left, com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct** _Right)
     {
         com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct* temp = *_Left;
         *_Left = *_Right;
         *_Right = temp;
     }
 
-    internal static unsafe void cvc(char*** _Left, char*** _Right)
+    internal static unsafe void SwapCharBufferPointer(char*** _Left, char*** _Right)
     {
         char** temp = *_Left;
         *_Left = *_Right;
         *_Right = temp;
     }
 
-    internal static unsafe void cvf(sbyte*** _Left, sbyte*** _Right)
+    internal static unsafe void SwapSByteBufferPointer(sbyte*** _Left, sbyte*** _Right)
     {
         sbyte** temp = *_Left;
         *_Left = *_Right;
@@ -468,16 +459,16 @@ internal partial class Module1
     /// Array new: a block of size bytes. uint.MaxValue, which AllocateSBytePointerArray and
     /// AllocateCharPointerArray ask for when the slot count would overflow, cannot be had and fails.
     /// </summary>
-    internal static unsafe void* gtj(uint size)
+    internal static unsafe void* AllocateArray(uint size)
     {
         return @new(size);
     }
 
     /// <summary>
-    /// Array delete of a block from gtj; null does nothing. Array delete is not told the block's
-    /// size, so 0 is passed for it.
+    /// Array delete of a block from AllocateArray; null does nothing. Array delete is not told the
+    /// block's size, so 0 is passed for it.
     /// </summary>
-    internal static unsafe void grv(void* block)
+    internal static unsafe void DeleteArray(void* block)
     {
         delete(block, 0u);
     }
@@ -485,7 +476,7 @@ internal partial class Module1
     /// <summary>
     /// Frees each narrow string in [begin, end).
     /// </summary>
-    internal static unsafe void csx(sbyte** begin, sbyte** end)
+    internal static unsafe void ReleaseBytesRange(sbyte** begin, sbyte** end)
     {
         for (; begin != end; ++begin)
         {
@@ -496,7 +487,7 @@ internal partial class Module1
     /// <summary>
     /// Frees each wide string in [begin, end).
     /// </summary>
-    internal static unsafe void csy(char** begin, char** end)
+    internal static unsafe void ReleaseCharsRange(char** begin, char** end)
     {
         for (; begin != end; ++begin)
         {
@@ -512,7 +503,7 @@ internal partial class Module1
     /// struct. The structs carry no members of their own in this module, so no element needs
     /// destroying.
     /// </summary>
-    internal static unsafe void* hcn(com.priravio.accounting.cashtransaction.CashTransactionStruct* _This, uint flags)
+    internal static unsafe void* DeleteCashTransactionStructArray(com.priravio.accounting.cashtransaction.CashTransactionStruct* _This, uint flags)
     {
         if ((flags & 2u) != 0u)
         {
@@ -531,9 +522,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as hcn, for bank entry reconciliation structs.
+    /// Same rule as DeleteCashTransactionStructArray, for bank entry reconciliation structs.
     /// </summary>
-    internal static unsafe void* hcq(com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct* _This, uint flags)
+    internal static unsafe void* DeleteBankEntryReconciliationStructArray(com.priravio.accounting.bankreconciliation.BankEntryReconciliationStruct* _This, uint flags)
     {
         if ((flags & 2u) != 0u)
         {
@@ -552,9 +543,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as hcn, for invoice allocation structs.
+    /// Same rule as DeleteCashTransactionStructArray, for invoice allocation structs.
     /// </summary>
-    internal static unsafe void* hct(com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct* _This, uint flags)
+    internal static unsafe void* DeleteInvoiceAllocationStructArray(com.priravio.accounting.invoiceallocation.InvoiceAllocationStruct* _This, uint flags)
     {
         if ((flags & 2u) != 0u)
         {
@@ -573,7 +564,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as hcn, for identification field structs.
+    /// Same rule as DeleteCashTransactionStructArray, for identification field structs.
     /// </summary>
     internal static unsafe void* DeleteIdentificationFieldStructArray(com.priravio.accounting.bankstatementposting.BankStatementIdentificationFieldStruct* _This, uint flags)
     {
@@ -594,7 +585,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as hcn, for open item identification field structs.
+    /// Same rule as DeleteCashTransactionStructArray, for open item identification field structs.
     /// </summary>
     internal static unsafe void* DeleteOiFieldStructArray(com.priravio.accounting.bankstatementposting.BankStatementOiIdentificationFieldStruct* _This, uint flags)
     {

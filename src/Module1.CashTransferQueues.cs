@@ -9,13 +9,13 @@ internal partial class Module1
     /// <summary>
     /// PopFront of the cash transfer queue.
     /// </summary>
-    internal static unsafe priravio.CashTransfer* eqw(NativeCashbookBaseStructs.LockedQueueA* queue) => (priravio.CashTransfer*)PopQueueFront(queue);
+    internal static unsafe priravio.CashTransfer* PopCashTransfer(NativeCashbookBaseStructs.LockedQueueA* queue) => (priravio.CashTransfer*)PopQueueFront(queue);
 
-    internal static unsafe void eqy(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckCashTransferPutData(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void eqz(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckCashTransferFinished(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void era(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckCashTransferException(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueException(queue);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsInitializedAry(NativeCashbookBaseStructs.ary* queue) => IsClosedFlagSet((NativeCashbookBaseStructs.LockedQueueA*)queue);
@@ -28,11 +28,11 @@ internal partial class Module1
     /// <summary>
     /// PopFront of the queue of cash transfers with batch totals.
     /// </summary>
-    internal static unsafe priravio.CashTransferWithBatchTotals* erd(NativeCashbookBaseStructs.ary* queue) => (priravio.CashTransferWithBatchTotals*)PopQueueFront(queue);
+    internal static unsafe priravio.CashTransferWithBatchTotals* PopCashTransferWithBatchTotals(NativeCashbookBaseStructs.ary* queue) => (priravio.CashTransferWithBatchTotals*)PopQueueFront(queue);
 
-    internal static unsafe void erf(NativeCashbookBaseStructs.ary* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckCashTransferWithBatchTotalsPutData(NativeCashbookBaseStructs.ary* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void erg(NativeCashbookBaseStructs.ary* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckCashTransferWithBatchTotalsFinished(NativeCashbookBaseStructs.ary* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void erh(NativeCashbookBaseStructs.ary* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckCashTransferWithBatchTotalsException(NativeCashbookBaseStructs.ary* queue) => CheckQueueException(queue);
 }

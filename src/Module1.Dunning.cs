@@ -440,9 +440,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static void InitBvdField()
+	internal static void InitializeDunningStatics()
 	{
-		BvdValue = CreateBvdValue();
+		DunningOrbInitResult = InitializeDunningOrbSupport();
 	}
 
 	/// <summary>

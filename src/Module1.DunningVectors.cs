@@ -8,16 +8,17 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Result of the per-file ORB initializer for Module1.Dunning's part of the module, set by
-	/// InitBvdField.
+	/// InitializeDunningStatics.
 	/// </summary>
-	internal static int BvdValue;
+	internal static int DunningOrbInitResult;
 
 	/// <summary>
-	/// The same per-file ORB initializer as gtk, for Module1.Dunning's part of the module.
+	/// The same per-file ORB initializer as InitializeOrbSupport, for Module1.Dunning's part of the
+	/// module.
 	/// </summary>
-	internal static int CreateBvdValue()
+	internal static int InitializeDunningOrbSupport()
 	{
-		return gtk();
+		return InitializeOrbSupport();
 	}
 
 	internal static unsafe std.VectorAllocator* GetVectorAllocator(std.VectorBase* vector)
@@ -408,16 +409,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Result of the per-file ORB initializer (gtk) for Module1.PaymentRun's part of the module, set by
-	/// ResetCachedState.
+	/// Result of the per-file ORB initializer (InitializeOrbSupport) for Module1.PaymentRun's part
+	/// of the module, set by ResetCachedState.
 	/// </summary>
-	internal static int bwu;
+	internal static int PaymentRunOrbInitResult;
 
 	/// <summary>
 	/// Three-way compare of two byte strings: memcmp over the shorter length, and on a tie the
 	/// shorter string orders first. For example, "ab" against "abc" gives -1.
 	/// </summary>
-	internal static unsafe int gao(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size)
+	internal static unsafe int CompareByteStrings(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size)
 	{
 		int result = CompareBytes(_Left, _Right, *MinOfUint(&_Left_size, &_Right_size));
 		if (result != 0)
@@ -439,7 +440,7 @@ internal partial class Module1
 	/// Destroys a one-byte string: a separate block (capacity at +20 of 16 or more) is freed with
 	/// capacity + 1 bytes, and the string is left empty in its inline buffer (size 0, capacity 15).
 	/// </summary>
-	internal static unsafe void cbg(std.StringKey* self)
+	internal static unsafe void DestroyStringKey(std.StringKey* self)
 	{
 		if (IsLocalStorageWide((std.StringData*)self))
 		{
@@ -450,22 +451,22 @@ internal partial class Module1
 		*(sbyte*)self = 0;
 	}
 
-	internal static void gbu()
+	internal static void ThrowFileExportOutOfRange()
 	{
 		_Xout_of_range("invalid vector<T> subscript");
 	}
 
-	internal static void gbx()
+	internal static void ThrowChequeNumberOutOfRange()
 	{
 		_Xout_of_range("invalid vector<T> subscript");
 	}
 
-	internal static void gby()
+	internal static void ThrowPaymentOutOfRange()
 	{
 		_Xout_of_range("invalid vector<T> subscript");
 	}
 
-	internal static void gcb()
+	internal static void ThrowSessionOutOfRange()
 	{
 		_Xout_of_range("invalid vector<T> subscript");
 	}
@@ -473,14 +474,14 @@ internal partial class Module1
 	/// <summary>
 	/// The largest cheque number count: the allocator's limit, capped at 2147483647.
 	/// </summary>
-	internal static unsafe uint gdx(std.ChequeNumberVector* vector)
+	internal static unsafe uint ChequeNumberMaxSize(std.ChequeNumberVector* vector)
 	{
 		uint limit = 2147483647u;
 		uint count = MaxChequeCount(GetChequeAllocatorView(vector));
 		return *MinOfUint(&limit, &count);
 	}
 
-	internal static unsafe uint gek(std.NativePaymentSessionList* vector)
+	internal static unsafe uint SessionMaxSize(std.NativePaymentSessionList* vector)
 	{
 		uint limit = 2147483647u;
 		uint count = MaxSessionCount(GetSessionAllocatorView(vector));
@@ -488,20 +489,20 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Inserts _Val at _Whereptr when the list is full. A list already at gdx entries raises the
-	/// length error. The new element is built in the new block first; an insert at the end moves
-	/// the old pointers in one run, otherwise the part before and the part after the new slot are
-	/// moved separately. ReallocateChequeNumbers then frees the old block and sets first, last and
-	/// end. Returns the new element's slot.
+	/// Inserts _Val at _Whereptr when the list is full. A list already at ChequeNumberMaxSize
+	/// entries raises the length error. The new element is built in the new block first; an insert
+	/// at the end moves the old pointers in one run, otherwise the part before and the part after
+	/// the new slot are moved separately. ReallocateChequeNumbers then frees the old block and sets
+	/// first, last and end. Returns the new element's slot.
 	/// </summary>
-	internal static unsafe priravio.FirstChequeNumber** gcv(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _Whereptr, priravio.FirstChequeNumber** _Val)
+	internal static unsafe priravio.FirstChequeNumber** InsertChequeNumberWithGrowth(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _Whereptr, priravio.FirstChequeNumber** _Val)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
 		priravio.FirstChequeNumber** first = *(priravio.FirstChequeNumber***)data;
 		priravio.FirstChequeNumber** last = *(priravio.FirstChequeNumber***)((nint)data + 4);
 		uint whereoff = (uint)((int)_Whereptr - (int)first >> 2);
 		uint oldsize = (uint)((int)last - (int)first >> 2);
-		if (oldsize == gdx(vector))
+		if (oldsize == ChequeNumberMaxSize(vector))
 		{
 			_Xlength_error("vector<T> too long");
 		}
@@ -524,16 +525,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as gcv, for the payment session list.
+	/// Same as InsertChequeNumberWithGrowth, for the payment session list.
 	/// </summary>
-	internal static unsafe priravio.PaymentSession** gda(std.NativePaymentSessionList* vector, priravio.PaymentSession** _Whereptr, priravio.PaymentSession** _Val)
+	internal static unsafe priravio.PaymentSession** InsertSessionWithGrowth(std.NativePaymentSessionList* vector, priravio.PaymentSession** _Whereptr, priravio.PaymentSession** _Val)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
 		priravio.PaymentSession** first = *(priravio.PaymentSession***)data;
 		priravio.PaymentSession** last = *(priravio.PaymentSession***)((nint)data + 4);
 		uint whereoff = (uint)((int)_Whereptr - (int)first >> 2);
 		uint oldsize = (uint)((int)last - (int)first >> 2);
-		if (oldsize == gek(vector))
+		if (oldsize == SessionMaxSize(vector))
 		{
 			_Xlength_error("vector<T> too long");
 		}
@@ -560,7 +561,7 @@ internal partial class Module1
 	/// iterator (start at +0, write head at +4, allocator at +8). Returns one past the last slot
 	/// written.
 	/// </summary>
-	internal static unsafe priravio.FirstChequeNumber** ggb(priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest, std.ChequeAllocator* _Al)
+	internal static unsafe priravio.FirstChequeNumber** UninitializedMoveChequeNumbers(priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest, std.ChequeAllocator* _Al)
 	{
 		std.ChequeIterator backout;
 		InitChequeIterator(&backout, _Dest, _Al);
@@ -576,9 +577,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as ggb, for payment session pointers.
+	/// Same as UninitializedMoveChequeNumbers, for payment session pointers.
 	/// </summary>
-	internal static unsafe priravio.PaymentSession** gge(priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest, std.SessionAllocator2* _Al)
+	internal static unsafe priravio.PaymentSession** UninitializedMoveSessions(priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest, std.SessionAllocator2* _Al)
 	{
 		std.SessionIterator backout;
 		InitSessionIterator(&backout, _Dest, _Al);
@@ -604,7 +605,7 @@ internal partial class Module1
 	/// The nodes are taken down without recursion: a node with a left child is rotated right until
 	/// it has none, then it is freed and its right child is next.
 	/// </summary>
-	internal static unsafe void gcr(std.TreeHead* head, std.TreeSentinel* _Al)
+	internal static unsafe void FreeTreeNodes(std.TreeHead* head, std.TreeSentinel* _Al)
 	{
 		std.TreeNode* myhead = *(std.TreeNode**)head;
 		std.TreeNode* node = *(std.TreeNode**)((nint)myhead + 4);
@@ -633,7 +634,7 @@ internal partial class Module1
 	/// stays, linked to itself, with a count of 0) and then the contents are swapped, so tree takes
 	/// over _Right's nodes and _Right is left empty.
 	/// </summary>
-	internal static unsafe void gbp(std.TreeBase* tree, std.TreeBase* _Right)
+	internal static unsafe void MoveAssignTree(std.TreeBase* tree, std.TreeBase* _Right)
 	{
 		if (tree == _Right)
 		{
@@ -675,7 +676,7 @@ internal partial class Module1
 	/// by recoloring and rotations. result gets the iterator (the inserted or the existing node)
 	/// at +0 and at +4 whether an insert took place.
 	/// </summary>
-	internal static unsafe void gfp(std.TreeBase* tree, std.NodeResult* result, std.ValueHandle* _Val)
+	internal static unsafe void InsertUniqueTreeValue(std.TreeBase* tree, std.NodeResult* result, std.ValueHandle* _Val)
 	{
 		std.TreeHead* head = GetTreeHead(tree);
 		std.TreeSentinel* al = GetTreeSentinel(tree);
@@ -842,7 +843,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void gfl(std.TreeNode** _Left, std.TreeNode** _Right)
+	internal static unsafe void SwapTreeNodePointers(std.TreeNode** _Left, std.TreeNode** _Right)
 	{
 		std.TreeNode* temp = *_Left;
 		*_Left = *_Right;
@@ -852,7 +853,7 @@ internal partial class Module1
 	/// <summary>
 	/// Builds a tree iterator: the node pointer is its only field.
 	/// </summary>
-	internal static unsafe void ggr(std.TreeNodeCore* iterator, std.TreeNode* _Pnode, std.TreeHead* _Plist)
+	internal static unsafe void InitTreeIterator(std.TreeNodeCore* iterator, std.TreeNode* _Pnode, std.TreeHead* _Plist)
 	{
 		*(std.TreeNode**)iterator = _Pnode;
 	}
@@ -860,37 +861,37 @@ internal partial class Module1
 	/// <summary>
 	/// An empty tree value: no head node yet and a count of 0.
 	/// </summary>
-	internal static unsafe void ggs(std.TreeHead* head)
+	internal static unsafe void InitEmptyTreeHead(std.TreeHead* head)
 	{
 		*(int*)head = 0;
 		*(int*)((nint)head + 4) = 0;
 	}
 
-	internal static unsafe void ggt(std.TreeSentinel* _Al, std.TreeNode* _Ptr, uint _Count)
+	internal static unsafe void DeallocateTreeNodes(std.TreeSentinel* _Al, std.TreeNode* _Ptr, uint _Count)
 	{
 		// Each node is 44 bytes, as in ComputeNodeBytes.
-		cde((void*)_Ptr, _Count * 44u);
+		FreeRaw((void*)_Ptr, _Count * 44u);
 	}
 
-	internal static unsafe void ggu(std.TreeSentinel* _Al)
+	internal static unsafe void InitTreeAllocator(std.TreeSentinel* _Al)
 	{
 	}
 
-	internal static unsafe void gha(std.TreeNode** _Ptr)
+	internal static unsafe void DestroyTreeNodeLink(std.TreeNode** _Ptr)
 	{
 	}
 
-	internal static unsafe std.TreeNode** ghb(std.TreeNode** _Val)
+	internal static unsafe std.TreeNode** AddressOfTreeNodeSlot(std.TreeNode** _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void* ghc(std.TreeNode** _It)
+	internal static unsafe void* ToVoidTreeNodeSlot(std.TreeNode** _It)
 	{
 		return (void*)_It;
 	}
 
-	internal static unsafe std.TreeNode** ghd(std.TreeNode** _Arg)
+	internal static unsafe std.TreeNode** ForwardTreeNodeSlot(std.TreeNode** _Arg)
 	{
 		return _Arg;
 	}

@@ -18,12 +18,12 @@ internal partial class Module1
     /// A new file content vector holding copies of the contents of source; empty when source is
     /// null.
     /// </summary>
-    internal unsafe static std.FileContentVector* dta(std.FileContentVector* source)
+    internal unsafe static std.FileContentVector* NewFileContentVector(std.FileContentVector* source)
     {
         std.FileContentVector* result = NewPointerVector<std.FileContentVector>();
         for (uint i = 0u; source != null && i < FileContentCount(source); i++)
         {
-            dtb(result, (priravio.FileContent*)(*FileContentAt(source, i)));
+            AppendFileContentCopy(result, (priravio.FileContent*)(*FileContentAt(source, i)));
         }
         return result;
     }
@@ -32,7 +32,7 @@ internal partial class Module1
     /// Appends a copy of content at the end of the vector, which owns it from then on
     /// (DestroyFileContentVector frees it).
     /// </summary>
-    internal unsafe static void dtb(std.FileContentVector* vector, priravio.FileContent* content)
+    internal unsafe static void AppendFileContentCopy(std.FileContentVector* vector, priravio.FileContent* content)
     {
         NativeCashbookBaseStructs.FileContent* copy = CopyFileContent(content);
         AddFileContent(vector, &copy);

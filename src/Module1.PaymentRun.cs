@@ -5,8 +5,9 @@ internal partial class Module1
 	internal static unsafe int CompareKeys(std.StringKey* left, std.StringKey* _Right)
 	{
 		// The key length is the 32-bit value at byte offset 16 of each key. That length and the
-		// secondary data go to gao, and only the sign of its result is used for ordering.
-		int result = gao(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
+		// secondary data go to CompareByteStrings, and only the sign of its result is used for
+		// ordering.
+		int result = CompareByteStrings(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
 		return result;
 	}
 
@@ -35,7 +36,7 @@ internal partial class Module1
 
 	internal static void ResetCachedState()
 	{
-		bwu = gtk();
+		PaymentRunOrbInitResult = InitializeOrbSupport();
 		return;
 	}
 
@@ -61,20 +62,20 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseValueHandle(std.ValueHandle* handle)
 	{
-		cbg((std.StringKey*)handle);
+		DestroyStringKey((std.StringKey*)handle);
 		return;
 	}
 
 	internal static unsafe std.NodeSet* AssignNodeSet(std.NodeSet* set, std.NodeSet* _Right)
 	{
-		gbp((std.TreeBase*)set, (std.TreeBase*)AsNodeSet(_Right));
+		MoveAssignTree((std.TreeBase*)set, (std.TreeBase*)AsNodeSet(_Right));
 		return set;
 	}
 
 	internal static unsafe void FreeTreeBase(std.TreeBase* tree)
 	{
 		std.TreeHead* head = GetTreeHead(tree);
-		gcr(head, GetTreeSentinel(tree));
+		FreeTreeNodes(head, GetTreeSentinel(tree));
 		return;
 	}
 
@@ -83,11 +84,11 @@ internal partial class Module1
 		std.FileExportVectorBase* data = (std.FileExportVectorBase*)vector;
 		// The list is three 32-bit pointers: first at offset 0, last at 4 and end of storage at 8.
 		// Slots are 4 bytes wide, so the count is (last - first) >> 2. For example, first 0x1000
-		// and last 0x100C give 3 entries. A position equal to the count or larger goes to gbu
-		// before any slot address is formed.
+		// and last 0x100C give 3 entries. A position equal to the count or larger goes to
+		// ThrowFileExportOutOfRange before any slot address is formed.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gbu();
+			ThrowFileExportOutOfRange();
 		}
 		// Pointers are read and written as 32-bit ints, so this layout holds only in a 32-bit
 		// process. The slot address is first + pos * 4.
@@ -108,10 +109,10 @@ internal partial class Module1
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
 		// Same range rule as the file-export list: a position at or past the count is handed to
-		// gbx before the slot is read.
+		// ThrowChequeNumberOutOfRange before the slot is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gbx();
+			ThrowChequeNumberOutOfRange();
 		}
 		priravio.FirstChequeNumber** slot = (priravio.FirstChequeNumber**)(*(int*)data + (int)(_Pos * 4u));
 		return slot;
@@ -136,14 +137,15 @@ internal partial class Module1
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
 		last = (priravio.FirstChequeNumber***)((nint)data + 4);
 		// When last differs from end there is at least one free slot, so the value is built in
-		// place. When the list is full, gcv gets the end position as the insert point.
+		// place. When the list is full, InsertChequeNumberWithGrowth gets the end position as the
+		// insert point.
 		if (*(int*)last != *(int*)((nint)data + 8))
 		{
 			InsertChequeNumberAtEnd(vector, AsChequeIterator(value));
 		}
 		else
 		{
-			priravio.FirstChequeNumber** inserted = gcv(vector, *last, AsChequeIterator(value));
+			priravio.FirstChequeNumber** inserted = InsertChequeNumberWithGrowth(vector, *last, AsChequeIterator(value));
 		}
 		return;
 	}
@@ -165,10 +167,11 @@ internal partial class Module1
 	internal static unsafe priravio.Payment** GetPaymentSlot(std.NativePaymentList* vector, uint _Pos)
 	{
 		std.PaymentVectorBase* data = (std.PaymentVectorBase*)vector;
-		// A position past the current payment count goes to gby before the slot is read.
+		// A position past the current payment count goes to ThrowPaymentOutOfRange before the slot
+		// is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gby();
+			ThrowPaymentOutOfRange();
 		}
 		priravio.Payment** slot = (priravio.Payment**)(*(int*)data + (int)(_Pos * 4u));
 		return slot;
@@ -184,10 +187,11 @@ internal partial class Module1
 	internal static unsafe priravio.PaymentSession** GetSessionSlot(std.NativePaymentSessionList* vector, uint _Pos)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		// A position past the current session count goes to gcb before the slot is read.
+		// A position past the current session count goes to ThrowSessionOutOfRange before the slot
+		// is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gcb();
+			ThrowSessionOutOfRange();
 		}
 		priravio.PaymentSession** slot = (priravio.PaymentSession**)(*(int*)data + (int)(_Pos * 4u));
 		return slot;
@@ -211,15 +215,15 @@ internal partial class Module1
 		priravio.PaymentSession*** last;
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
 		last = (priravio.PaymentSession***)((nint)data + 4);
-		// Free room exists only while last is short of end. A full list defers to gda with the end
-		// as the insert point.
+		// Free room exists only while last is short of end. A full list defers to
+		// InsertSessionWithGrowth with the end as the insert point.
 		if (*(int*)last != *(int*)((nint)data + 8))
 		{
 			InsertSessionAtEnd(vector, AsSessionIterator(value));
 		}
 		else
 		{
-			priravio.PaymentSession** inserted = gda(vector, *last, AsSessionIterator(value));
+			priravio.PaymentSession** inserted = InsertSessionWithGrowth(vector, *last, AsSessionIterator(value));
 		}
 		return;
 	}
@@ -341,7 +345,7 @@ internal partial class Module1
 		SwapNodeLinks((std.TreeNode**)head, (std.TreeNode**)rightHead);
 		// After the container bases are moved and the head links swapped, the size word at offset
 		// 4 of each head is swapped too. Without it, each tree would report the other's size.
-		cfv((uint*)((nint)head + 4), (uint*)((nint)rightHead + 4));
+		SwapUInt32((uint*)((nint)head + 4), (uint*)((nint)rightHead + 4));
 		return;
 	}
 
@@ -371,7 +375,7 @@ internal partial class Module1
 
 	internal static unsafe std.NodeResult* EmplaceNodeResult(std.NodeSet* set, std.NodeResult* result, std.ValueHandle* _Val)
 	{
-		gfp((std.TreeBase*)set, result, AsValueHandle(_Val));
+		InsertUniqueTreeValue((std.TreeBase*)set, result, AsValueHandle(_Val));
 		std.NodeResult* returned = result;
 		return returned;
 	}
@@ -595,7 +599,7 @@ internal partial class Module1
 
 	internal static unsafe void SwapNodeLinks(std.TreeNode** _Left, std.TreeNode** _Right)
 	{
-		gfl(_Left, _Right);
+		SwapTreeNodePointers(_Left, _Right);
 		return;
 	}
 
@@ -721,7 +725,7 @@ internal partial class Module1
 		uint newCapacity;
 		uint capacity = ChequeCapacity(vector);
 		uint grown;
-		uint maxSize = gdx(vector);
+		uint maxSize = ChequeNumberMaxSize(vector);
 		// The check is written as a subtraction so that capacity + capacity / 2 cannot wrap past
 		// the maximum. Near the limit, the growth is clamped to the maximum.
 		if (capacity > maxSize - capacity / 2u)
@@ -753,7 +757,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.FirstChequeNumber** RelocateChequeNumbers(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest)
 	{
-		priravio.FirstChequeNumber** result = ggb(_First, _Last, _Dest, GetChequeAllocator(vector));
+		priravio.FirstChequeNumber** result = UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
 		return result;
 	}
 
@@ -776,7 +780,7 @@ internal partial class Module1
 	{
 		// The size freed is count * 4. The count must be the buffer's full capacity, not the
 		// number of entries used.
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -826,7 +830,7 @@ internal partial class Module1
 		uint newCapacity;
 		uint capacity = SessionCapacity(vector);
 		uint grown;
-		uint maxSize = gek(vector);
+		uint maxSize = SessionMaxSize(vector);
 		// Same overflow-safe growth as the cheque list: 1.5 times the old capacity, at least the
 		// requested size, at most the maximum.
 		if (capacity > maxSize - capacity / 2u)
@@ -856,7 +860,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** RelocateSessions(std.NativePaymentSessionList* vector, priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest)
 	{
-		priravio.PaymentSession** result = gge(_First, _Last, _Dest, GetSessionAllocator(vector));
+		priravio.PaymentSession** result = UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
 		return result;
 	}
 
@@ -874,7 +878,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateSessionBuffer(std.SessionAllocator2* allocator, priravio.PaymentSession** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -941,7 +945,7 @@ internal partial class Module1
 
 	internal static unsafe void MoveChequeRangeAlloc(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest, std.AllocTag tag)
 	{
-		ggb(_First, _Last, _Dest, GetChequeAllocator(vector));
+		UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
 		return;
 	}
 
@@ -1012,7 +1016,7 @@ internal partial class Module1
 
 	internal static unsafe void MoveSessionRangeAlloc(std.NativePaymentSessionList* vector, priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest, std.AllocTag tag)
 	{
-		gge(_First, _Last, _Dest, GetSessionAllocator(vector));
+		UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
 		return;
 	}
 
@@ -1043,7 +1047,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateFileExportBuffer(std.FileExportAllocator* allocator, priravio.NativeCashbookBaseStructs.FileExport** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -1067,7 +1071,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocatePaymentBuffer(std.PaymentAllocator* allocator, priravio.Payment** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -1092,15 +1096,16 @@ internal partial class Module1
 	internal static unsafe std.TreeHeadBase* EmplaceTreeHead(std.TreeHeadBase* head, std._One_then_variadic_args_t tag, std.TreeSentinel* _Val1)
 	{
 		AsTreeSentinelRef(_Val1);
-		ggs((std.TreeHead*)head);
+		InitEmptyTreeHead((std.TreeHead*)head);
 		return head;
 	}
 
 	internal static unsafe std.TreeHeadBase* EmplaceEmptyTreeHead(std.TreeHeadBase* head, std._Zero_then_variadic_args_t tag)
 	{
-		// An empty head gets ggu and then ggs. A head built from a sentinel gets only ggs.
-		ggu((std.TreeSentinel*)head);
-		ggs((std.TreeHead*)head);
+		// An empty head gets InitTreeAllocator and then InitEmptyTreeHead. A head built from a
+		// sentinel gets only InitEmptyTreeHead.
+		InitTreeAllocator((std.TreeSentinel*)head);
+		InitEmptyTreeHead((std.TreeHead*)head);
 		return head;
 	}
 
@@ -1124,12 +1129,13 @@ internal partial class Module1
 
 	internal static unsafe void DestroyTreeNodes(std.TreeSentinel* _Al, std.TreeNode* _Ptr)
 	{
-		// The three link fields at offsets 0, 4 and 8 are passed to gha before ggt frees the
-		// single node. The links must be handled first, while the node memory is still valid.
-		gha((std.TreeNode**)_Ptr);
-		gha((std.TreeNode**)((nint)_Ptr + 4));
-		gha((std.TreeNode**)((nint)_Ptr + 8));
-		ggt(_Al, _Ptr, 1u);
+		// The three link fields at offsets 0, 4 and 8 are passed to DestroyTreeNodeLink before
+		// DeallocateTreeNodes frees the single node. The links must be handled first, while the
+		// node memory is still valid.
+		DestroyTreeNodeLink((std.TreeNode**)_Ptr);
+		DestroyTreeNodeLink((std.TreeNode**)((nint)_Ptr + 4));
+		DestroyTreeNodeLink((std.TreeNode**)((nint)_Ptr + 8));
+		DeallocateTreeNodes(_Al, _Ptr, 1u);
 		return;
 	}
 
@@ -1177,7 +1183,7 @@ internal partial class Module1
 
 	internal static unsafe void AssignTreeNodeLink(std.TreeNode** _Obj, std.TreeNode** value)
 	{
-		*(int*)AllocateAt(4u, ghc(ghb(_Obj))) = *(int*)ghd(value);
+		*(int*)AllocateAt(4u, ToVoidTreeNodeSlot(AddressOfTreeNodeSlot(_Obj))) = *(int*)ForwardTreeNodeSlot(value);
 		return;
 	}
 
@@ -1207,10 +1213,10 @@ internal partial class Module1
 	{
 		uint bytes;
 		// 97612893 * 44 = 4294967292 is the largest node count that fits in a uint. One more would
-		// wrap, so larger counts go to bzp before the multiply.
+		// wrap, so larger counts go to ThrowBadArrayNewLength before the multiply.
 		if (_Count > 97612893u)
 		{
-			bzp();
+			ThrowBadArrayNewLength();
 		}
 		// Each tree node takes 44 bytes. For example, 2 nodes need 88 bytes.
 		bytes = _Count * 44u;
@@ -1235,7 +1241,7 @@ internal partial class Module1
 
 	internal static unsafe std.TreeNodeBase* ConstructTreeNodeBase(std.TreeNodeBase* node, std.TreeNode* link, std.TreeHead* head)
 	{
-		ggr((std.TreeNodeCore*)node, link, head);
+		InitTreeIterator((std.TreeNodeCore*)node, link, head);
 		return node;
 	}
 

@@ -69,13 +69,13 @@ internal partial class Module1
         delete(vector, 12u);
     }
 
-    internal static unsafe int* ejp(std.aqh* vector, uint position) => PointerVectorAt(vector, position);
+    internal static unsafe int* InvoiceAllocationVectorAt(std.aqh* vector, uint position) => PointerVectorAt(vector, position);
 
-    internal static unsafe uint ejq(std.aqh* vector) => PointerVectorSize(vector);
+    internal static unsafe uint InvoiceAllocationVectorSize(std.aqh* vector) => PointerVectorSize(vector);
 
-    internal static unsafe int* ejj(std.aqi* vector, uint position) => PointerVectorAt(vector, position);
+    internal static unsafe int* SeveralAccountEntryVectorAt(std.aqi* vector, uint position) => PointerVectorAt(vector, position);
 
-    internal static unsafe uint ejk(std.aqi* vector) => PointerVectorSize(vector);
+    internal static unsafe uint SeveralAccountEntryVectorSize(std.aqi* vector) => PointerVectorSize(vector);
 
     internal static unsafe int* ObjectIdVectorAt(std.aqj* vector, uint position) => PointerVectorAt(vector, position);
 
@@ -88,7 +88,7 @@ internal partial class Module1
     /// <summary>
     /// Destroys the invoice allocation vector: each element, then the vector.
     /// </summary>
-    internal static unsafe void ekp(std.aqh* vector)
+    internal static unsafe void DeleteInvoiceAllocationVector(std.aqh* vector)
     {
         for (uint i = 0; i < PointerVectorSize(vector); i++)
         {
@@ -97,7 +97,7 @@ internal partial class Module1
         FreePointerVector(vector);
     }
 
-    internal static unsafe void eko(std.aqi* vector)
+    internal static unsafe void DeleteSeveralAccountEntryVector(std.aqi* vector)
     {
         for (uint i = 0; i < PointerVectorSize(vector); i++)
         {
@@ -106,7 +106,7 @@ internal partial class Module1
         FreePointerVector(vector);
     }
 
-    internal static unsafe void ekn(std.aqj* vector)
+    internal static unsafe void DeleteObjectIdVector(std.aqj* vector)
     {
         for (uint i = 0; i < PointerVectorSize(vector); i++)
         {
@@ -115,7 +115,7 @@ internal partial class Module1
         FreePointerVector(vector);
     }
 
-    internal static unsafe void ekm(std.aqk* vector)
+    internal static unsafe void DeleteNominalLedgerEntryVector(std.aqk* vector)
     {
         for (uint i = 0; i < PointerVectorSize(vector); i++)
         {
@@ -191,41 +191,41 @@ internal partial class Module1
     /// <summary>
     /// PopFront of the cash transaction queue.
     /// </summary>
-    internal static unsafe priravio.CashTransaction* ctb(NativeCashbookBaseStructs.FeedbackHostA* queue) => (priravio.CashTransaction*)PopQueueFront(queue);
+    internal static unsafe priravio.CashTransaction* PopCashTransaction(NativeCashbookBaseStructs.FeedbackHostA* queue) => (priravio.CashTransaction*)PopQueueFront(queue);
 
-    internal static unsafe void ctd(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckCashTransactionPutData(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void cte(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckCashTransactionFinished(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void ctf(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckCashTransactionException(NativeCashbookBaseStructs.FeedbackHostA* queue) => CheckQueueException(queue);
 
     /// <summary>
     /// PopFront of the queue of cash transactions with batch totals.
     /// </summary>
-    internal static unsafe priravio.CashTransactionWithBatchTotals* cti(NativeCashbookBaseStructs.FeedbackHostB* queue) => (priravio.CashTransactionWithBatchTotals*)PopQueueFront(queue);
+    internal static unsafe priravio.CashTransactionWithBatchTotals* PopCashTransactionWithBatchTotals(NativeCashbookBaseStructs.FeedbackHostB* queue) => (priravio.CashTransactionWithBatchTotals*)PopQueueFront(queue);
 
-    internal static unsafe void ctk(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckCashTransactionWithBatchTotalsPutData(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void ctl(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckCashTransactionWithBatchTotalsFinished(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void ctm(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckCashTransactionWithBatchTotalsException(NativeCashbookBaseStructs.FeedbackHostB* queue) => CheckQueueException(queue);
 
-    internal static unsafe void ctr(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckNonReconciledEntriesPutData(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void cts(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckNonReconciledEntriesFinished(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void ctt(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckNonReconciledEntriesException(NativeCashbookBaseStructs.FeedbackHostD* queue) => CheckQueueException(queue);
 
     /// <summary>
     /// PopFront of the bank entry reconciliation queue.
     /// </summary>
-    internal static unsafe priravio.BankEntryReconciliation* ctw(NativeCashbookBaseStructs.FeedbackHostC* queue) => (priravio.BankEntryReconciliation*)PopQueueFront(queue);
+    internal static unsafe priravio.BankEntryReconciliation* PopBankEntryReconciliation(NativeCashbookBaseStructs.FeedbackHostC* queue) => (priravio.BankEntryReconciliation*)PopQueueFront(queue);
 
-    internal static unsafe void cty(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueuePutData(queue);
+    internal static unsafe void CheckBankEntryReconciliationPutData(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueuePutData(queue);
 
-    internal static unsafe void ctz(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueueFinished(queue);
+    internal static unsafe void CheckBankEntryReconciliationFinished(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueueFinished(queue);
 
-    internal static unsafe void cua(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueueException(queue);
+    internal static unsafe void CheckBankEntryReconciliationException(NativeCashbookBaseStructs.FeedbackHostC* queue) => CheckQueueException(queue);
 
     internal static unsafe priravio.BankStatementKeyAnalysis* PopKeyAnalysis(NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* queue) => (priravio.BankStatementKeyAnalysis*)PopQueueFront(queue);
 

@@ -17,7 +17,7 @@ internal partial class Module1
         for (int index = 0; index < value.Count; index++)
         {
             std.ElementNode24* element = (std.ElementNode24*)((nint)first + index * 24);
-            cfj(element);
+            ResetBufferToEmpty(element);
             fixed (char* text = value[index])
             {
                 AssignBufferChars(element, text);

@@ -7,16 +7,17 @@ using LocalizedStruct = com.priravio.serverbase.language.LocalizedStringStruct;
 internal partial class Module1
 {
     /// <summary>
-    /// Set once by InitStaticState from gtk: the registration result of a per-file static.
+    /// Set once by InitStaticState from InitializeOrbSupport: the registration result of a per-file
+    /// static.
     /// </summary>
-    internal static int bqw;
+    internal static int OrbInitResult;
 
     /// <summary>
     /// Destructor of std::exception: the object holds its vtable at 0, the message pointer at 4
     /// and a byte at 8 that says whether the object owns (and must free) the message. Afterwards
     /// the message is null and not owned, so a second run frees nothing.
     /// </summary>
-    internal static unsafe void bze(std.exception* self)
+    internal static unsafe void DestroyException(std.exception* self)
     {
         sbyte** what = (sbyte**)((nint)self + 4);
         byte* doFree = (byte*)((nint)self + 8);
@@ -73,7 +74,7 @@ internal partial class Module1
     /// A requested array size whose byte count does not fit in 32 bits (std::bad_array_new_length,
     /// a kind of bad_alloc).
     /// </summary>
-    internal static void bzp()
+    internal static void ThrowBadArrayNewLength()
     {
         throw new OutOfMemoryException("bad array new length");
     }
@@ -82,7 +83,7 @@ internal partial class Module1
     /// Leaves the one-byte string empty in its inline form: size 0, capacity 15 and a terminator
     /// in the first byte. Used on the source of a move once its block has been taken over.
     /// </summary>
-    internal static unsafe void cbt(std.StringKey* self)
+    internal static unsafe void ResetSecondaryToEmpty(std.StringKey* self)
     {
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 15;
@@ -91,9 +92,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Two-byte counterpart of cbt: size 0, capacity 7 and a terminator in the first char.
+    /// Two-byte counterpart of ResetSecondaryToEmpty: size 0, capacity 7 and a terminator in the
+    /// first char.
     /// </summary>
-    internal static unsafe void cfj(std.ElementNode24* self)
+    internal static unsafe void ResetBufferToEmpty(std.ElementNode24* self)
     {
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 7;
@@ -105,7 +107,7 @@ internal partial class Module1
     /// Largest length of the two-byte string: the allocator's limit less one for the terminator,
     /// never above int.MaxValue. With MaxSizeChar this is 2147483646.
     /// </summary>
-    internal static unsafe uint ccd(std.ElementNode24* self)
+    internal static unsafe uint MaxBufferLength(std.ElementNode24* self)
     {
         uint allocatorMax = MaxSizeChar(GetBufferProxy(self));
         // The inline buffer of 8 chars can always be used, whatever the allocator says.
@@ -118,7 +120,7 @@ internal partial class Module1
     /// <summary>
     /// Largest length of the one-byte string; with MaxSizeWide this is int.MaxValue.
     /// </summary>
-    internal static unsafe uint cci(std.StringKey* self)
+    internal static unsafe uint MaxSecondaryLength(std.StringKey* self)
     {
         uint allocatorMax = MaxSizeWide(GetSecondaryProxy(self));
         uint storageMax = allocatorMax < 16u ? 16u : allocatorMax;
@@ -132,7 +134,7 @@ internal partial class Module1
     /// form 8n - 1 and at least one and a half times the old capacity is taken, capped at _Max.
     /// Example: request 10 with capacity 7 gives max(15, 10) = 15.
     /// </summary>
-    internal static uint cgj(uint _Requested, uint _Old, uint _Max)
+    internal static uint ComputeBufferCapacity(uint _Requested, uint _Old, uint _Max)
     {
         uint masked = _Requested | 7u;
         if (masked > _Max)
@@ -149,10 +151,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as cgj for the one-byte string, rounding to 16n - 1. Example: request 20 with capacity
-    /// 15 gives max(31, 22) = 31.
+    /// Same as ComputeBufferCapacity for the one-byte string, rounding to 16n - 1. Example: request
+    /// 20 with capacity 15 gives max(31, 22) = 31.
     /// </summary>
-    internal static uint cgl(uint _Requested, uint _Old, uint _Max)
+    internal static uint ComputeSecondaryCapacity(uint _Requested, uint _Old, uint _Max)
     {
         uint masked = _Requested | 15u;
         if (masked > _Max)
@@ -181,22 +183,17 @@ internal partial class Module1
         delete(_Ptr, _Bytes);
     }
 
-    internal static unsafe void cde(void* _Ptr, uint _Bytes)
-    {
-        FreeRaw(_Ptr, _Bytes);
-    }
-
     /// <summary>
     /// Constructs the two-byte string value empty: null first word, size and capacity 0.
     /// </summary>
-    internal static unsafe void cdk(std.gk* self)
+    internal static unsafe void InitEmptyBufferValue(std.gk* self)
     {
         ZeroHeaderTag((std.gk._Bxty*)self);
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 0;
     }
 
-    internal static unsafe void cdl(std.StringData* self)
+    internal static unsafe void InitEmptySecondaryValue(std.StringData* self)
     {
         ZeroSecondaryTag((std.StringData._Bxty*)self);
         *(int*)((nint)self + 16) = 0;
@@ -207,7 +204,7 @@ internal partial class Module1
     /// Releases one reference to a counted object: its count sits 4 bytes into the counted part
     /// at offset 4 (the word that DecrementRefJf raises). The last release destroys the object.
     /// </summary>
-    internal static unsafe void ceh(int _Handle)
+    internal static unsafe void ReleaseCountedObject(int _Handle)
     {
         if (DecrementWeakRef((jf*)(_Handle + 4)) == 0)
         {
@@ -218,7 +215,7 @@ internal partial class Module1
     /// <summary>
     /// Raises the reference count atomically and returns the new count.
     /// </summary>
-    internal static unsafe int cek(ks* self)
+    internal static unsafe int AtomicIncrement(ks* self)
     {
         int result = Interlocked.Increment(ref *(int*)self);
         return result;
@@ -228,7 +225,7 @@ internal partial class Module1
     /// Lowers the reference count atomically and returns the new count; 0 means no reference is
     /// left.
     /// </summary>
-    internal static unsafe int cel(ks* self)
+    internal static unsafe int AtomicDecrement(ks* self)
     {
         int result = Interlocked.Decrement(ref *(int*)self);
         return result;
@@ -239,7 +236,7 @@ internal partial class Module1
     /// the current capacity they are moved into place; otherwise a block of the grown capacity is
     /// allocated and filled before the old block is released.
     /// </summary>
-    internal static unsafe std.ElementNode24* cfc(std.ElementNode24* self, char* _Ptr, uint _Count)
+    internal static unsafe std.ElementNode24* AssignCountedBufferChars(std.ElementNode24* self, char* _Ptr, uint _Count)
     {
         uint oldCapacity = (uint)(*(int*)((nint)self + 20));
         char terminator = '\0';
@@ -251,7 +248,7 @@ internal partial class Module1
             AssignUshort(data + _Count, &terminator);
             return self;
         }
-        if (_Count > ccd(self))
+        if (_Count > MaxBufferLength(self))
         {
             _Xlength_error("string too long");
         }
@@ -271,9 +268,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// One-byte form of cfc, with the inline limit of 16.
+    /// One-byte form of AssignCountedBufferChars, with the inline limit of 16.
     /// </summary>
-    internal static unsafe std.StringKey* cfh(std.StringKey* self, sbyte* _Ptr, uint _Count)
+    internal static unsafe std.StringKey* AssignCountedSecondaryBytes(std.StringKey* self, sbyte* _Ptr, uint _Count)
     {
         uint oldCapacity = (uint)(*(int*)((nint)self + 20));
         sbyte terminator = 0;
@@ -285,7 +282,7 @@ internal partial class Module1
             AssignByte(data + _Count, &terminator);
             return self;
         }
-        if (_Count > cci(self))
+        if (_Count > MaxSecondaryLength(self))
         {
             _Xlength_error("string too long");
         }
@@ -303,7 +300,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static void ciq()
+    internal static void ThrowRemittanceOutOfRange()
     {
         _Xout_of_range("invalid vector<T> subscript");
     }
@@ -319,7 +316,7 @@ internal partial class Module1
     /// old elements are moved around it and the old block is released. Returns the new element's
     /// slot.
     /// </summary>
-    internal static unsafe AdviceRemittance** cka(std.NativeHandleList* self, AdviceRemittance** where, AdviceRemittance** value)
+    internal static unsafe AdviceRemittance** InsertRemittanceWithReallocation(std.NativeHandleList* self, AdviceRemittance** where, AdviceRemittance** value)
     {
         std.VectorHeader* header = (std.VectorHeader*)self;
         AdviceRemittance** first = *(AdviceRemittance***)header;
@@ -351,7 +348,7 @@ internal partial class Module1
     /// Duplicates a one-byte string into a new block of its length plus the terminator. A null
     /// string gives null.
     /// </summary>
-    internal static unsafe sbyte* gth(sbyte* s)
+    internal static unsafe sbyte* StringDup(sbyte* s)
     {
         if (s == null)
         {
@@ -364,9 +361,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees a string from gth. Null is ignored.
+    /// Frees a string from StringDup. Null is ignored.
     /// </summary>
-    internal static unsafe void gtf(sbyte* s)
+    internal static unsafe void StringFree(sbyte* s)
     {
         if (s != null)
         {
@@ -374,7 +371,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe char* gtg(char* s)
+    internal static unsafe char* WideStringDup(char* s)
     {
         if (s == null)
         {
@@ -386,7 +383,7 @@ internal partial class Module1
         return copy;
     }
 
-    internal static unsafe void gti(char* s)
+    internal static unsafe void WideStringFree(char* s)
     {
         if (s != null)
         {

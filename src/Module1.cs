@@ -36,7 +36,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyBadAlloc(std.bad_alloc* self)
     {
-        bze((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     internal static unsafe void DestroyBadArrayLength(std.bad_array_new_length* self)
@@ -144,7 +144,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyBadCast(std.bad_cast* self)
     {
-        bze((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     [SpecialName]
@@ -157,12 +157,12 @@ internal partial class Module1
 
     internal static unsafe void DestroyBadWeakPtr(std.bad_weak_ptr* self)
     {
-        bze((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     internal static unsafe void DestroyRuntimeError(std.runtime_error* self)
     {
-        bze((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     internal static unsafe void DestroyRangeError(std.range_error* self)
@@ -255,13 +255,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The representation of _Right is copied before cbt runs on _Right, so both objects briefly
-    /// share one block until _Right is reset. Reversing the two steps would lose the data.
+    /// The representation of _Right is copied before ResetSecondaryToEmpty runs on _Right, so both
+    /// objects briefly share one block until _Right is reset. Reversing the two steps would lose
+    /// the data.
     /// </summary>
     internal static unsafe void MoveAssignSecondary(std.StringKey* self, std.StringKey* _Right)
     {
         CopyProxyBlock(self, _Right);
-        cbt(_Right);
+        ResetSecondaryToEmpty(_Right);
     }
 
     internal static unsafe void ResetSecondaryTag(std.StringData._Bxty* self)
@@ -396,7 +397,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateBytes(std.gw* self, sbyte* _Ptr, uint _Count)
     {
-        cde((void*)_Ptr, _Count);
+        FreeRaw((void*)_Ptr, _Count);
     }
 
     internal static unsafe void AssignByte(sbyte* _Left, sbyte* _Right)
@@ -465,7 +466,7 @@ internal partial class Module1
     internal static unsafe std.gg* ConstructFromValue(std.gg* self, std._One_then_variadic_args_t tag, std.gu* _Val1)
     {
         IdentityAllocArg(_Val1);
-        cdk((std.gk*)self);
+        InitEmptyBufferValue((std.gk*)self);
         return self;
     }
 
@@ -478,7 +479,7 @@ internal partial class Module1
     internal static unsafe std.gh* ConstructWideFromValue(std.gh* self, std._One_then_variadic_args_t tag, std.gw* _Val1)
     {
         IdentityWideArg(_Val1);
-        cdl((std.StringData*)self);
+        InitEmptySecondaryValue((std.StringData*)self);
         return self;
     }
 
@@ -526,7 +527,7 @@ internal partial class Module1
         uint result;
         if (_Count > 2147483647u)
         {
-            bzp();
+            ThrowBadArrayNewLength();
         }
         result = _Count * 2;
         return (uint)result;
@@ -617,13 +618,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clears the word after ceh so a second release of the same handle does nothing.
+    /// Clears the word after ReleaseCountedObject so a second release of the same handle does
+    /// nothing.
     /// </summary>
     internal static unsafe void ReleaseHandleIfSet(ii* self)
     {
         if (*(int*)self != 0)
         {
-            ceh(*(int*)self);
+            ReleaseCountedObject(*(int*)self);
             *(int*)self = 0;
         }
     }
@@ -640,7 +642,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ceh(*(int*)self);
+            ReleaseCountedObject(*(int*)self);
             *(int*)self = 0;
         }
     }
@@ -713,7 +715,7 @@ internal partial class Module1
         // request and the length error is raised.
         if (padded <= _Bytes)
         {
-            bzp();
+            ThrowBadArrayNewLength();
         }
         raw = (uint)AllocateBytes(padded);
         if (raw != 0u)
@@ -761,13 +763,13 @@ internal partial class Module1
 
     internal static unsafe int DecrementRefJf(jf* self)
     {
-        int result = cek((ks*)((nint)self + 4));
+        int result = AtomicIncrement((ks*)((nint)self + 4));
         return result;
     }
 
     internal static unsafe int DecrementWeakRef(jf* self)
     {
-        int result = cel((ks*)((nint)self + 4));
+        int result = AtomicDecrement((ks*)((nint)self + 4));
         return result;
     }
 
@@ -783,24 +785,24 @@ internal partial class Module1
 
     internal static unsafe sbyte* DuplicateBytes(sbyte* s)
     {
-        sbyte* result = gth(s);
+        sbyte* result = StringDup(s);
         return result;
     }
 
     internal static unsafe void ReleaseBytes(sbyte* s)
     {
-        gtf(s);
+        StringFree(s);
     }
 
     internal static unsafe char* DuplicateChars(char* s)
     {
-        char* result = gtg(s);
+        char* result = WideStringDup(s);
         return result;
     }
 
     internal static unsafe void ReleaseChars(char* s)
     {
-        gti(s);
+        WideStringFree(s);
     }
 
     internal static unsafe char* GetHandleValue(TAO.WideStringHandle* self)
@@ -823,7 +825,7 @@ internal partial class Module1
 
     internal static unsafe std.ElementNode24* AssignBufferChars(std.ElementNode24* self, char* _Ptr)
     {
-        std.ElementNode24* result = cfc(self, _Ptr, IdentityLength(MeasureChars(_Ptr)));
+        std.ElementNode24* result = AssignCountedBufferChars(self, _Ptr, IdentityLength(MeasureChars(_Ptr)));
         return result;
     }
 
@@ -852,7 +854,7 @@ internal partial class Module1
 
     internal static unsafe std.StringKey* AssignSecondaryBytes(std.StringKey* self, sbyte* _Ptr)
     {
-        std.StringKey* result = cfh(self, _Ptr, IdentityLength(MeasureBytes(_Ptr)));
+        std.StringKey* result = AssignCountedSecondaryBytes(self, _Ptr, IdentityLength(MeasureBytes(_Ptr)));
         return result;
     }
 
@@ -862,7 +864,7 @@ internal partial class Module1
     internal static unsafe void MoveAssignBuffer(std.ElementNode24* self, std.ElementNode24* _Right)
     {
         MoveBufferBytes(self, _Right);
-        cfj(_Right);
+        ResetBufferToEmpty(_Right);
     }
 
     internal static unsafe char* GetBufferCharsAlt(std.gk* self)
@@ -913,11 +915,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The element count is doubled so cde receives a byte size for two-byte chars.
+    /// The element count is doubled so FreeRaw receives a byte size for two-byte chars.
     /// </summary>
     internal static unsafe void ResetCharBuffer(std.gu* self, char* _Ptr, uint _Count)
     {
-        cde((void*)_Ptr, (uint)(_Count * 2));
+        FreeRaw((void*)_Ptr, (uint)(_Count * 2));
     }
 
     internal static unsafe sbyte* MoveBytes(sbyte* _First1, sbyte* _First2, uint _Count)
@@ -957,14 +959,14 @@ internal partial class Module1
     internal static unsafe std.gg* ConstructZeroBuffer(std.gg* self, std._Zero_then_variadic_args_t tag)
     {
         IdentityAllocRef((std.gu*)self);
-        cdk((std.gk*)self);
+        InitEmptyBufferValue((std.gk*)self);
         return self;
     }
 
     internal static unsafe std.gh* ConstructZeroWide(std.gh* self, std._Zero_then_variadic_args_t tag)
     {
         IdentityWideRef((std.gw*)self);
-        cdl((std.StringData*)self);
+        InitEmptySecondaryValue((std.StringData*)self);
         return self;
     }
 
@@ -1010,12 +1012,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the requested size, the current capacity at offset 20 and the result of ccd to cgj to
-    /// work out the new capacity.
+    /// Passes the requested size, the current capacity at offset 20 and the result of
+    /// MaxBufferLength to ComputeBufferCapacity to work out the new capacity.
     /// </summary>
     internal static unsafe uint GrowBuffer(std.ElementNode24* self, uint _Requested)
     {
-        uint result = cgj(_Requested, (uint)(*(int*)((nint)self + 20)), ccd(self));
+        uint result = ComputeBufferCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxBufferLength(self));
         return result;
     }
 
@@ -1026,7 +1028,7 @@ internal partial class Module1
 
     internal static unsafe uint GrowSecondary(std.StringKey* self, uint _Requested)
     {
-        uint result = cgl(_Requested, (uint)(*(int*)((nint)self + 20)), cci(self));
+        uint result = ComputeSecondaryCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxSecondaryLength(self));
         return result;
     }
 
@@ -1062,7 +1064,7 @@ internal partial class Module1
         uint result;
         if (_Count > 1073741823u)
         {
-            bzp();
+            ThrowBadArrayNewLength();
         }
         result = _Count * 4;
         return (uint)result;
@@ -1070,7 +1072,7 @@ internal partial class Module1
 
     internal static void InitStaticState()
     {
-        bqw = gtk();
+        OrbInitResult = InitializeOrbSupport();
     }
 
     /// <summary>
@@ -1433,14 +1435,15 @@ internal partial class Module1
 
     /// <summary>
     /// Bounds-checked slot access. The element count is (last - first) / 4 because each slot holds
-    /// a 4-byte pointer; a position at or past that count goes to ciq instead of reading.
+    /// a 4-byte pointer; a position at or past that count goes to ThrowRemittanceOutOfRange instead
+    /// of reading.
     /// </summary>
     internal static unsafe priravio.AdviceRemittance** GetRemittanceSlot(std.NativeHandleList* self, uint _Pos)
     {
         std.VectorHeader* header = (std.VectorHeader*)self;
         if ((uint)((*(int*)((nint)header + 4) - *(int*)header >> 2)) <= _Pos)
         {
-            ciq();
+            ThrowRemittanceOutOfRange();
         }
         priravio.AdviceRemittance** slot = (priravio.AdviceRemittance**)(*(int*)header + (int)(_Pos * 4u));
         return slot;
@@ -1464,8 +1467,8 @@ internal partial class Module1
 
     /// <summary>
     /// When the end word differs from the capacity word at offset 8, there is room and the element
-    /// is built in place; when they are equal the buffer is full and cka handles the insertion at
-    /// the end.
+    /// is built in place; when they are equal the buffer is full and
+    /// InsertRemittanceWithReallocation handles the insertion at the end.
     /// </summary>
     internal static unsafe void InsertRemittance(std.NativeHandleList* self, priravio.AdviceRemittance** value)
     {
@@ -1478,7 +1481,7 @@ internal partial class Module1
         }
         else
         {
-            priravio.AdviceRemittance** inserted = cka(self, (priravio.AdviceRemittance**)(*(int*)last), GetRemittanceArgPointer(value));
+            priravio.AdviceRemittance** inserted = InsertRemittanceWithReallocation(self, (priravio.AdviceRemittance**)(*(int*)last), GetRemittanceArgPointer(value));
         }
     }
 

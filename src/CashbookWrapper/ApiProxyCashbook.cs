@@ -75,7 +75,7 @@ namespace CashbookWrapper
 			{
 				Module1.DeleteCustomerAdviceOptions(ptr, 1u);
 			}
-			obj.mBo = Module1.cjp(mCallback);
+			obj.mBo = Module1.PopCustomerAdviceOptions(mCallback);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -107,7 +107,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjr(mCallback);
+				Module1.CheckCustomerAdviceOptionsPutData(mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -116,7 +116,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjs(mCallback);
+				Module1.CheckCustomerAdviceOptionsFinished(mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -125,7 +125,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjt(mCallback);
+				Module1.CheckCustomerAdviceOptionsException(mCallback);
 			}
 			GC.KeepAlive(this);
 		}

@@ -55,7 +55,7 @@ namespace CashbookWrapper
 			}
 						// The wrapper takes the native item returned by the queue; callers should
 						// check HasData first.
-						retVal.mBo  = Module1.eqw(mCallback);
+						retVal.mBo  = Module1.PopCashTransfer(mCallback);
             System.GC.KeepAlive(this);
             return retVal; 
         }
@@ -80,7 +80,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.eqy(mCallback);
+                Module1.CheckCashTransferPutData(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -89,7 +89,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.eqz(mCallback);
+                Module1.CheckCashTransferFinished(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -99,7 +99,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.era(mCallback);
+                Module1.CheckCashTransferException(mCallback);
             }
             System.GC.KeepAlive(this);
         }

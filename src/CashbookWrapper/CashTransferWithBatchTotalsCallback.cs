@@ -56,7 +56,7 @@ namespace CashbookWrapper
             }
             // The new native pointer comes from the queue; calling this on an empty queue depends
             // on native behaviour.
-            retVal.mBo = Module1.erd(mCallback);
+            retVal.mBo = Module1.PopCashTransferWithBatchTotals(mCallback);
             System.GC.KeepAlive(this);
             return retVal;
         }
@@ -80,7 +80,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erf(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsPutData(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -89,7 +89,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erg(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsFinished(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -98,7 +98,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erh(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsException(mCallback);
             }
             System.GC.KeepAlive(this);
         }

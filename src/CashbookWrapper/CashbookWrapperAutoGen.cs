@@ -44,13 +44,13 @@ namespace CashbookWrapper
                 saved_data = new List<PersonalAccWrapper.InvoiceAllocation>();
                 // The count is queried on each pass, so the vector must not change while the loop
                 // runs.
-                for (uint i = 0; i < Module1.ejq(value); i++)
+                for (uint i = 0; i < Module1.InvoiceAllocationVectorSize(value); i++)
                 {
-                    item = InvoiceAllocationMarshaler.ToManaged(*(int*)Module1.ejp(value, i));
+                    item = InvoiceAllocationMarshaler.ToManaged(*(int*)Module1.InvoiceAllocationVectorAt(value, i));
                     saved_data.Add(item);
                 }
                 // Frees the native vector after copying, so the caller must not reuse it.
-                Module1.ekp(value);
+                Module1.DeleteInvoiceAllocationVector(value);
                 return saved_data;
             }
             else
@@ -92,13 +92,13 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<CashSeveralAccountEntry>();
-                for (uint i = 0; i < Module1.ejk(value); i++)
+                for (uint i = 0; i < Module1.SeveralAccountEntryVectorSize(value); i++)
                 {
                     // Each 32-bit element is taken as the native item pointer.
-                    item = CashSeveralAccountEntryMarshaler.ToManaged(*(int*)Module1.ejj(value, i));
+                    item = CashSeveralAccountEntryMarshaler.ToManaged(*(int*)Module1.SeveralAccountEntryVectorAt(value, i));
                     saved_data.Add(item);
                 }
-                Module1.eko(value);
+                Module1.DeleteSeveralAccountEntryVector(value);
                 return saved_data;
             }
             else
@@ -145,7 +145,7 @@ namespace CashbookWrapper
                     saved_data.Add(item);
                 }
                 // The vector is destroyed only after every ID has been copied out.
-                Module1.ekn(value);
+                Module1.DeleteObjectIdVector(value);
                 return saved_data;
             }
             else
@@ -193,7 +193,7 @@ namespace CashbookWrapper
                     saved_data.Add(item);
                 }
                 // After this call the native pointer is invalid.
-                Module1.ekm(value);
+                Module1.DeleteNominalLedgerEntryVector(value);
                 return saved_data;
             }
             else

@@ -15,12 +15,12 @@ namespace CashbookWrapper
         {
             if(values != null)
             {
-			var res = Module1.dta((std.FileContentVector*)(null));
+			var res = Module1.NewFileContentVector((std.FileContentVector*)(null));
                 foreach (BaseWrapper.FileContent value in values)
                 {
                     // Each file is appended by its native pointer in list order, so the managed
                     // items must stay alive until the vector is used.
-                    Module1.dtb((std.FileContentVector*)res, (priravio.FileContent*)(value.mFileContent));
+                    Module1.AppendFileContentCopy((std.FileContentVector*)res, (priravio.FileContent*)(value.mFileContent));
                 }
                 return res;
             }

@@ -180,7 +180,7 @@ namespace CashbookWrapper
 				// well.
 				Module1.ScalarDeleteBankEntryReconciliation(previous, 1U);
 			}
-			result.NativeBo = Module1.ctw(this.mCallback);
+			result.NativeBo = Module1.PopBankEntryReconciliation(this.mCallback);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -204,7 +204,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.cty(this.mCallback);
+				Module1.CheckBankEntryReconciliationPutData(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -213,7 +213,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.ctz(this.mCallback);
+				Module1.CheckBankEntryReconciliationFinished(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -222,7 +222,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.cua(this.mCallback);
+				Module1.CheckBankEntryReconciliationException(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -308,7 +308,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.ctr(this.mCallback);
+				Module1.CheckNonReconciledEntriesPutData(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -317,7 +317,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.cts(this.mCallback);
+				Module1.CheckNonReconciledEntriesFinished(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -326,7 +326,7 @@ namespace CashbookWrapper
 		{
 			if (this.mCallback != null)
 			{
-				Module1.ctt(this.mCallback);
+				Module1.CheckNonReconciledEntriesException(this.mCallback);
 			}
 			GC.KeepAlive(this);
 		}

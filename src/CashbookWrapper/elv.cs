@@ -46,9 +46,9 @@ namespace CashbookWrapper
       {
         tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, (UInt32) 1);
       }
-      // The wrapper takes the pointer returned by ctb as its mBo, so the native record is then
-      // released through that wrapper's Dispose or finalizer.
-      data.mBo = Module1.ctb(this.mCallback);
+      // The wrapper takes the pointer returned by PopCashTransaction as its mBo, so the native
+      // record is then released through that wrapper's Dispose or finalizer.
+      data.mBo = Module1.PopCashTransaction(this.mCallback);
       GC.KeepAlive(obj: this);
       retValue = (object) data;
       return retValue;
@@ -73,7 +73,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.ctd(this.mCallback);
+        Module1.CheckCashTransactionPutData(this.mCallback);
       }
 
       GC.KeepAlive(this);
@@ -83,7 +83,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.cte(this.mCallback);
+        Module1.CheckCashTransactionFinished(this.mCallback);
       }
 
       GC.KeepAlive(obj: this);
@@ -93,7 +93,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.ctf(this.mCallback);
+        Module1.CheckCashTransactionException(this.mCallback);
       }
 
       GC.KeepAlive(obj: this);
@@ -175,7 +175,7 @@ namespace CashbookWrapper
     
     /// <summary>
     /// This mirrors CashTransactionCallbackBase.PopFront: the constructor-made native object is
-    /// freed, and then the record returned by cti is adopted.
+    /// freed, and then the record returned by PopCashTransactionWithBatchTotals is adopted.
     /// </summary>
     public virtual unsafe object PopFront()
     {
@@ -190,7 +190,7 @@ namespace CashbookWrapper
       {
         tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, (UInt32) 1);
       }
-      data.mBo = Module1.cti(this.mCallback);
+      data.mBo = Module1.PopCashTransactionWithBatchTotals(this.mCallback);
       GC.KeepAlive(obj: this);
       retValue = (object) data;
       return retValue;
@@ -211,7 +211,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.ctk(this.mCallback);
+        Module1.CheckCashTransactionWithBatchTotalsPutData(this.mCallback);
       }
 
       GC.KeepAlive(this);
@@ -221,7 +221,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.ctl(this.mCallback);
+        Module1.CheckCashTransactionWithBatchTotalsFinished(this.mCallback);
       }
 
       GC.KeepAlive(obj: this);
@@ -231,7 +231,7 @@ namespace CashbookWrapper
     {
       if (mCallback != null)
       {
-        Module1.ctm(this.mCallback);
+        Module1.CheckCashTransactionWithBatchTotalsException(this.mCallback);
       }
 
       GC.KeepAlive(obj: this);

@@ -81,13 +81,13 @@ internal partial class Module1
     internal static unsafe void CashTransactionSetInvoiceAllocations(priravio.CashTransaction* self, std.aqh* value)
     {
         NativeStore.Set(self, "InvoiceAllocations", CopyVectorElements(value, (uint)sizeof(priravio.InvoiceAllocation)));
-        ekp(value);
+        DeleteInvoiceAllocationVector(value);
     }
 
     internal static unsafe void CashTransactionSetCashSeveralAccountEntries(priravio.CashTransaction* self, std.aqi* value)
     {
         NativeStore.Set(self, "CashSeveralAccountEntries", CopyVectorElements(value, (uint)sizeof(priravio.CashSeveralAccountEntry)));
-        eko(value);
+        DeleteSeveralAccountEntryVector(value);
     }
 
     /// <summary>
@@ -105,32 +105,32 @@ internal partial class Module1
         {
             oids.Add(GetObjectIDValue((NativeCashbookBaseStructs.ObjectID*)*PointerVectorAt(value, i)));
         }
-        ekn(value);
+        DeleteObjectIdVector(value);
         return oids;
     }
 
     internal static unsafe void NominalLedgerSplitSetNominalLedgerEntries(priravio.NominalLedgerSplit* self, std.aqk* value)
     {
         NativeStore.Set(self, "NominalLedgerEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
-        ekm(value);
+        DeleteNominalLedgerEntryVector(value);
     }
 
     internal static unsafe void NominalLedgerSplitSetNominalLedgerTaxEntries(priravio.NominalLedgerSplit* self, std.aqk* value)
     {
         NativeStore.Set(self, "NominalLedgerTaxEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
-        ekm(value);
+        DeleteNominalLedgerEntryVector(value);
     }
 
     internal static unsafe void CashSeveralNLAccountEntrySetNominalLedgerEntries(priravio.CashSeveralNLAccountEntry* self, std.aqk* value)
     {
         NativeStore.Set(self, "NominalLedgerEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
-        ekm(value);
+        DeleteNominalLedgerEntryVector(value);
     }
 
     internal static unsafe void CashSeveralNLAccountEntrySetNominalLedgerTaxEntries(priravio.CashSeveralNLAccountEntry* self, std.aqk* value)
     {
         NativeStore.Set(self, "NominalLedgerTaxEntries", CopyVectorElements(value, (uint)sizeof(priravio.NominalLedgerEntry)));
-        ekm(value);
+        DeleteNominalLedgerEntryVector(value);
     }
 
     /// <summary>

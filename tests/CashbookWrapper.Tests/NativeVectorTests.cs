@@ -58,7 +58,7 @@ namespace CashbookWrapper.Tests
             for (int i = 0; i < texts.Length; i++)
             {
                 // An empty string as its constructor leaves it (inline, capacity 7), then assigned.
-                Module1.cfj(items + i);
+                Module1.ResetBufferToEmpty(items + i);
                 fixed (char* text = texts[i])
                 {
                     Module1.AssignBufferChars(items + i, text);
