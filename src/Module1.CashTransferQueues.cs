@@ -1,7 +1,7 @@
 // Native helpers beside Module1.Advice.cs's LockedQueueA functions: the two cash transfer result
-// queues. The queue of cash transfers is LockedQueueA (which the callback named arx); the queue of
-// cash transfers with batch totals (ary) has the same 92-byte layout. Their pops and checks are
-// those of every result queue (PopQueueFront, CheckQueuePutData, ... in Module1.ResultQueues.cs).
+// queues. The queue of cash transfers is LockedQueueA; the queue of cash transfers with batch
+// totals (ary) has the same 92-byte layout. Their pops and checks are those of every result queue
+// (PopQueueFront, CheckQueuePutData, ... in Module1.ResultQueues.cs).
 using System.Runtime.InteropServices;
 
 internal partial class Module1
@@ -18,12 +18,12 @@ internal partial class Module1
     internal static unsafe void CheckCashTransferException(NativeCashbookBaseStructs.LockedQueueA* queue) => CheckQueueException(queue);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsInitializedAry(NativeCashbookBaseStructs.ary* queue) => IsClosedFlagSet((NativeCashbookBaseStructs.LockedQueueA*)queue);
+    internal static unsafe bool IsClosedFlagSetAry(NativeCashbookBaseStructs.ary* queue) => IsClosedFlagSet((NativeCashbookBaseStructs.LockedQueueA*)queue);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasPendingItemsAry(NativeCashbookBaseStructs.ary* queue) => HasPendingItems((NativeCashbookBaseStructs.LockedQueueA*)queue);
 
-    internal static unsafe void SetIsLockedAry(NativeCashbookBaseStructs.ary* queue, [MarshalAs(UnmanagedType.U1)] bool value) => SetRunningFlag((NativeCashbookBaseStructs.LockedQueueA*)queue, value);
+    internal static unsafe void SetRunningFlagAry(NativeCashbookBaseStructs.ary* queue, [MarshalAs(UnmanagedType.U1)] bool value) => SetRunningFlag((NativeCashbookBaseStructs.LockedQueueA*)queue, value);
 
     /// <summary>
     /// PopFront of the queue of cash transfers with batch totals.

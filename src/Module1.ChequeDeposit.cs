@@ -75,13 +75,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsInitializedAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
+	internal static unsafe bool IsCallbackQueueClosed(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
 		return *((byte*)queue + 48) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasPendingItemsAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
+	internal static unsafe bool HasCallbackQueuePendingItems(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
 		_RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
 		EnterCriticalSection(section);
@@ -90,7 +90,7 @@ internal partial class Module1
 		return pending;
 	}
 
-	internal static unsafe void SetIsLockedAuc(NativeCashbookBaseStructs.CallbackQueue* queue, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetCallbackQueueRunning(NativeCashbookBaseStructs.CallbackQueue* queue, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
 		*(bool*)((byte*)queue + 84) = value;
 	}

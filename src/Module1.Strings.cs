@@ -202,11 +202,11 @@ internal partial class Module1
 
     /// <summary>
     /// Releases one reference to a counted object: its count sits 4 bytes into the counted part
-    /// at offset 4 (the word that DecrementRefJf raises). The last release destroys the object.
+    /// at offset 4 (the word that IncrementRefCount raises). The last release destroys the object.
     /// </summary>
     internal static unsafe void ReleaseCountedObject(int _Handle)
     {
-        if (DecrementWeakRef((jf*)(_Handle + 4)) == 0)
+        if (DecrementRefCount((jf*)(_Handle + 4)) == 0)
         {
             delete((void*)_Handle, 12u);
         }

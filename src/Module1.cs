@@ -423,7 +423,7 @@ internal partial class Module1
 
     /// <summary>
     /// Copies the handle word and then calls AddRefHandle, which on a non-zero handle passes its
-    /// control block to ReleaseControlBlock.
+    /// control block to AddRefControlBlock.
     /// </summary>
     [SpecialName]
     internal static unsafe ii* CopyAssignHandle(ii* self, ii* other)
@@ -587,14 +587,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Overwrites the word and then calls ReleaseIa on the new value, so the value being assigned
+    /// Overwrites the word and then calls AddRefIa on the new value, so the value being assigned
     /// is the one whose control block is processed.
     /// </summary>
     [SpecialName]
     internal static unsafe ia* CopyAssignIa(ia* self, ia* other)
     {
         *(int*)self = *(int*)other;
-        ReleaseIa(self);
+        AddRefIa(self);
         return self;
     }
 
@@ -602,7 +602,7 @@ internal partial class Module1
     internal static unsafe ib* CopyAssignIb(ib* self, ib* other)
     {
         *(int*)self = *(int*)other;
-        ReleaseIb(self);
+        AddRefIb(self);
         return self;
     }
 
@@ -613,7 +613,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ReleaseControlBlock((ik*)(*(int*)self));
+            AddRefControlBlock((ik*)(*(int*)self));
         }
     }
 
@@ -634,7 +634,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ReleaseControlBlock((ik*)(*(int*)self));
+            AddRefControlBlock((ik*)(*(int*)self));
         }
     }
 
@@ -736,19 +736,19 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseIa(ia* self)
+    internal static unsafe void AddRefIa(ia* self)
     {
         if (*(int*)self != 0)
         {
-            ReleaseControlBlock((ik*)(*(int*)self));
+            AddRefControlBlock((ik*)(*(int*)self));
         }
     }
 
-    internal static unsafe void ReleaseIb(ib* self)
+    internal static unsafe void AddRefIb(ib* self)
     {
         if (*(int*)self != 0)
         {
-            ReleaseControlBlock((ik*)(*(int*)self));
+            AddRefControlBlock((ik*)(*(int*)self));
         }
     }
 
@@ -756,18 +756,18 @@ internal partial class Module1
     /// The counter object starts 4 bytes into the control block, and its count is 4 bytes further
     /// in.
     /// </summary>
-    internal static unsafe void ReleaseControlBlock(ik* self)
+    internal static unsafe void AddRefControlBlock(ik* self)
     {
-        DecrementRefJf((jf*)((nint)self + 4));
+        IncrementRefCount((jf*)((nint)self + 4));
     }
 
-    internal static unsafe int DecrementRefJf(jf* self)
+    internal static unsafe int IncrementRefCount(jf* self)
     {
         int result = AtomicIncrement((ks*)((nint)self + 4));
         return result;
     }
 
-    internal static unsafe int DecrementWeakRef(jf* self)
+    internal static unsafe int DecrementRefCount(jf* self)
     {
         int result = AtomicDecrement((ks*)((nint)self + 4));
         return result;

@@ -23,7 +23,7 @@ namespace CashbookWrapper
         public virtual unsafe bool IsFinished()
         {
             bool retVal;
-            bool loc_ret_val = Module1.IsInitializedAry(mCallback);
+            bool loc_ret_val = Module1.IsClosedFlagSetAry(mCallback);
             retVal = loc_ret_val;
             System.GC.KeepAlive(this);
             return retVal;
@@ -63,7 +63,7 @@ namespace CashbookWrapper
 
         public virtual unsafe void SetAlwaysFinish([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            Module1.SetIsLockedAry(mCallback, value);
+            Module1.SetRunningFlagAry(mCallback, value);
             System.GC.KeepAlive(this);
         }
 

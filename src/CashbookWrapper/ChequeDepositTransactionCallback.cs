@@ -39,13 +39,13 @@ namespace CashbookWrapper
         public virtual unsafe bool IsFinished()
         {
             // Finished status is taken from the queue's initialized flag.
-            var ret = Module1.IsInitializedAuc(mCallback);
+            var ret = Module1.IsCallbackQueueClosed(mCallback);
             GC.KeepAlive(this);
             return (bool)ret;
         }
         public virtual unsafe bool HasData()
         {
-            var ret = Module1.HasPendingItemsAuc(mCallback);
+            var ret = Module1.HasCallbackQueuePendingItems(mCallback);
             GC.KeepAlive(this);
             return (bool)ret;
         }
@@ -76,7 +76,7 @@ namespace CashbookWrapper
         public virtual unsafe void SetAlwaysFinish(bool value)
         {
             // The flag sets the queue's locked state, which is what keeps it reported as finished.
-            Module1.SetIsLockedAuc(mCallback, value);
+            Module1.SetCallbackQueueRunning(mCallback, value);
             GC.KeepAlive(this);
         }
 

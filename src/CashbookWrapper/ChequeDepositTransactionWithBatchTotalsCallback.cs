@@ -30,13 +30,13 @@ namespace CashbookWrapper
         }
         public virtual unsafe bool IsFinished()
         {
-            var ret = Module1.IsInitializedAuc(mCallback);
+            var ret = Module1.IsCallbackQueueClosed(mCallback);
             GC.KeepAlive(this);
             return (bool)ret;
         }
         public virtual unsafe bool HasData()
         {
-            var ret = Module1.HasPendingItemsAuc(mCallback);
+            var ret = Module1.HasCallbackQueuePendingItems(mCallback);
             GC.KeepAlive(this);
             return (bool)ret;
         }
@@ -65,7 +65,7 @@ namespace CashbookWrapper
         public virtual unsafe void SetAlwaysFinish(bool value)
         {
             // The locked flag is what makes IsFinished report completion.
-            Module1.SetIsLockedAuc(mCallback, value);
+            Module1.SetCallbackQueueRunning(mCallback, value);
             GC.KeepAlive(this);
         }
 
