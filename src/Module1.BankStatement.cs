@@ -36,7 +36,7 @@ internal partial class Module1
         std.VectorLayout* c = (std.VectorLayout*)b;
         // The end pointer is at offset 4 and the begin pointer at offset 0. The byte distance
         // divided by the 24-byte element size gives the count: a 72-byte span holds 3 elements.
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) / 24);
+        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) / StringElementSize);
         return f;
     }
 
@@ -71,7 +71,7 @@ internal partial class Module1
             DestroyElement(_Al, PassThroughStringElementPointer(_First));
             // Steps by the fixed 24-byte element size, so _First and _Last must be a whole number
             // of elements apart or the loop never meets _Last.
-            _First = (std.ElementNode24*)((nint)_First + 24);
+            _First = (std.ElementNode24*)((nint)_First + StringElementSize);
         }
     }
 
@@ -151,7 +151,7 @@ internal partial class Module1
     internal static unsafe void AppendElement(std.ElementVector* b, std.ElementNode24* c)
     {
         ConstructElementAt((std.ElementAllocator*)(*(int*)((nint)b + 8)), PassThroughStringElementPointer((std.ElementNode24*)(*(int*)((nint)b + 4))), ForwardElement(c));
-        *(int*)((nint)b + 4) = *(int*)((nint)b + 4) + 24;
+        *(int*)((nint)b + 4) = *(int*)((nint)b + 4) + StringElementSize;
     }
 
     internal static unsafe void* ReleaseElement(std.ElementNode24* b, uint A_0)

@@ -97,8 +97,7 @@ internal partial class Module1
 	internal unsafe static uint FileContentCount(FileContentVector* vector)
 	{
 		FileContentStorage* storage = (FileContentStorage*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 4) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 4) - *(int*)storage) >> 2);
 	}
 
 	/// <summary>
@@ -112,8 +111,7 @@ internal partial class Module1
 		{
 			_Xout_of_range("invalid vector<T> subscript");
 		}
-		FileContent** result = (FileContent**)(*(int*)storage + (int)(_Pos * 4u));
-		return result;
+		return (FileContent**)(*(int*)storage + (int)(_Pos * 4u));
 	}
 
 	/// <summary>
@@ -251,8 +249,7 @@ internal partial class Module1
 	internal unsafe static uint GetTransferFieldCount2(TransferFieldDataVector* vector)
 	{
 		TransferFieldDataStorage* storage = (TransferFieldDataStorage*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	/// <summary>
@@ -261,29 +258,25 @@ internal partial class Module1
 	internal unsafe static uint GetBankStatementImportPostingCount(BankStatementImportPostingVector* vector)
 	{
 		BankStatementImportPostingVectorData* storage = (BankStatementImportPostingVectorData*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	internal unsafe static uint GetBankStatementOIIdentificationFieldCount(BankStatementOIIdentificationFieldVector* vector)
 	{
 		BankStatementOIIdentificationFieldVectorData* storage = (BankStatementOIIdentificationFieldVectorData*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	internal unsafe static uint GetBankStatementIdentificationFieldCount(BankStatementIdentificationFieldVector* vector)
 	{
 		BankStatementIdentificationFieldVectorData* storage = (BankStatementIdentificationFieldVectorData*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	internal unsafe static uint GetBankStatementIdentificationCount(BankStatementIdentificationVector* vector)
 	{
 		BankStatementIdentificationStorage* storage = (BankStatementIdentificationStorage*)vector;
-		uint result = (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
-		return result;
+		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	/// <summary>
@@ -347,40 +340,35 @@ internal partial class Module1
 	{
 		uint count = (uint)(_Last - _First);
 		memmove(_Dest, _First, count * 4u);
-		TransferFieldData** result = _Dest + count;
-		return result;
+		return _Dest + count;
 	}
 
 	internal unsafe static BankStatementImportPostingSession** UninitializedMoveImportPostingSessions(BankStatementImportPostingSession** _First, BankStatementImportPostingSession** _Last, BankStatementImportPostingSession** _Dest, BankStatementImportPostingAllocator* _Al)
 	{
 		uint count = (uint)(_Last - _First);
 		memmove(_Dest, _First, count * 4u);
-		BankStatementImportPostingSession** result = _Dest + count;
-		return result;
+		return _Dest + count;
 	}
 
 	internal unsafe static BankStatementOIIdentificationField** UninitializedMoveOiIdentificationFields(BankStatementOIIdentificationField** _First, BankStatementOIIdentificationField** _Last, BankStatementOIIdentificationField** _Dest, BankStatementOIIdentificationFieldAllocator* _Al)
 	{
 		uint count = (uint)(_Last - _First);
 		memmove(_Dest, _First, count * 4u);
-		BankStatementOIIdentificationField** result = _Dest + count;
-		return result;
+		return _Dest + count;
 	}
 
 	internal unsafe static BankStatementIdentificationField** UninitializedMoveIdentificationFields(BankStatementIdentificationField** _First, BankStatementIdentificationField** _Last, BankStatementIdentificationField** _Dest, BankStatementIdentificationFieldAllocator* _Al)
 	{
 		uint count = (uint)(_Last - _First);
 		memmove(_Dest, _First, count * 4u);
-		BankStatementIdentificationField** result = _Dest + count;
-		return result;
+		return _Dest + count;
 	}
 
 	internal unsafe static BankStatementIdentification** UninitializedMoveBankStatementIdentifications(BankStatementIdentification** _First, BankStatementIdentification** _Last, BankStatementIdentification** _Dest, BankStatementIdentificationAllocator* _Al)
 	{
 		uint count = (uint)(_Last - _First);
 		memmove(_Dest, _First, count * 4u);
-		BankStatementIdentification** result = _Dest + count;
-		return result;
+		return _Dest + count;
 	}
 
 	// The key analysis, posting session, import session and identification containers at offset
@@ -423,21 +411,18 @@ internal partial class Module1
 		uint offset = *(uint*)((byte*)tree + 12);
 		uint block = offset / 4u & (*(uint*)((byte*)tree + 8) - 1u);
 		BankStatementKeyAnalysis** blockStart = *(BankStatementKeyAnalysis***)(*(int*)((byte*)tree + 4) + (int)(block * 4u));
-		BankStatementKeyAnalysis** result = blockStart + offset % 4u;
-		return result;
+		return blockStart + offset % 4u;
 	}
 
 	internal unsafe static uint GetKeyAnalysisTreeSize(KeyAnalysisTree* tree)
 	{
-		uint result = *(uint*)((byte*)tree + 16);
-		return result;
+		return *(uint*)((byte*)tree + 16);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsKeyAnalysisTreeEmpty(KeyAnalysisTree* tree)
 	{
-		bool result = *(uint*)((byte*)tree + 16) == 0u;
-		return result;
+		return *(uint*)((byte*)tree + 16) == 0u;
 	}
 
 	internal unsafe static void ClearPostingSessionTree(PostingSessionTree* tree)
@@ -463,21 +448,18 @@ internal partial class Module1
 		uint offset = *(uint*)((byte*)tree + 12);
 		uint block = offset / 4u & (*(uint*)((byte*)tree + 8) - 1u);
 		BankStatementPostingSession** blockStart = *(BankStatementPostingSession***)(*(int*)((byte*)tree + 4) + (int)(block * 4u));
-		BankStatementPostingSession** result = blockStart + offset % 4u;
-		return result;
+		return blockStart + offset % 4u;
 	}
 
 	internal unsafe static uint GetPostingSessionTreeSize(PostingSessionTree* tree)
 	{
-		uint result = *(uint*)((byte*)tree + 16);
-		return result;
+		return *(uint*)((byte*)tree + 16);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsPostingSessionTreeEmpty(PostingSessionTree* tree)
 	{
-		bool result = *(uint*)((byte*)tree + 16) == 0u;
-		return result;
+		return *(uint*)((byte*)tree + 16) == 0u;
 	}
 
 	internal unsafe static void ClearImportSessionTree(ImportSessionTree* tree)
@@ -503,21 +485,18 @@ internal partial class Module1
 		uint offset = *(uint*)((byte*)tree + 12);
 		uint block = offset / 4u & (*(uint*)((byte*)tree + 8) - 1u);
 		BankStatementImportSession** blockStart = *(BankStatementImportSession***)(*(int*)((byte*)tree + 4) + (int)(block * 4u));
-		BankStatementImportSession** result = blockStart + offset % 4u;
-		return result;
+		return blockStart + offset % 4u;
 	}
 
 	internal unsafe static uint GetImportSessionTreeSize(ImportSessionTree* tree)
 	{
-		uint result = *(uint*)((byte*)tree + 16);
-		return result;
+		return *(uint*)((byte*)tree + 16);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsImportSessionTreeEmpty(ImportSessionTree* tree)
 	{
-		bool result = *(uint*)((byte*)tree + 16) == 0u;
-		return result;
+		return *(uint*)((byte*)tree + 16) == 0u;
 	}
 
 	internal unsafe static void ClearIdentificationTree(IdentificationTree* tree)
@@ -543,20 +522,17 @@ internal partial class Module1
 		uint offset = *(uint*)((byte*)tree + 12);
 		uint block = offset / 4u & (*(uint*)((byte*)tree + 8) - 1u);
 		BankStatementIdentification** blockStart = *(BankStatementIdentification***)(*(int*)((byte*)tree + 4) + (int)(block * 4u));
-		BankStatementIdentification** result = blockStart + offset % 4u;
-		return result;
+		return blockStart + offset % 4u;
 	}
 
 	internal unsafe static uint GetIdentificationTreeSize(IdentificationTree* tree)
 	{
-		uint result = *(uint*)((byte*)tree + 16);
-		return result;
+		return *(uint*)((byte*)tree + 16);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsIdentificationTreeEmpty(IdentificationTree* tree)
 	{
-		bool result = *(uint*)((byte*)tree + 16) == 0u;
-		return result;
+		return *(uint*)((byte*)tree + 16) == 0u;
 	}
 }

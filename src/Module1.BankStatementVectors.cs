@@ -238,14 +238,12 @@ internal partial class Module1
 
 	internal unsafe static TransferFieldData** GetTransferFieldDataArg(TransferFieldData** _Arg)
 	{
-		TransferFieldData** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static TransferFieldData** GetTransferFieldDataPtr(TransferFieldData** _Ptr)
 	{
-		TransferFieldData** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	/// <summary>
@@ -270,14 +268,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementImportPostingSession** GetImportPostingSessionArg(BankStatementImportPostingSession** _Arg)
 	{
-		BankStatementImportPostingSession** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static BankStatementImportPostingSession** GetImportPostingSessionPtr(BankStatementImportPostingSession** _Ptr)
 	{
-		BankStatementImportPostingSession** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructImportPostingSessionElement(BankStatementImportPostingAllocator* allocator, BankStatementImportPostingSession** _Ptr, BankStatementImportPostingSession** value)
@@ -294,14 +290,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementOIIdentificationField** GetOiIdentificationFieldArg(BankStatementOIIdentificationField** _Arg)
 	{
-		BankStatementOIIdentificationField** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static BankStatementOIIdentificationField** GetOiIdentificationFieldPtr(BankStatementOIIdentificationField** _Ptr)
 	{
-		BankStatementOIIdentificationField** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructOiIdentificationFieldElement(BankStatementOIIdentificationFieldAllocator* allocator, BankStatementOIIdentificationField** _Ptr, BankStatementOIIdentificationField** value)
@@ -318,14 +312,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentificationField** GetIdentificationFieldArg(BankStatementIdentificationField** _Arg)
 	{
-		BankStatementIdentificationField** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static BankStatementIdentificationField** GetIdentificationFieldPtr(BankStatementIdentificationField** _Ptr)
 	{
-		BankStatementIdentificationField** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructIdentificationFieldElement(BankStatementIdentificationFieldAllocator* allocator, BankStatementIdentificationField** _Ptr, BankStatementIdentificationField** value)
@@ -342,14 +334,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentification** GetBankStatementIdentificationArg(BankStatementIdentification** _Arg)
 	{
-		BankStatementIdentification** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static BankStatementIdentification** GetBankStatementIdentificationPtr(BankStatementIdentification** _Ptr)
 	{
-		BankStatementIdentification** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructBankStatementIdentificationElement(BankStatementIdentificationAllocator* allocator, BankStatementIdentification** _Ptr, BankStatementIdentification** value)
@@ -366,14 +356,12 @@ internal partial class Module1
 
 	internal unsafe static FileContent** GetFileContentArg(FileContent** _Arg)
 	{
-		FileContent** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static FileContent** GetFileContentPtr(FileContent** _Ptr)
 	{
-		FileContent** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructFileContentElement(FileContentAllocator* allocator, FileContent** _Ptr, FileContent** value)
@@ -390,14 +378,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementEntry** GetBankStatementEntryArg(BankStatementEntry** _Arg)
 	{
-		BankStatementEntry** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static BankStatementEntry** GetBankStatementEntryPtr(BankStatementEntry** _Ptr)
 	{
-		BankStatementEntry** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructBankStatementEntryElement(BankStatementEntryAllocator* allocator, BankStatementEntry** _Ptr, BankStatementEntry** value)
@@ -414,14 +400,12 @@ internal partial class Module1
 
 	internal unsafe static InvoiceAllocationOpenItem** GetInvoiceAllocationArg(InvoiceAllocationOpenItem** _Arg)
 	{
-		InvoiceAllocationOpenItem** ptr = _Arg;
-		return ptr;
+		return _Arg;
 	}
 
 	internal unsafe static InvoiceAllocationOpenItem** GetInvoiceAllocationPtr(InvoiceAllocationOpenItem** _Ptr)
 	{
-		InvoiceAllocationOpenItem** ptr = _Ptr;
-		return ptr;
+		return _Ptr;
 	}
 
 	internal unsafe static void ConstructInvoiceAllocationElement(InvoiceAllocationAllocator* allocator, InvoiceAllocationOpenItem** _Ptr, InvoiceAllocationOpenItem** value)
@@ -453,14 +437,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentificationFieldStruct* DerefIdentificationFieldIterator(BankStatementIdentificationFieldStruct** _It)
 	{
-		BankStatementIdentificationFieldStruct* result = *_It;
-		return result;
+		return *_It;
 	}
 
 	internal unsafe static BankStatementOiIdentificationFieldStruct* DerefOiIdentificationFieldIterator(BankStatementOiIdentificationFieldStruct** _It)
 	{
-		BankStatementOiIdentificationFieldStruct* result = *_It;
-		return result;
+		return *_It;
 	}
 
 	/// <summary>
@@ -610,21 +592,18 @@ internal partial class Module1
 
 	internal unsafe static BankStatementKeyAnalysis** GetBankStatementKeyAnalysisData(KeyAnalysisMap* map)
 	{
-		BankStatementKeyAnalysis** result = GetKeyAnalysisTreeData((KeyAnalysisTree*)map);
-		return result;
+		return GetKeyAnalysisTreeData((KeyAnalysisTree*)map);
 	}
 
 	internal unsafe static uint GetBankStatementKeyAnalysisCount(KeyAnalysisMap* map)
 	{
-		uint result = GetKeyAnalysisTreeSize((KeyAnalysisTree*)map);
-		return result;
+		return GetKeyAnalysisTreeSize((KeyAnalysisTree*)map);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsBankStatementKeyAnalysisEmpty(KeyAnalysisMap* map)
 	{
-		bool result = IsKeyAnalysisTreeEmpty((KeyAnalysisTree*)map);
-		return result;
+		return IsKeyAnalysisTreeEmpty((KeyAnalysisTree*)map);
 	}
 
 	internal unsafe static void ClearPostingSessions(PostingSessionMap* map)
@@ -634,21 +613,18 @@ internal partial class Module1
 
 	internal unsafe static BankStatementPostingSession** GetPostingSessionData(PostingSessionMap* map)
 	{
-		BankStatementPostingSession** result = GetPostingSessionTreeData((PostingSessionTree*)map);
-		return result;
+		return GetPostingSessionTreeData((PostingSessionTree*)map);
 	}
 
 	internal unsafe static uint GetPostingSessionCount(PostingSessionMap* map)
 	{
-		uint result = GetPostingSessionTreeSize((PostingSessionTree*)map);
-		return result;
+		return GetPostingSessionTreeSize((PostingSessionTree*)map);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsPostingSessionsEmpty(PostingSessionMap* map)
 	{
-		bool result = IsPostingSessionTreeEmpty((PostingSessionTree*)map);
-		return result;
+		return IsPostingSessionTreeEmpty((PostingSessionTree*)map);
 	}
 
 	internal unsafe static void ClearImportSessions(ImportSessionMap* map)
@@ -658,21 +634,18 @@ internal partial class Module1
 
 	internal unsafe static BankStatementImportSession** GetImportSessionData(ImportSessionMap* map)
 	{
-		BankStatementImportSession** result = GetImportSessionTreeData((ImportSessionTree*)map);
-		return result;
+		return GetImportSessionTreeData((ImportSessionTree*)map);
 	}
 
 	internal unsafe static uint GetImportSessionCount(ImportSessionMap* map)
 	{
-		uint result = GetImportSessionTreeSize((ImportSessionTree*)map);
-		return result;
+		return GetImportSessionTreeSize((ImportSessionTree*)map);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsImportSessionsEmpty(ImportSessionMap* map)
 	{
-		bool result = IsImportSessionTreeEmpty((ImportSessionTree*)map);
-		return result;
+		return IsImportSessionTreeEmpty((ImportSessionTree*)map);
 	}
 
 	internal unsafe static void ClearIdentificationSet(IdentificationSet* set)
@@ -682,21 +655,18 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentification** GetIdentificationSetData(IdentificationSet* set)
 	{
-		BankStatementIdentification** result = GetIdentificationTreeData((IdentificationTree*)set);
-		return result;
+		return GetIdentificationTreeData((IdentificationTree*)set);
 	}
 
 	internal unsafe static uint GetIdentificationSetCount(IdentificationSet* set)
 	{
-		uint result = GetIdentificationTreeSize((IdentificationTree*)set);
-		return result;
+		return GetIdentificationTreeSize((IdentificationTree*)set);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsIdentificationSetEmpty(IdentificationSet* set)
 	{
-		bool result = IsIdentificationTreeEmpty((IdentificationTree*)set);
-		return result;
+		return IsIdentificationTreeEmpty((IdentificationTree*)set);
 	}
 
 	/// <summary>
@@ -765,8 +735,7 @@ internal partial class Module1
 
 	internal unsafe static TransferFieldData** MoveTransferFieldDataRange(TransferFieldDataVector* vector, TransferFieldData** _First, TransferFieldData** _Last, TransferFieldData** _Dest)
 	{
-		TransferFieldData** result = UninitializedMoveTransferFieldData(_First, _Last, _Dest, GetTransferFieldAllocator(vector));
-		return result;
+		return UninitializedMoveTransferFieldData(_First, _Last, _Dest, GetTransferFieldAllocator(vector));
 	}
 
 	internal unsafe static void FreeTransferFieldDataBuffer(TransferFieldDataVector* vector)
@@ -776,8 +745,7 @@ internal partial class Module1
 
 	internal unsafe static TransferFieldData** AllocateTransferFieldData(TransferFieldAllocator* allocator, uint _Count)
 	{
-		TransferFieldData** result = (TransferFieldData**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (TransferFieldData**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	internal unsafe static void DeallocateTransferFieldData(TransferFieldAllocator* allocator, TransferFieldData** _Ptr, uint _Count)
@@ -849,8 +817,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementImportPostingSession** MoveImportPostingSessionRange(BankStatementImportPostingVector* vector, BankStatementImportPostingSession** _First, BankStatementImportPostingSession** _Last, BankStatementImportPostingSession** _Dest)
 	{
-		BankStatementImportPostingSession** result = UninitializedMoveImportPostingSessions(_First, _Last, _Dest, GetImportPostingSessionAllocator(vector));
-		return result;
+		return UninitializedMoveImportPostingSessions(_First, _Last, _Dest, GetImportPostingSessionAllocator(vector));
 	}
 
 	internal unsafe static void FreeImportPostingSessionBuffer(BankStatementImportPostingVector* vector)
@@ -860,8 +827,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementImportPostingSession** AllocateImportPostingSessions(BankStatementImportPostingAllocator* allocator, uint _Count)
 	{
-		BankStatementImportPostingSession** result = (BankStatementImportPostingSession**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (BankStatementImportPostingSession**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	/// <summary>
@@ -933,8 +899,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementOIIdentificationField** MoveOiIdentificationFieldRange(BankStatementOIIdentificationFieldVector* vector, BankStatementOIIdentificationField** _First, BankStatementOIIdentificationField** _Last, BankStatementOIIdentificationField** _Dest)
 	{
-		BankStatementOIIdentificationField** result = UninitializedMoveOiIdentificationFields(_First, _Last, _Dest, GetOiIdentificationFieldAllocator(vector));
-		return result;
+		return UninitializedMoveOiIdentificationFields(_First, _Last, _Dest, GetOiIdentificationFieldAllocator(vector));
 	}
 
 	internal unsafe static void FreeOiIdentificationFieldBuffer(BankStatementOIIdentificationFieldVector* vector)
@@ -944,8 +909,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementOIIdentificationField** AllocateOiIdentificationFields(BankStatementOIIdentificationFieldAllocator* allocator, uint _Count)
 	{
-		BankStatementOIIdentificationField** result = (BankStatementOIIdentificationField**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (BankStatementOIIdentificationField**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	/// <summary>
@@ -1017,8 +981,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentificationField** MoveIdentificationFieldRange(BankStatementIdentificationFieldVector* vector, BankStatementIdentificationField** _First, BankStatementIdentificationField** _Last, BankStatementIdentificationField** _Dest)
 	{
-		BankStatementIdentificationField** result = UninitializedMoveIdentificationFields(_First, _Last, _Dest, GetIdentificationFieldAllocator(vector));
-		return result;
+		return UninitializedMoveIdentificationFields(_First, _Last, _Dest, GetIdentificationFieldAllocator(vector));
 	}
 
 	internal unsafe static void FreeIdentificationFieldBuffer(BankStatementIdentificationFieldVector* vector)
@@ -1028,8 +991,7 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentificationField** AllocateIdentificationFields(BankStatementIdentificationFieldAllocator* allocator, uint _Count)
 	{
-		BankStatementIdentificationField** result = (BankStatementIdentificationField**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (BankStatementIdentificationField**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	/// <summary>
@@ -1102,14 +1064,12 @@ internal partial class Module1
 
 	internal unsafe static BankStatementIdentification** MoveBankStatementIdentificationRange(BankStatementIdentificationVector* vector, BankStatementIdentification** _First, BankStatementIdentification** _Last, BankStatementIdentification** _Dest)
 	{
-		BankStatementIdentification** result = UninitializedMoveBankStatementIdentifications(_First, _Last, _Dest, GetStatementIdentificationAllocator(vector));
-		return result;
+		return UninitializedMoveBankStatementIdentifications(_First, _Last, _Dest, GetStatementIdentificationAllocator(vector));
 	}
 
 	internal unsafe static BankStatementIdentification** AllocateBankStatementIdentifications(BankStatementIdentificationAllocator* allocator, uint _Count)
 	{
-		BankStatementIdentification** result = (BankStatementIdentification**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (BankStatementIdentification**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	/// <summary>

@@ -239,8 +239,7 @@ internal partial class Module1
     internal static unsafe uint GetCashTransactionCount(CashTransactionVector *vector)
     {
         var temp = (CashTransactionVectorBase*)vector;
-        uint result = (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
-        return result;
+        return (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
     }
 
     internal static unsafe void PushBackCashTransaction(CashTransactionVector *vector, CashTransaction** _Val)
@@ -289,8 +288,7 @@ internal partial class Module1
     internal static unsafe uint GetBankEntryReconciliationCount(BankEntryReconciliationVector *vector)
     {
         var temp = (BankEntryReconciliationVectorBase*)vector;
-        uint result = (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
-        return result;
+        return (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
     }
 
     internal static unsafe void PushBackBankEntryReconciliation(BankEntryReconciliationVector *vector, BankEntryReconciliation** _Val)
@@ -336,8 +334,7 @@ internal partial class Module1
     internal static unsafe uint GetBankReconciliationCount(BankReconciliationVector *vector)
     {
         var temp = (BankReconciliationVectorBase*)vector;
-        uint result = (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
-        return result;
+        return (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
     }
 
     internal static unsafe BankReconciliationShort** GetBankReconciliationShortAt(BankReconciliationShortVector *vector, uint position)
@@ -352,8 +349,7 @@ internal partial class Module1
     internal static unsafe uint GetBankReconciliationShortCount(BankReconciliationShortVector *vector)
     {
         var temp = (BankReconciliationShortVectorBase*)vector;
-        uint result = (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
-        return result;
+        return (uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2);
     }
 
     /// <summary>
@@ -713,8 +709,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFeedbackHostAActive(FeedbackHostA* obj)
     {
-        bool result = *((byte*)obj + 48) != 0;
-        return result;
+        return *((byte*)obj + 48) != 0;
     }
 
     /// <summary>
@@ -743,8 +738,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFeedbackHostBActive(FeedbackHostB* obj)
     {
-        bool result = *((byte*)obj + 48) != 0;
-        return result;
+        return *((byte*)obj + 48) != 0;
     }
 
     /// <summary>
@@ -770,8 +764,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFeedbackHostDActive(FeedbackHostD* obj)
     {
-        bool result = *((byte*)obj + 48) != 0;
-        return result;
+        return *((byte*)obj + 48) != 0;
     }
 
     /// <summary>
@@ -796,8 +789,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFeedbackHostCActive(FeedbackHostC* obj)
     {
-        bool result = *((byte*)obj + 48) != 0;
-        return result;
+        return *((byte*)obj + 48) != 0;
     }
 
     /// <summary>

@@ -203,8 +203,7 @@ internal partial class Module1
         }
         if ((flags & 1u) != 0u)
             delete(b, 12u);
-        void* result = b;
-        return result;
+        return b;
     }
 
     internal static unsafe void* DestroyBankEntryReconciliationVector(std.BankEntryReconciliationVector* b, uint flags)
@@ -223,8 +222,7 @@ internal partial class Module1
         }
         if ((flags & 1u) != 0u)
             delete(b, 12u);
-        void* result = b;
-        return result;
+        return b;
     }
 
     /// <summary>
@@ -245,8 +243,7 @@ internal partial class Module1
         }
         if ((flags & 1u) != 0u)
             delete(b, 12u);
-        void* result = b;
-        return result;
+        return b;
     }
 
     internal static unsafe void* DestroyBankReconciliationShortVector(std.BankReconciliationShortVector* b, uint flags)
@@ -264,8 +261,7 @@ internal partial class Module1
         }
         if ((flags & 1u) != 0u)
             delete(b, 12u);
-        void* result = b;
-        return result;
+        return b;
     }
 
     /// <summary>
@@ -613,14 +609,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.ElementAllocator* GetStringVectorAllocator(std.StringVector* b)
     {
-        std.ElementAllocator* c = (std.ElementAllocator*)b;
-        return c;
+        return (std.ElementAllocator*)b;
     }
 
     internal static unsafe std.ElementNode24* PassThroughStringElementPointer(std.ElementNode24* _Ptr)
     {
-        std.ElementNode24* b = _Ptr;
-        return b;
+        return _Ptr;
     }
 
     /// <summary>
@@ -635,7 +629,7 @@ internal partial class Module1
         InitVectorProxy(backout, _Dest, _Al);
         try
         {
-            for (; (nint)_First != (nint)_Last; _First = (std.ElementNode24*)((nint)_First + 24))
+            for (; (nint)_First != (nint)_Last; _First = (std.ElementNode24*)((nint)_First + StringElementSize))
             {
                 AppendElement(backout, _First);
             }
@@ -646,8 +640,7 @@ internal partial class Module1
             throw;
         }
 
-        std.ElementNode24* c = ResetFirstToLast(backout);
-        return c;
+        return ResetFirstToLast(backout);
     }
 
     /// <summary>

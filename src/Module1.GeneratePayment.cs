@@ -66,14 +66,12 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetterOpenItemList** IdentityOpenItemListPointer(priravio.DunningLetterOpenItemList** _Arg)
     {
-        priravio.DunningLetterOpenItemList** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.DunningLetterOpenItemList** DereferenceOpenItemListPointer(priravio.DunningLetterOpenItemList*** _Val)
     {
-        priravio.DunningLetterOpenItemList** _Temp = *_Val;
-        return _Temp;
+        return *_Val;
     }
 
     /// <summary>
@@ -90,8 +88,7 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetterSession** DereferenceSessionPointer(priravio.DunningLetterSession*** _Val)
     {
-        priravio.DunningLetterSession** _Temp = *_Val;
-        return _Temp;
+        return *_Val;
     }
 
     /// <summary>
@@ -106,14 +103,12 @@ internal partial class Module1
 
     internal unsafe static priravio.Attribute** IdentityAttributePointer(priravio.Attribute** _Arg)
     {
-        priravio.Attribute** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.Attribute** DereferenceAttributePointer(priravio.Attribute*** _Val)
     {
-        priravio.Attribute** _Temp = *_Val;
-        return _Temp;
+        return *_Val;
     }
 
     /// <summary>
@@ -128,14 +123,12 @@ internal partial class Module1
 
     internal unsafe static priravio.PersonalAccountShort** IdentityPersonalAccountPointer(priravio.PersonalAccountShort** _Arg)
     {
-        priravio.PersonalAccountShort** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.PersonalAccountShort** DereferencePersonalAccountPointer(priravio.PersonalAccountShort*** _Val)
     {
-        priravio.PersonalAccountShort** _Temp = *_Val;
-        return _Temp;
+        return *_Val;
     }
 
     /// <summary>
@@ -149,14 +142,12 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetter** IdentityDunningLetterPointer(priravio.DunningLetter** _Arg)
     {
-        priravio.DunningLetter** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.DunningLetter** DereferenceDunningLetterPointer(priravio.DunningLetter*** _Val)
     {
-        priravio.DunningLetter** _Temp = *_Val;
-        return _Temp;
+        return *_Val;
     }
 
     /// <summary>
@@ -170,8 +161,7 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetterSession** IdentitySessionElementPointer(priravio.DunningLetterSession** _Arg)
     {
-        priravio.DunningLetterSession** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     /// <summary>
@@ -185,8 +175,7 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetterOpenItemList** IdentityOpenItemListElementPointer(priravio.DunningLetterOpenItemList** _Arg)
     {
-        priravio.DunningLetterOpenItemList** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     /// <summary>
@@ -200,8 +189,7 @@ internal partial class Module1
 
     internal unsafe static priravio.Attribute** IdentityAttributeElementPointer(priravio.Attribute** _Arg)
     {
-        priravio.Attribute** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     /// <summary>
@@ -214,8 +202,7 @@ internal partial class Module1
 
     internal unsafe static priravio.PersonalAccountShort** IdentityPersonalAccountElementPointer(priravio.PersonalAccountShort** _Arg)
     {
-        priravio.PersonalAccountShort** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     /// <summary>
@@ -228,8 +215,7 @@ internal partial class Module1
 
     internal unsafe static priravio.DunningLetter** IdentityDunningLetterElementPointer(priravio.DunningLetter** _Arg)
     {
-        priravio.DunningLetter** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     /// <summary>
@@ -246,8 +232,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* PlacementNew(uint size, void* _Where, FirstPlacementScope.__clr_placement_new_t tag)
     {
-        void* _Temp = _Where;
-        return _Temp;
+        return _Where;
     }
 
     /// <summary>
@@ -259,8 +244,7 @@ internal partial class Module1
 
     internal unsafe static void* PlacementNew(uint size, void* _Where, SecondPlacementScope.__clr_placement_new_t tag)
     {
-        void* _Temp = _Where;
-        return _Temp;
+        return _Where;
     }
 
     internal unsafe static void delete(void* pointer, void* place, SecondPlacementScope.__clr_placement_new_t tag)
@@ -269,8 +253,7 @@ internal partial class Module1
 
     internal unsafe static void* PlacementNew(uint size, void* _Where, ThirdPlacementScope.__clr_placement_new_t tag)
     {
-        void* _Temp = _Where;
-        return _Temp;
+        return _Where;
     }
 
     internal unsafe static void delete(void* pointer, void* place, ThirdPlacementScope.__clr_placement_new_t tag)
@@ -768,8 +751,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static std.GeneratePaymentVectorProxy* GetGeneratePaymentVectorProxy(std.GeneratePaymentVector* vec)
     {
-        std.GeneratePaymentVectorProxy* _Temp = CastToGeneratePaymentVectorProxy((std.GeneratePaymentVectorPair*)vec);
-        return _Temp;
+        return CastToGeneratePaymentVectorProxy((std.GeneratePaymentVectorPair*)vec);
     }
 
     internal unsafe static void RelocatePaymentRange(std.GeneratePaymentVector* _This, priravio.GeneratePayment** first, priravio.GeneratePayment** last)
@@ -778,8 +760,7 @@ internal partial class Module1
 
     internal unsafe static std.OpenItemVectorProxy* GetOpenItemVectorProxy(std.NativeOpenItemList* vec)
     {
-        std.OpenItemVectorProxy* _Temp = CastToOpenItemVectorProxy((std.OpenItemVectorPair*)vec);
-        return _Temp;
+        return CastToOpenItemVectorProxy((std.OpenItemVectorPair*)vec);
     }
 
     internal unsafe static void RelocateOpenItemRange(std.NativeOpenItemList* _This, priravio.GeneratePaymentOpenItem** first, priravio.GeneratePaymentOpenItem** last)
@@ -788,8 +769,7 @@ internal partial class Module1
 
     internal unsafe static std.ErrorlistVectorProxy* GetErrorlistVectorProxy(std.ErrorlistVector* vec)
     {
-        std.ErrorlistVectorProxy* _Temp = CastToErrorlistVectorProxy((std.ErrorlistVectorPair*)vec);
-        return _Temp;
+        return CastToErrorlistVectorProxy((std.ErrorlistVectorPair*)vec);
     }
 
     internal unsafe static void RelocateErrorlistRange(std.ErrorlistVector* _This, priravio.GeneratePaymentErrorlist** first, priravio.GeneratePaymentErrorlist** last)
@@ -798,8 +778,7 @@ internal partial class Module1
 
     internal unsafe static std.BankAccountVectorProxy* GetBankAccountVectorProxy(std.BankAccountVector* vec)
     {
-        std.BankAccountVectorProxy* _Temp = CastToBankAccountVectorProxy((std.BankAccountVectorPair*)vec);
-        return _Temp;
+        return CastToBankAccountVectorProxy((std.BankAccountVectorPair*)vec);
     }
 
     internal unsafe static void RelocateBankAccountRange(std.BankAccountVector* _This, priravio.PaymentSessionBankAccount** first, priravio.PaymentSessionBankAccount** last)
@@ -808,8 +787,7 @@ internal partial class Module1
 
     internal unsafe static std.AdvanceVectorProxy* GetAdvanceVectorProxy(std.NativeAdvancePaymentList* vec)
     {
-        std.AdvanceVectorProxy* _Temp = CastToAdvanceVectorProxy((std.AdvanceVectorPair*)vec);
-        return _Temp;
+        return CastToAdvanceVectorProxy((std.AdvanceVectorPair*)vec);
     }
 
     internal unsafe static void RelocateAdvanceRange(std.NativeAdvancePaymentList* _This, priravio.AdvancePayment** first, priravio.AdvancePayment** last)
@@ -867,32 +845,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static std.GeneratePaymentVectorProxy* CastToGeneratePaymentVectorProxy(std.GeneratePaymentVectorPair* _This)
     {
-        std.GeneratePaymentVectorProxy* _Temp = (std.GeneratePaymentVectorProxy*)_This;
-        return _Temp;
+        return (std.GeneratePaymentVectorProxy*)_This;
     }
 
     internal unsafe static std.OpenItemVectorProxy* CastToOpenItemVectorProxy(std.OpenItemVectorPair* _This)
     {
-        std.OpenItemVectorProxy* _Temp = (std.OpenItemVectorProxy*)_This;
-        return _Temp;
+        return (std.OpenItemVectorProxy*)_This;
     }
 
     internal unsafe static std.ErrorlistVectorProxy* CastToErrorlistVectorProxy(std.ErrorlistVectorPair* _This)
     {
-        std.ErrorlistVectorProxy* _Temp = (std.ErrorlistVectorProxy*)_This;
-        return _Temp;
+        return (std.ErrorlistVectorProxy*)_This;
     }
 
     internal unsafe static std.BankAccountVectorProxy* CastToBankAccountVectorProxy(std.BankAccountVectorPair* _This)
     {
-        std.BankAccountVectorProxy* _Temp = (std.BankAccountVectorProxy*)_This;
-        return _Temp;
+        return (std.BankAccountVectorProxy*)_This;
     }
 
     internal unsafe static std.AdvanceVectorProxy* CastToAdvanceVectorProxy(std.AdvanceVectorPair* _This)
     {
-        std.AdvanceVectorProxy* _Temp = (std.AdvanceVectorProxy*)_This;
-        return _Temp;
+        return (std.AdvanceVectorProxy*)_This;
     }
 
     internal unsafe static void FreeBankAccountStructBuffer(com.priravio.accounting.payment.PaymentSessionBankAccountStruct* buffer)

@@ -57,14 +57,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePayment** GetPaymentArgPointer(priravio.GeneratePayment** _Arg)
     {
-        priravio.GeneratePayment** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePayment** GetPaymentPtrPointer(priravio.GeneratePayment** _Ptr)
     {
-        priravio.GeneratePayment** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -125,14 +123,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePaymentOpenItem** GetOpenItemArgPointer(priravio.GeneratePaymentOpenItem** _Arg)
     {
-        priravio.GeneratePaymentOpenItem** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePaymentOpenItem** GetOpenItemPtrPointer(priravio.GeneratePaymentOpenItem** _Ptr)
     {
-        priravio.GeneratePaymentOpenItem** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -188,14 +184,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePaymentErrorlist** GetErrorlistArgPointer(priravio.GeneratePaymentErrorlist** _Arg)
     {
-        priravio.GeneratePaymentErrorlist** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePaymentErrorlist** GetErrorlistPtrPointer(priravio.GeneratePaymentErrorlist** _Ptr)
     {
-        priravio.GeneratePaymentErrorlist** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -251,14 +245,12 @@ internal partial class Module1
 
     internal unsafe static priravio.PaymentSessionBankAccount** GetBankAccountArgPointer(priravio.PaymentSessionBankAccount** _Arg)
     {
-        priravio.PaymentSessionBankAccount** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.PaymentSessionBankAccount** GetBankAccountPtrPointer(priravio.PaymentSessionBankAccount** _Ptr)
     {
-        priravio.PaymentSessionBankAccount** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -314,14 +306,12 @@ internal partial class Module1
 
     internal unsafe static priravio.AdvancePayment** GetAdvanceArgPointer(priravio.AdvancePayment** _Arg)
     {
-        priravio.AdvancePayment** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.AdvancePayment** GetAdvancePtrPointer(priravio.AdvancePayment** _Ptr)
     {
-        priravio.AdvancePayment** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>

@@ -7,8 +7,7 @@ internal partial class Module1
 		// The key length is the 32-bit value at byte offset 16 of each key. That length and the
 		// secondary data go to CompareByteStrings, and only the sign of its result is used for
 		// ordering.
-		int result = CompareByteStrings(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
-		return result;
+		return CompareByteStrings(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -18,20 +17,17 @@ internal partial class Module1
 		// Ordering is strict: equal keys give false both ways, which is what a lookup tree needs
 		// to spot duplicates.
 		less = !(CompareKeys(_Left, _Right) < 0) ? 0 : 1;
-		bool result = less != 0;
-		return result;
+		return less != 0;
 	}
 
 	internal static unsafe int CompareBytes(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
-		int result = memcmp((void*)_First1, (void*)_First2, _Count);
-		return result;
+		return memcmp((void*)_First1, (void*)_First2, _Count);
 	}
 
 	internal static unsafe std.StringKey* AsKeyPointer(std.StringKey* _Arg)
 	{
-		std.StringKey* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static void ResetCachedState()
@@ -50,8 +46,7 @@ internal partial class Module1
 		{
 			delete((void*)query, 20u);
 		}
-		void* result = (void*)query;
-		return result;
+		return (void*)query;
 	}
 
 	internal static unsafe void ReleaseNodeSet(std.NodeSet* set)
@@ -92,8 +87,7 @@ internal partial class Module1
 		}
 		// Pointers are read and written as 32-bit ints, so this layout holds only in a 32-bit
 		// process. The slot address is first + pos * 4.
-		priravio.NativeCashbookBaseStructs.FileExport** slot = (priravio.NativeCashbookBaseStructs.FileExport**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.NativeCashbookBaseStructs.FileExport**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint FileExportCount(std.FileExportVector* vector)
@@ -101,8 +95,7 @@ internal partial class Module1
 		std.FileExportVectorBase* data = (std.FileExportVectorBase*)vector;
 		// The count is the number of filled slots, not the capacity. Capacity uses the end pointer
 		// at offset 8 instead.
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** GetChequeNumberSlot(std.ChequeNumberVector* vector, uint _Pos)
@@ -114,15 +107,13 @@ internal partial class Module1
 		{
 			ThrowChequeNumberOutOfRange();
 		}
-		priravio.FirstChequeNumber** slot = (priravio.FirstChequeNumber**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.FirstChequeNumber**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint ChequeNumberCount(std.ChequeNumberVector* vector)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe void AddChequeNumber(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _Val)
@@ -173,15 +164,13 @@ internal partial class Module1
 		{
 			ThrowPaymentOutOfRange();
 		}
-		priravio.Payment** slot = (priravio.Payment**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.Payment**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint PaymentCount(std.NativePaymentList* vector)
 	{
 		std.PaymentVectorBase* data = (std.PaymentVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe priravio.PaymentSession** GetSessionSlot(std.NativePaymentSessionList* vector, uint _Pos)
@@ -193,15 +182,13 @@ internal partial class Module1
 		{
 			ThrowSessionOutOfRange();
 		}
-		priravio.PaymentSession** slot = (priravio.PaymentSession**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.PaymentSession**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint SessionCount(std.NativePaymentSessionList* vector)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe void AddSession(std.NativePaymentSessionList* vector, priravio.PaymentSession** _Val)
@@ -242,14 +229,12 @@ internal partial class Module1
 
 	internal static unsafe std.TreeHead* GetTreeHead(std.TreeBase* tree)
 	{
-		std.TreeHead* head = AsTreeHead((std.TreeHead*)tree);
-		return head;
+		return AsTreeHead((std.TreeHead*)tree);
 	}
 
 	internal static unsafe std.TreeSentinel* GetTreeSentinel(std.TreeBase* tree)
 	{
-		std.TreeSentinel* sentinel = AsTreeHeadBase((std.TreeHeadBase*)tree);
-		return sentinel;
+		return AsTreeHeadBase((std.TreeHeadBase*)tree);
 	}
 
 	internal static unsafe void* DestroyPaymentSession(priravio.PaymentSession* session, uint flags)
@@ -261,8 +246,7 @@ internal partial class Module1
 		{
 			delete((void*)session, 352u);
 		}
-		void* result = (void*)session;
-		return result;
+		return (void*)session;
 	}
 
 	internal static unsafe void* DestroyPayment(priravio.Payment* payment, uint flags)
@@ -273,8 +257,7 @@ internal partial class Module1
 		{
 			delete((void*)payment, 592u);
 		}
-		void* result = (void*)payment;
-		return result;
+		return (void*)payment;
 	}
 
 	internal static unsafe void* DestroyChequeNumber(priravio.FirstChequeNumber* chequeNumber, uint flags)
@@ -285,8 +268,7 @@ internal partial class Module1
 		{
 			delete((void*)chequeNumber, 324u);
 		}
-		void* result = (void*)chequeNumber;
-		return result;
+		return (void*)chequeNumber;
 	}
 
 	internal static unsafe void* DestroyFileExport(priravio.NativeCashbookBaseStructs.FileExport* export, uint flags)
@@ -297,14 +279,12 @@ internal partial class Module1
 		{
 			delete((void*)export, 76u);
 		}
-		void* result = (void*)export;
-		return result;
+		return (void*)export;
 	}
 
 	internal static unsafe std.ChequeAllocator* GetChequeAllocator(std.ChequeNumberVector* vector)
 	{
-		std.ChequeAllocator* allocator = AsChequeAllocator((std.ChequeAllocatorBase*)vector);
-		return allocator;
+		return AsChequeAllocator((std.ChequeAllocatorBase*)vector);
 	}
 
 	internal static unsafe void NoOpChequeMove(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** first, priravio.FirstChequeNumber** last)
@@ -314,8 +294,7 @@ internal partial class Module1
 
 	internal static unsafe std.SessionAllocator2* GetSessionAllocator(std.NativePaymentSessionList* vector)
 	{
-		std.SessionAllocator2* allocator = AsSessionAllocator((std.SessionAllocatorBase*)vector);
-		return allocator;
+		return AsSessionAllocator((std.SessionAllocatorBase*)vector);
 	}
 
 	internal static unsafe void NoOpSessionMove(std.NativePaymentSessionList* vector, priravio.PaymentSession** first, priravio.PaymentSession** last)
@@ -325,15 +304,13 @@ internal partial class Module1
 
 	internal static unsafe std.TreeSentinel* AsTreeHeadBase(std.TreeHeadBase* head)
 	{
-		std.TreeSentinel* sentinel = (std.TreeSentinel*)head;
-		return sentinel;
+		return (std.TreeSentinel*)head;
 	}
 
 	internal static unsafe std.NodeIterator* ReturnNodeIterator(std.TreeBase* tree, std.NodeIterator* iterator)
 	{
 		GetIteratorBase(tree);
-		std.NodeIterator* result = iterator;
-		return result;
+		return iterator;
 	}
 
 	internal static unsafe void SwapTreeContents(std.TreeBase* tree, std.TreeBase* _Right)
@@ -351,33 +328,28 @@ internal partial class Module1
 
 	internal static unsafe std.ChequeAllocator* AsChequeAllocator(std.ChequeAllocatorBase* allocatorBase)
 	{
-		std.ChequeAllocator* allocator = (std.ChequeAllocator*)allocatorBase;
-		return allocator;
+		return (std.ChequeAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.SessionAllocator2* AsSessionAllocator(std.SessionAllocatorBase* allocatorBase)
 	{
-		std.SessionAllocator2* allocator = (std.SessionAllocator2*)allocatorBase;
-		return allocator;
+		return (std.SessionAllocator2*)allocatorBase;
 	}
 
 	internal static unsafe std.NodeIterator* GetIteratorBase(std.TreeBase* tree)
 	{
-		std.NodeIterator* iterator = AsIteratorBase((std.NodeIteratorBase*)tree);
-		return iterator;
+		return AsIteratorBase((std.NodeIteratorBase*)tree);
 	}
 
 	internal static unsafe std.NodeIterator* AsIteratorBase(std.NodeIteratorBase* iteratorBase)
 	{
-		std.NodeIterator* iterator = (std.NodeIterator*)iteratorBase;
-		return iterator;
+		return (std.NodeIterator*)iteratorBase;
 	}
 
 	internal static unsafe std.NodeResult* EmplaceNodeResult(std.NodeSet* set, std.NodeResult* result, std.ValueHandle* _Val)
 	{
 		InsertUniqueTreeValue((std.TreeBase*)set, result, AsValueHandle(_Val));
-		std.NodeResult* returned = result;
-		return returned;
+		return result;
 	}
 
 	internal static unsafe void DestroyFileExportVector(std.FileExportVector* vec)
@@ -519,20 +491,17 @@ internal partial class Module1
 
 	internal static unsafe std.NodeSet* AsNodeSet(std.NodeSet* _Arg)
 	{
-		std.NodeSet* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** AsChequeIterator(priravio.FirstChequeNumber** _Arg)
 	{
-		priravio.FirstChequeNumber** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** AsChequePointer(priravio.FirstChequeNumber** _Ptr)
 	{
-		priravio.FirstChequeNumber** result = _Ptr;
-		return result;
+		return _Ptr;
 	}
 
 	internal static unsafe void ConstructChequeNumber(std.ChequeAllocator* allocator, priravio.FirstChequeNumber** _Ptr, priravio.FirstChequeNumber** value)
@@ -549,14 +518,12 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** AsSessionIterator(priravio.PaymentSession** _Arg)
 	{
-		priravio.PaymentSession** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.PaymentSession** AsSessionPointer(priravio.PaymentSession** _Ptr)
 	{
-		priravio.PaymentSession** result = _Ptr;
-		return result;
+		return _Ptr;
 	}
 
 	internal static unsafe void ConstructSession(std.SessionAllocator2* allocator, priravio.PaymentSession** _Ptr, priravio.PaymentSession** value)
@@ -573,14 +540,12 @@ internal partial class Module1
 
 	internal static unsafe std.TreeHead* AsTreeHead(std.TreeHead* _Val)
 	{
-		std.TreeHead* result = _Val;
-		return result;
+		return _Val;
 	}
 
 	internal static unsafe std.TreeSentinel* AsTreeSentinel(std.TreeSentinel* _Arg)
 	{
-		std.TreeSentinel* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.NodeIteratorBase* ConstructPairNode(std.NodeIteratorBase* node, std._One_then_variadic_args_t tag, std.NodeIterator* _Val1, std._One_then_variadic_args_t* args, std.TreeSentinel* sentinel)
@@ -610,8 +575,7 @@ internal partial class Module1
 		{
 			delete((void*)option, 60u);
 		}
-		void* result = (void*)option;
-		return result;
+		return (void*)option;
 	}
 
 	internal static unsafe void* DestroyBacsRunListPrintOption(priravio.BacsPaymentRunListPrintOption* option, uint flags)
@@ -621,8 +585,7 @@ internal partial class Module1
 		{
 			delete((void*)option, 24u);
 		}
-		void* result = (void*)option;
-		return result;
+		return (void*)option;
 	}
 
 	internal static unsafe void* DestroyChequePrint(priravio.ChequePrint* print, uint flags)
@@ -632,8 +595,7 @@ internal partial class Module1
 		{
 			delete((void*)print, 668u);
 		}
-		void* result = (void*)print;
-		return result;
+		return (void*)print;
 	}
 
 	internal static unsafe void* ReleaseFileExportVector(std.FileExportVector* vector, uint flags)
@@ -645,8 +607,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleaseChequeNumberVector(std.ChequeNumberVector* vector, uint flags)
@@ -656,8 +617,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleasePaymentVector(std.NativePaymentList* vector, uint flags)
@@ -667,8 +627,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleaseSessionVector(std.NativePaymentSessionList* vector, uint flags)
@@ -678,8 +637,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void ClearFileExportVector(std.FileExportVector* vector)
@@ -757,8 +715,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.FirstChequeNumber** RelocateChequeNumbers(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest)
 	{
-		priravio.FirstChequeNumber** result = UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
-		return result;
+		return UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
 	}
 
 	internal static unsafe void ClearChequeNumbers(std.ChequeNumberVector* vector)
@@ -772,8 +729,7 @@ internal partial class Module1
 		// The byte count for the buffer comes from ComputeWideByteCount. DeallocateChequeBuffer
 		// later frees count * 4 bytes, so the count passed back there must be the capacity
 		// allocated here.
-		priravio.FirstChequeNumber** result = (priravio.FirstChequeNumber**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (priravio.FirstChequeNumber**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	internal static unsafe void DeallocateChequeBuffer(std.ChequeAllocator* allocator, priravio.FirstChequeNumber** _Ptr, uint _Count)
@@ -860,8 +816,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** RelocateSessions(std.NativePaymentSessionList* vector, priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest)
 	{
-		priravio.PaymentSession** result = UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
-		return result;
+		return UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
 	}
 
 	internal static unsafe void ClearSessionVector(std.NativePaymentSessionList* vector)
@@ -872,8 +827,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** AllocateSessions(std.SessionAllocator2* allocator, uint _Count)
 	{
-		priravio.PaymentSession** result = (priravio.PaymentSession**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (priravio.PaymentSession**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	internal static unsafe void DeallocateSessionBuffer(std.SessionAllocator2* allocator, priravio.PaymentSession** _Ptr, uint _Count)
@@ -889,8 +843,7 @@ internal partial class Module1
 
 	internal static unsafe std.TreeNode* AllocateTreeNodes(std.TreeSentinel* sentinel, uint _Count)
 	{
-		std.TreeNode* result = (std.TreeNode*)AllocateRaw(ComputeNodeBytes(_Count));
-		return result;
+		return (std.TreeNode*)AllocateRaw(ComputeNodeBytes(_Count));
 	}
 
 	internal static unsafe void DestroyFileExportElements(std.FileExportVector* vector)
@@ -917,8 +870,7 @@ internal partial class Module1
 
 	internal static unsafe std.ChequeAllocator* GetChequeAllocatorView(std.ChequeNumberVector* vector)
 	{
-		std.ChequeAllocator* allocator = ChequeAllocatorView((std.ChequeAllocatorBase*)vector);
-		return allocator;
+		return ChequeAllocatorView((std.ChequeAllocatorBase*)vector);
 	}
 
 	internal static unsafe void ClearChequeVector(std.ChequeNumberVector* vector)
@@ -952,16 +904,14 @@ internal partial class Module1
 	internal static unsafe uint ChequeCapacity(std.ChequeNumberVector* vector)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
-		uint capacity = (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
-		return capacity;
+		return (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
 	}
 
 	internal static unsafe uint MaxChequeCount(std.ChequeAllocator* allocator)
 	{
 		// 1073741823 is the largest count whose 4-byte slots fit in 32 bits: 1073741823 * 4 =
 		// 4294967292.
-		uint maxCount = 1073741823u;
-		return maxCount;
+		return 1073741823u;
 	}
 
 	internal static unsafe void ClearPaymentVectorBody(std.NativePaymentList* vector)
@@ -988,8 +938,7 @@ internal partial class Module1
 
 	internal static unsafe std.SessionAllocator2* GetSessionAllocatorView(std.NativePaymentSessionList* vector)
 	{
-		std.SessionAllocator2* allocator = SessionAllocatorView((std.SessionAllocatorBase*)vector);
-		return allocator;
+		return SessionAllocatorView((std.SessionAllocatorBase*)vector);
 	}
 
 	internal static unsafe void ClearSessionVectorBody(std.NativePaymentSessionList* vector)
@@ -1023,20 +972,17 @@ internal partial class Module1
 	internal static unsafe uint SessionCapacity(std.NativePaymentSessionList* vector)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		uint capacity = (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
-		return capacity;
+		return (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
 	}
 
 	internal static unsafe uint MaxSessionCount(std.SessionAllocator2* allocator)
 	{
-		uint maxCount = 1073741823u;
-		return maxCount;
+		return 1073741823u;
 	}
 
 	internal static unsafe std.FileExportAllocator* GetFileExportAllocator(std.FileExportVector* vector)
 	{
-		std.FileExportAllocator* allocator = AsFileExportAllocator((std.FileExportAllocatorBase*)vector);
-		return allocator;
+		return AsFileExportAllocator((std.FileExportAllocatorBase*)vector);
 	}
 
 	internal static unsafe void DestroyFileExportRange(std.FileExportVector* vector, priravio.NativeCashbookBaseStructs.FileExport** _First, priravio.NativeCashbookBaseStructs.FileExport** _Last)
@@ -1053,14 +999,12 @@ internal partial class Module1
 
 	internal static unsafe std.ChequeAllocator* ChequeAllocatorView(std.ChequeAllocatorBase* allocatorBase)
 	{
-		std.ChequeAllocator* allocator = (std.ChequeAllocator*)allocatorBase;
-		return allocator;
+		return (std.ChequeAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.PaymentAllocator* GetPaymentAllocator(std.NativePaymentList* vector)
 	{
-		std.PaymentAllocator* allocator = AsPaymentAllocator((std.PaymentAllocatorBase*)vector);
-		return allocator;
+		return AsPaymentAllocator((std.PaymentAllocatorBase*)vector);
 	}
 
 	internal static unsafe void DestroyPaymentRange(std.NativePaymentList* vector, priravio.Payment** _First, priravio.Payment** _Last)
@@ -1077,20 +1021,17 @@ internal partial class Module1
 
 	internal static unsafe std.SessionAllocator2* SessionAllocatorView(std.SessionAllocatorBase* allocatorBase)
 	{
-		std.SessionAllocator2* allocator = (std.SessionAllocator2*)allocatorBase;
-		return allocator;
+		return (std.SessionAllocator2*)allocatorBase;
 	}
 
 	internal static unsafe std.FileExportAllocator* AsFileExportAllocator(std.FileExportAllocatorBase* allocatorBase)
 	{
-		std.FileExportAllocator* allocator = (std.FileExportAllocator*)allocatorBase;
-		return allocator;
+		return (std.FileExportAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.PaymentAllocator* AsPaymentAllocator(std.PaymentAllocatorBase* allocatorBase)
 	{
-		std.PaymentAllocator* allocator = (std.PaymentAllocator*)allocatorBase;
-		return allocator;
+		return (std.PaymentAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.TreeHeadBase* EmplaceTreeHead(std.TreeHeadBase* head, std._One_then_variadic_args_t tag, std.TreeSentinel* _Val1)
@@ -1111,20 +1052,17 @@ internal partial class Module1
 
 	internal static unsafe std.StringKey* AsKeyIdentity(std.StringKey* _Arg)
 	{
-		std.StringKey* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.PaymentSession** AsSessionCursor(priravio.PaymentSession** _Arg)
 	{
-		priravio.PaymentSession** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.ValueHandle* AsValueHandle(std.ValueHandle* _Arg)
 	{
-		std.ValueHandle* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe void DestroyTreeNodes(std.TreeSentinel* _Al, std.TreeNode* _Ptr)
@@ -1141,44 +1079,37 @@ internal partial class Module1
 
 	internal static unsafe void* ToVoidChequePointer(priravio.FirstChequeNumber** _It)
 	{
-		void* result = (void*)_It;
-		return result;
+		return (void*)_It;
 	}
 
 	internal static unsafe void* ToVoidSessionPointer(priravio.PaymentSession** _It)
 	{
-		void* result = (void*)_It;
-		return result;
+		return (void*)_It;
 	}
 
 	internal static unsafe std.NodeIterator* AsNodeIterator(std.NodeIterator* _Arg)
 	{
-		std.NodeIterator* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std._One_then_variadic_args_t* AsOneArgsPointer(std._One_then_variadic_args_t* _Arg)
 	{
-		std._One_then_variadic_args_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.TreeSentinel* AsTreeSentinelRef(std.TreeSentinel* _Arg)
 	{
-		std.TreeSentinel* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.NodeIterator* AsNodeIteratorRef(std.NodeIterator* _Arg)
 	{
-		std.NodeIterator* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std._Zero_then_variadic_args_t* AsZeroArgsPointer(std._Zero_then_variadic_args_t* _Arg)
 	{
-		std._Zero_then_variadic_args_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe void AssignTreeNodeLink(std.TreeNode** _Obj, std.TreeNode** value)
@@ -1194,8 +1125,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.FirstChequeNumber** DereferenceChequeIterator(priravio.FirstChequeNumber*** _It)
 	{
-		priravio.FirstChequeNumber** result = *_It;
-		return result;
+		return *_It;
 	}
 
 	internal static unsafe void DestroySessionRangeAlloc(priravio.PaymentSession** _First, priravio.PaymentSession** _Last, std.SessionAllocator2* _Al)
@@ -1205,8 +1135,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** DereferenceSessionIterator(priravio.PaymentSession*** _It)
 	{
-		priravio.PaymentSession** result = *_It;
-		return result;
+		return *_It;
 	}
 
 	internal static uint ComputeNodeBytes(uint _Count)
@@ -1250,8 +1179,7 @@ internal partial class Module1
 		*(int*)iterator = *(int*)((nint)iterator + 4);
 		// The iterator holds the start at 0, the current position at 4 and the allocator at 8.
 		// Begin sets the start to the current position and returns it.
-		priravio.PaymentSession** current = *(priravio.PaymentSession***)((nint)iterator + 4);
-		return current;
+		return *(priravio.PaymentSession***)((nint)iterator + 4);
 	}
 
 	internal static unsafe void DestroySessionIterator(std.SessionIterator* iterator)
@@ -1275,8 +1203,7 @@ internal partial class Module1
 		*(int*)iterator = *(int*)((nint)iterator + 4);
 		// Same layout as the session iterator: the start at 0 is reset to the current position at
 		// 4.
-		priravio.FirstChequeNumber** current = *(priravio.FirstChequeNumber***)((nint)iterator + 4);
-		return current;
+		return *(priravio.FirstChequeNumber***)((nint)iterator + 4);
 	}
 
 	internal static unsafe void DestroyChequeIterator(std.ChequeIterator* iterator)

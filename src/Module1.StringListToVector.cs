@@ -16,7 +16,7 @@ internal partial class Module1
         std.ElementNode24* first = count == 0u ? null : AllocateElements(GetProxyAllocator(vector), count);
         for (int index = 0; index < value.Count; index++)
         {
-            std.ElementNode24* element = (std.ElementNode24*)((nint)first + index * 24);
+            std.ElementNode24* element = (std.ElementNode24*)((nint)first + index * StringElementSize);
             ResetBufferToEmpty(element);
             fixed (char* text = value[index])
             {

@@ -113,8 +113,7 @@ internal partial class Module1
         // The inline buffer of 8 chars can always be used, whatever the allocator says.
         uint storageMax = allocatorMax < 8u ? 8u : allocatorMax;
         uint limit = storageMax - 1u;
-        uint result = limit < 2147483647u ? limit : 2147483647u;
-        return result;
+        return limit < 2147483647u ? limit : 2147483647u;
     }
 
     /// <summary>
@@ -125,8 +124,7 @@ internal partial class Module1
         uint allocatorMax = MaxSizeWide(GetSecondaryProxy(self));
         uint storageMax = allocatorMax < 16u ? 16u : allocatorMax;
         uint limit = storageMax - 1u;
-        uint result = limit < 2147483647u ? limit : 2147483647u;
-        return result;
+        return limit < 2147483647u ? limit : 2147483647u;
     }
 
     /// <summary>
@@ -217,8 +215,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int AtomicIncrement(ks* self)
     {
-        int result = Interlocked.Increment(ref *(int*)self);
-        return result;
+        return Interlocked.Increment(ref *(int*)self);
     }
 
     /// <summary>
@@ -227,8 +224,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int AtomicDecrement(ks* self)
     {
-        int result = Interlocked.Decrement(ref *(int*)self);
-        return result;
+        return Interlocked.Decrement(ref *(int*)self);
     }
 
     /// <summary>

@@ -11,8 +11,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* PlacementNew(uint size, void* _Where, v.__clr_placement_new_t placement)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void delete(void* pointer, void* place, v.__clr_placement_new_t placement)
@@ -21,8 +20,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(uint _Size, void* _Where)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     /// <summary>
@@ -30,8 +28,7 @@ internal partial class Module1
     /// </summary>
     internal static int MaxAllocationSize()
     {
-        int result = int.MaxValue;
-        return result;
+        return int.MaxValue;
     }
 
     internal static unsafe void DestroyBadAlloc(std.bad_alloc* self)
@@ -58,8 +55,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocateBytes(uint _Bytes)
     {
-        void* result = @new(_Bytes);
-        return result;
+        return @new(_Bytes);
     }
 
     /// <summary>
@@ -117,8 +113,7 @@ internal partial class Module1
     internal static unsafe std._Iterator_base12* CopyIteratorState(std._Iterator_base12* self, std._Iterator_base12* _Right)
     {
         *(int*)self = *(int*)_Right;
-        std._Iterator_base12* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._Fake_proxy_ptr_impl* InitProxyPtr(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* allocator, std._Container_base0* container)
@@ -132,8 +127,7 @@ internal partial class Module1
 
     internal static unsafe void* CopyMemory(void* t, void* s, uint len)
     {
-        void* result = memcpy(t, s, len);
-        return result;
+        return memcpy(t, s, len);
     }
 
     [SpecialName]
@@ -207,14 +201,12 @@ internal partial class Module1
 
     internal static unsafe std.gu* GetBufferProxy(std.ElementNode24* self)
     {
-        std.gu* result = CastToBufferBase((std.gg*)self);
-        return result;
+        return CastToBufferBase((std.gg*)self);
     }
 
     internal static unsafe std.gu* GetBufferProxyAlt(std.ElementNode24* self)
     {
-        std.gu* result = CastToBufferBaseAlt((std.gg*)self);
-        return result;
+        return CastToBufferBaseAlt((std.gg*)self);
     }
 
     internal static unsafe void ResetHeaderTag(std.gk._Bxty* self)
@@ -232,26 +224,22 @@ internal partial class Module1
         {
             data = IdentityChar((char*)(*(int*)self));
         }
-        char* result = data;
-        return result;
+        return data;
     }
 
     internal static unsafe std.gu* CopyAssignAllocator(std.gu* self, std.gu* _Al)
     {
-        std.gu* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std.gw* GetSecondaryProxy(std.StringKey* self)
     {
-        std.gw* result = CastToWideBase((std.gh*)self);
-        return result;
+        return CastToWideBase((std.gh*)self);
     }
 
     internal static unsafe std.gw* GetSecondaryProxyAlt(std.StringKey* self)
     {
-        std.gw* result = CastToWideBaseAlt((std.gh*)self);
-        return result;
+        return CastToWideBaseAlt((std.gh*)self);
     }
 
     /// <summary>
@@ -279,21 +267,18 @@ internal partial class Module1
         {
             data = IdentitySbyte((sbyte*)(*(int*)self));
         }
-        sbyte* result = data;
-        return result;
+        return data;
     }
 
     internal static unsafe std.gw* CopyAssignAllocatorWide(std.gw* self, std.gw* _Al)
     {
-        std.gw* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe sbyte* CopyBytes(sbyte* _First1, sbyte* _First2, uint _Count)
     {
         _ = memcpy((void*)_First1, (void*)_First2, _Count);
-        sbyte* result = _First1;
-        return result;
+        return _First1;
     }
 
     /// <summary>
@@ -303,8 +288,7 @@ internal partial class Module1
     internal static unsafe char* CopyChars(char* _First1, char* _First2, uint _Count)
     {
         _ = memcpy((void*)_First1, (void*)_First2, (uint)(_Count * 2));
-        char* result = _First1;
-        return result;
+        return _First1;
     }
 
     /// <summary>
@@ -315,20 +299,17 @@ internal partial class Module1
     {
         uint* larger;
         larger = ((uint)(*(int*)_Left) < (uint)(*(int*)_Right)) ? _Right : _Left;
-        uint* result = larger;
-        return result;
+        return larger;
     }
 
     internal static unsafe std.gu* CastToBufferBase(std.gg* self)
     {
-        std.gu* result = (std.gu*)self;
-        return result;
+        return (std.gu*)self;
     }
 
     internal static unsafe std.gu* CastToBufferBaseAlt(std.gg* self)
     {
-        std.gu* result = (std.gu*)self;
-        return result;
+        return (std.gu*)self;
     }
 
     /// <summary>
@@ -345,20 +326,17 @@ internal partial class Module1
 
     internal static unsafe char* AllocateCharBuffer(std.gu* self, uint _Count)
     {
-        char* result = (char*)AllocateRaw(ComputeByteCount(_Count));
-        return result;
+        return (char*)AllocateRaw(ComputeByteCount(_Count));
     }
 
     internal static unsafe std.gw* CastToWideBase(std.gh* self)
     {
-        std.gw* result = (std.gw*)self;
-        return result;
+        return (std.gw*)self;
     }
 
     internal static unsafe std.gw* CastToWideBaseAlt(std.gh* self)
     {
-        std.gw* result = (std.gw*)self;
-        return result;
+        return (std.gw*)self;
     }
 
     internal static unsafe void SwapSecondary(std.StringKey* self, std.StringKey* _Right)
@@ -385,14 +363,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLocalStorageWide(std.StringData* self)
     {
-        bool result = ((16u <= (uint)(*(int*)((nint)self + 20))) ? 1 : 0) != 0;
-        return result;
+        return ((16u <= (uint)(*(int*)((nint)self + 20))) ? 1 : 0) != 0;
     }
 
     internal static unsafe sbyte* AllocateByteBuffer(std.gw* self, uint _Count)
     {
-        sbyte* result = (sbyte*)AllocateRaw(IdentityCount(_Count));
-        return result;
+        return (sbyte*)AllocateRaw(IdentityCount(_Count));
     }
 
     internal static unsafe void DeallocateBytes(std.gw* self, sbyte* _Ptr, uint _Count)
@@ -411,14 +387,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint MaxSizeChar(std.gu* allocator)
     {
-        uint result = 2147483647u;
-        return result;
+        return 2147483647u;
     }
 
     internal static unsafe uint MaxSizeWide(std.gw* allocator)
     {
-        uint result = ~0u;
-        return result;
+        return ~0u;
     }
 
     /// <summary>
@@ -459,8 +433,7 @@ internal partial class Module1
     {
         uint* smaller;
         smaller = ((uint)(*(int*)_Right) < (uint)(*(int*)_Left)) ? _Right : _Left;
-        uint* result = smaller;
-        return result;
+        return smaller;
     }
 
     internal static unsafe std.gg* ConstructFromValue(std.gg* self, std._One_then_variadic_args_t tag, std.gu* _Val1)
@@ -472,8 +445,7 @@ internal partial class Module1
 
     internal static unsafe std.gw* IdentityWide(std.gw* _Arg)
     {
-        std.gw* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.gh* ConstructWideFromValue(std.gh* self, std._One_then_variadic_args_t tag, std.gw* _Val1)
@@ -494,8 +466,7 @@ internal partial class Module1
 
     internal static unsafe char* IdentityChar(char* _Ptr)
     {
-        char* result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void ResetBytePtrSlot(sbyte** _Obj)
@@ -509,8 +480,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* IdentitySbyte(sbyte* _Ptr)
     {
-        sbyte* result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void CopyAssignBytePtrAlt(sbyte** _Obj, sbyte** value)
@@ -557,14 +527,12 @@ internal partial class Module1
 
     internal static unsafe std.StringData* CastToSecondaryValue(std.StringData* _Val)
     {
-        std.StringData* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe std.StringData* CastToSecondaryValueAlt(std.StringData* _Val)
     {
-        std.StringData* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static uint IdentityCount(uint _Count)
@@ -649,56 +617,47 @@ internal partial class Module1
 
     internal static unsafe std.gu* IdentityAllocArg(std.gu* _Arg)
     {
-        std.gu* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.gw* IdentityWideArg(std.gw* _Arg)
     {
-        std.gw* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe char** IdentityCharPtr(char** _Val)
     {
-        char** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe void* GetIteratorAddress(char** _It)
     {
-        void* result = (void*)_It;
-        return result;
+        return (void*)_It;
     }
 
     internal static unsafe char** IdentityCharPtrArg(char** _Arg)
     {
-        char** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe sbyte** IdentityBytePtr(sbyte** _Val)
     {
-        sbyte** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe void* GetByteIteratorAddress(sbyte** _It)
     {
-        void* result = (void*)_It;
-        return result;
+        return (void*)_It;
     }
 
     internal static unsafe sbyte** IdentityBytePtrArg(sbyte** _Arg)
     {
-        sbyte** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe sbyte** IdentityBytePtrRef(sbyte** _Arg)
     {
-        sbyte** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     /// <summary>
@@ -732,8 +691,7 @@ internal partial class Module1
         // gap of 28.
         aligned = (void*)(raw + 35u & 4294967264u);
         *(int*)((nint)aligned + unchecked(4 * -1)) = (int)raw;
-        void* result = aligned;
-        return result;
+        return aligned;
     }
 
     internal static unsafe void AddRefIa(ia* self)
@@ -763,20 +721,17 @@ internal partial class Module1
 
     internal static unsafe int IncrementRefCount(jf* self)
     {
-        int result = AtomicIncrement((ks*)((nint)self + 4));
-        return result;
+        return AtomicIncrement((ks*)((nint)self + 4));
     }
 
     internal static unsafe int DecrementRefCount(jf* self)
     {
-        int result = AtomicDecrement((ks*)((nint)self + 4));
-        return result;
+        return AtomicDecrement((ks*)((nint)self + 4));
     }
 
     internal static unsafe void* PlacementNew(uint size, void* _Where, z.__clr_placement_new_t placement)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void delete(void* pointer, void* place, z.__clr_placement_new_t placement)
@@ -785,8 +740,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* DuplicateBytes(sbyte* s)
     {
-        sbyte* result = StringDup(s);
-        return result;
+        return StringDup(s);
     }
 
     internal static unsafe void ReleaseBytes(sbyte* s)
@@ -796,8 +750,7 @@ internal partial class Module1
 
     internal static unsafe char* DuplicateChars(char* s)
     {
-        char* result = WideStringDup(s);
-        return result;
+        return WideStringDup(s);
     }
 
     internal static unsafe void ReleaseChars(char* s)
@@ -807,33 +760,28 @@ internal partial class Module1
 
     internal static unsafe char* GetHandleValue(TAO.WideStringHandle* self)
     {
-        char* result = (char*)(*(int*)self);
-        return result;
+        return (char*)(*(int*)self);
     }
 
     internal static unsafe sbyte* GetByteHandleValue(TAO.NarrowStringHandle* self)
     {
-        sbyte* result = (sbyte*)(*(int*)self);
-        return result;
+        return (sbyte*)(*(int*)self);
     }
 
     internal static unsafe char* GetBufferChars(std.ElementNode24* self)
     {
-        char* result = GetBufferData((std.gk*)self);
-        return result;
+        return GetBufferData((std.gk*)self);
     }
 
     internal static unsafe std.ElementNode24* AssignBufferChars(std.ElementNode24* self, char* _Ptr)
     {
-        std.ElementNode24* result = AssignCountedBufferChars(self, _Ptr, IdentityLength(MeasureChars(_Ptr)));
-        return result;
+        return AssignCountedBufferChars(self, _Ptr, IdentityLength(MeasureChars(_Ptr)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsSecondaryEmpty(std.StringKey* self)
     {
-        bool result = (GetSecondarySize(self) == 0u ? 1 : 0) != 0;
-        return result;
+        return (GetSecondarySize(self) == 0u ? 1 : 0) != 0;
     }
 
     /// <summary>
@@ -842,20 +790,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetSecondarySize(std.StringKey* self)
     {
-        uint result = (uint)(*(int*)((nint)self + 16));
-        return result;
+        return (uint)(*(int*)((nint)self + 16));
     }
 
     internal static unsafe sbyte* GetSecondaryBytes(std.StringKey* self)
     {
-        sbyte* result = GetSecondaryData((std.StringData*)self);
-        return result;
+        return GetSecondaryData((std.StringData*)self);
     }
 
     internal static unsafe std.StringKey* AssignSecondaryBytes(std.StringKey* self, sbyte* _Ptr)
     {
-        std.StringKey* result = AssignCountedSecondaryBytes(self, _Ptr, IdentityLength(MeasureBytes(_Ptr)));
-        return result;
+        return AssignCountedSecondaryBytes(self, _Ptr, IdentityLength(MeasureBytes(_Ptr)));
     }
 
     /// <summary>
@@ -874,8 +819,7 @@ internal partial class Module1
         {
             data = IdentityChar((char*)(*(int*)self));
         }
-        char* result = data;
-        return result;
+        return data;
     }
 
     internal static unsafe sbyte* GetSecondaryBytesAlt(std.StringData* self)
@@ -885,20 +829,17 @@ internal partial class Module1
         {
             data = IdentitySbyte((sbyte*)(*(int*)self));
         }
-        sbyte* result = data;
-        return result;
+        return data;
     }
 
     internal static unsafe uint MeasureBytes(sbyte* _First)
     {
-        uint result = strlen(_First);
-        return result;
+        return strlen(_First);
     }
 
     internal static unsafe uint MeasureChars(char* _First)
     {
-        uint result = wcslen(_First);
-        return result;
+        return wcslen(_First);
     }
 
     internal static unsafe void SwapBuffer(std.ElementNode24* self, std.ElementNode24* _Right)
@@ -925,8 +866,7 @@ internal partial class Module1
     internal static unsafe sbyte* MoveBytes(sbyte* _First1, sbyte* _First2, uint _Count)
     {
         _ = memmove((void*)_First1, (void*)_First2, _Count);
-        sbyte* result = _First1;
-        return result;
+        return _First1;
     }
 
     internal static unsafe void AssignUshort(char* _Left, char* _Right)
@@ -940,20 +880,17 @@ internal partial class Module1
     internal static unsafe char* MoveChars(char* _First1, char* _First2, uint _Count)
     {
         _ = memmove((void*)_First1, (void*)_First2, (uint)(_Count * 2));
-        char* result = _First1;
-        return result;
+        return _First1;
     }
 
     internal static uint IdentityLength(uint _Len)
     {
-        uint result = _Len;
-        return result;
+        return _Len;
     }
 
     internal static unsafe std.gu* IdentityAllocArgAlt(std.gu* _Arg)
     {
-        std.gu* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.gg* ConstructZeroBuffer(std.gg* self, std._Zero_then_variadic_args_t tag)
@@ -981,14 +918,12 @@ internal partial class Module1
 
     internal static unsafe std.gk* CastToHeaderValue(std.gk* _Val)
     {
-        std.gk* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe std.gk* CastToHeaderValueAlt(std.gk* _Val)
     {
-        std.gk* result = _Val;
-        return result;
+        return _Val;
     }
 
     /// <summary>
@@ -1002,8 +937,7 @@ internal partial class Module1
         {
             delete((void*)self, 28u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void ReleaseByteHandle(TAO.NarrowStringHandle* self)
@@ -1017,8 +951,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GrowBuffer(std.ElementNode24* self, uint _Requested)
     {
-        uint result = ComputeBufferCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxBufferLength(self));
-        return result;
+        return ComputeBufferCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxBufferLength(self));
     }
 
     internal static unsafe std.gu* IdentityAllocRef(std.gu* self)
@@ -1028,8 +961,7 @@ internal partial class Module1
 
     internal static unsafe uint GrowSecondary(std.StringKey* self, uint _Requested)
     {
-        uint result = ComputeSecondaryCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxSecondaryLength(self));
-        return result;
+        return ComputeSecondaryCapacity(_Requested, (uint)(*(int*)((nint)self + 20)), MaxSecondaryLength(self));
     }
 
     internal static unsafe std.gw* IdentityWideRef(std.gw* self)
@@ -1039,20 +971,17 @@ internal partial class Module1
 
     internal static unsafe uint* IdentityUintPtr(uint* _Arg)
     {
-        uint* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe bool* IdentityBoolPtr(bool* _Arg)
     {
-        bool* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe char** IdentityCharPtrRef(char** _Arg)
     {
-        char** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     /// <summary>
@@ -1112,8 +1041,7 @@ internal partial class Module1
         {
             delete((void*)self, 44u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAdviceRemittance(priravio.AdviceRemittance* self, uint flags)
@@ -1123,8 +1051,7 @@ internal partial class Module1
         {
             delete((void*)self, 244u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteCustomerAdviceOptionsFilter(priravio.CustomerAdviceOptionsFilter* self, uint flags)
@@ -1134,8 +1061,7 @@ internal partial class Module1
         {
             delete((void*)self, 12u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteVCurrency(priravio.VCurrency* self, uint flags)
@@ -1145,8 +1071,7 @@ internal partial class Module1
         {
             delete((void*)self, 204u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAsciiTransferFormat(priravio.ASCIITransferFormat* self, uint flags)
@@ -1156,8 +1081,7 @@ internal partial class Module1
         {
             delete((void*)self, 164u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteBankAccountShort(priravio.BankAccountShort* self, uint flags)
@@ -1167,8 +1091,7 @@ internal partial class Module1
         {
             delete((void*)self, 308u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     /// <summary>
@@ -1266,8 +1189,7 @@ internal partial class Module1
         {
             delete((void*)self, 372u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteSequenceNoShort(priravio.SequenceNoShort* self, uint flags)
@@ -1277,8 +1199,7 @@ internal partial class Module1
         {
             delete((void*)self, 100u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteCustomerAdviceOptions(priravio.CustomerAdviceOptions* self, uint flags)
@@ -1288,8 +1209,7 @@ internal partial class Module1
         {
             delete((void*)self, 620u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteInvoiceAllocationOpenItem(priravio.InvoiceAllocationOpenItem* self, uint flags)
@@ -1299,8 +1219,7 @@ internal partial class Module1
         {
             delete((void*)self, 1360u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAdviceRemittanceImportResult(priravio.AdviceRemittanceImportResult* self, uint flags)
@@ -1310,8 +1229,7 @@ internal partial class Module1
         {
             delete((void*)self, 108u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAdvicePostingSession(priravio.AdvicePostingSession* self, uint flags)
@@ -1321,8 +1239,7 @@ internal partial class Module1
         {
             delete((void*)self, 1096u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAdviceOptions(priravio.AdviceOptions* self, uint flags)
@@ -1332,8 +1249,7 @@ internal partial class Module1
         {
             delete((void*)self, 428u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteFinancialYear(priravio.FinancialYear* self, uint flags)
@@ -1343,8 +1259,7 @@ internal partial class Module1
         {
             delete((void*)self, 140u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteAdvicePostingSessionShort(priravio.AdvicePostingSessionShort* self, uint flags)
@@ -1354,8 +1269,7 @@ internal partial class Module1
         {
             delete((void*)self, 508u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteTransactionPreset(priravio.TransactionPreset* self, uint flags)
@@ -1365,8 +1279,7 @@ internal partial class Module1
         {
             delete((void*)self, 148u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeletePersonalAccountAssociationShort(priravio.PersonalAccountAssociationShort* self, uint flags)
@@ -1376,8 +1289,7 @@ internal partial class Module1
         {
             delete((void*)self, 84u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteWorkflow(NativeCashbookBaseStructs.Workflow* self, uint flags)
@@ -1387,8 +1299,7 @@ internal partial class Module1
         {
             delete((void*)self, 44u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeletePersonalAccountShort(priravio.PersonalAccountShort* self, uint flags)
@@ -1398,8 +1309,7 @@ internal partial class Module1
         {
             delete((void*)self, 180u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DeleteVDate(NativeCashbookBaseStructs.VDate* self, uint flags)
@@ -1409,8 +1319,7 @@ internal partial class Module1
         {
             delete((void*)self, 64u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     /// <summary>
@@ -1424,8 +1333,7 @@ internal partial class Module1
         {
             delete((void*)self, 8u);
         }
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void ReleaseBWFeedbackCallback(CashbookWrapper.BWFeedback* self)
@@ -1445,8 +1353,7 @@ internal partial class Module1
         {
             ThrowRemittanceOutOfRange();
         }
-        priravio.AdviceRemittance** slot = (priravio.AdviceRemittance**)(*(int*)header + (int)(_Pos * 4u));
-        return slot;
+        return (priravio.AdviceRemittance**)(*(int*)header + (int)(_Pos * 4u));
     }
 
     /// <summary>
@@ -1456,8 +1363,7 @@ internal partial class Module1
     internal static unsafe uint GetRemittanceCount(std.NativeHandleList* self)
     {
         std.VectorHeader* header = (std.VectorHeader*)self;
-        uint count = (uint)((*(int*)((nint)header + 4) - *(int*)header) >> 2);
-        return count;
+        return (uint)((*(int*)((nint)header + 4) - *(int*)header) >> 2);
     }
 
     internal static unsafe void AppendRemittance(std.NativeHandleList* self, priravio.AdviceRemittance** _Val)
