@@ -12,9 +12,9 @@ internal partial class Module1
 		DestructChequeDepositTransaction(item);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)item, (uint)sizeof(priravio.ChequeDepositTransaction));
+			delete(item, (uint)sizeof(priravio.ChequeDepositTransaction));
 		}
-		return (void*)item;
+		return item;
 	}
 
 	internal static unsafe uint SizeChequeDeposits(std.VectorBase* vector)
@@ -70,7 +70,7 @@ internal partial class Module1
 				}
 			}
 			FreeVector(vector);
-			delete((void*)vector, 12u);
+			delete(vector, 12u);
 		}
 	}
 

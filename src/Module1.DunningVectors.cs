@@ -158,7 +158,7 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 		}
 		*first = newvec;
 		*last = (priravio.DunningLetterOpenItemList**)((nint)newvec + (int)newsize * 4);
@@ -196,7 +196,7 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 		}
 		*first = newvec;
 		*last = (priravio.DunningLetterSession**)((nint)newvec + (int)newsize * 4);
@@ -234,7 +234,7 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 		}
 		*first = newvec;
 		*last = (priravio.Attribute**)((nint)newvec + (int)newsize * 4);
@@ -272,7 +272,7 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 		}
 		*first = newvec;
 		*last = (priravio.PersonalAccountShort**)((nint)newvec + (int)newsize * 4);
@@ -310,7 +310,7 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 		}
 		*first = newvec;
 		*last = (priravio.DunningLetter**)((nint)newvec + (int)newsize * 4);
@@ -333,16 +333,16 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 			*first = null;
 			*last = null;
 			*end = null;
 		}
 		if ((flags & 1) != 0)
 		{
-			delete((void*)vec, 12u);
+			delete(vec, 12u);
 		}
-		return (void*)vec;
+		return vec;
 	}
 
 	internal static unsafe void* DestroyLetterVector(std.DunningLetterVector* vec, uint flags)
@@ -354,16 +354,16 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 			*first = null;
 			*last = null;
 			*end = null;
 		}
 		if ((flags & 1) != 0)
 		{
-			delete((void*)vec, 12u);
+			delete(vec, 12u);
 		}
-		return (void*)vec;
+		return vec;
 	}
 
 	internal static unsafe void* DestroyAttributeVector(std.AttributeVector* vec, uint flags)
@@ -375,16 +375,16 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 			*first = null;
 			*last = null;
 			*end = null;
 		}
 		if ((flags & 1) != 0)
 		{
-			delete((void*)vec, 12u);
+			delete(vec, 12u);
 		}
-		return (void*)vec;
+		return vec;
 	}
 
 	internal static unsafe void* DestroyErrorListVector(std.ErrorListVector* vec, uint flags)
@@ -396,16 +396,16 @@ internal partial class Module1
 		ResetContainerBase((std._Container_base0*)ptr);
 		if (*first != null)
 		{
-			FreeRaw((void*)*first, (uint)((int)*end - (int)*first >> 2) * 4u);
+			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
 			*first = null;
 			*last = null;
 			*end = null;
 		}
 		if ((flags & 1) != 0)
 		{
-			delete((void*)vec, 12u);
+			delete(vec, 12u);
 		}
-		return (void*)vec;
+		return vec;
 	}
 
 	/// <summary>
@@ -870,7 +870,7 @@ internal partial class Module1
 	internal static unsafe void DeallocateTreeNodes(std.TreeSentinel* _Al, std.TreeNode* _Ptr, uint _Count)
 	{
 		// Each node is 44 bytes, as in ComputeNodeBytes.
-		FreeRaw((void*)_Ptr, _Count * 44u);
+		FreeRaw(_Ptr, _Count * 44u);
 	}
 
 	internal static unsafe void InitTreeAllocator(std.TreeSentinel* _Al)
@@ -888,7 +888,7 @@ internal partial class Module1
 
 	internal static unsafe void* ToVoidTreeNodeSlot(std.TreeNode** _It)
 	{
-		return (void*)_It;
+		return _It;
 	}
 
 	internal static unsafe std.TreeNode** ForwardTreeNodeSlot(std.TreeNode** _Arg)

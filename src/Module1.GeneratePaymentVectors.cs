@@ -113,7 +113,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -174,7 +174,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -235,7 +235,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -296,7 +296,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -357,7 +357,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -534,7 +534,7 @@ internal partial class Module1
             std.BankAccountVectorData* data = (std.BankAccountVectorData*)vec;
             if (data->first != null)
             {
-                FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+                FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             }
             delete(vec, 12U);
         }
@@ -551,7 +551,7 @@ internal partial class Module1
         std.GeneratePaymentVectorData* data = (std.GeneratePaymentVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -572,7 +572,7 @@ internal partial class Module1
         std.OpenItemVectorData* data = (std.OpenItemVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -589,7 +589,7 @@ internal partial class Module1
         std.ErrorlistVectorData* data = (std.ErrorlistVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -606,7 +606,7 @@ internal partial class Module1
         std.AdvanceVectorData* data = (std.AdvanceVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;

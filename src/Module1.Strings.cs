@@ -23,7 +23,7 @@ internal partial class Module1
         byte* doFree = (byte*)((nint)self + 8);
         if (*doFree != 0 && *what != null)
         {
-            delete((void*)*what, strlen(*what) + 1u);
+            delete(*what, strlen(*what) + 1u);
         }
         *doFree = 0;
         *what = null;
@@ -352,7 +352,7 @@ internal partial class Module1
         }
         uint bytes = strlen(s) + 1u;
         sbyte* copy = (sbyte*)@new(bytes);
-        _ = memcpy((void*)copy, (void*)s, bytes);
+        _ = memcpy(copy, s, bytes);
         return copy;
     }
 
@@ -363,7 +363,7 @@ internal partial class Module1
     {
         if (s != null)
         {
-            delete((void*)s, strlen(s) + 1u);
+            delete(s, strlen(s) + 1u);
         }
     }
 
@@ -375,7 +375,7 @@ internal partial class Module1
         }
         uint bytes = (wcslen(s) + 1u) * 2u;
         char* copy = (char*)@new(bytes);
-        _ = memcpy((void*)copy, (void*)s, bytes);
+        _ = memcpy(copy, s, bytes);
         return copy;
     }
 
@@ -383,7 +383,7 @@ internal partial class Module1
     {
         if (s != null)
         {
-            delete((void*)s, (wcslen(s) + 1u) * 2u);
+            delete(s, (wcslen(s) + 1u) * 2u);
         }
     }
 
@@ -461,17 +461,17 @@ internal partial class Module1
             }
             if ((flags & 1u) != 0u)
             {
-                delete((void*)cookie, count * 8u + 4u);
+                delete(cookie, count * 8u + 4u);
             }
-            return (void*)cookie;
+            return cookie;
         }
         ReleaseBytes(*(sbyte**)((byte*)self + 4));
         ReleaseBytes(*(sbyte**)self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self, 8u);
+            delete(self, 8u);
         }
-        return (void*)self;
+        return self;
     }
 
     /// <summary>
@@ -491,17 +491,17 @@ internal partial class Module1
             }
             if ((flags & 1u) != 0u)
             {
-                delete((void*)cookie, count * 8u + 4u);
+                delete(cookie, count * 8u + 4u);
             }
-            return (void*)cookie;
+            return cookie;
         }
         ReleaseBytes(*(sbyte**)((byte*)self + 4));
         ReleaseBytes(*(sbyte**)self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self, 8u);
+            delete(self, 8u);
         }
-        return (void*)self;
+        return self;
     }
 
     /// <summary>
@@ -616,7 +616,7 @@ internal partial class Module1
     internal static unsafe AdviceRemittance** MoveRemittanceElements(AdviceRemittance** first, AdviceRemittance** last, AdviceRemittance** destination, std.AllocatorTag* allocator)
     {
         uint bytes = (uint)((byte*)last - (byte*)first);
-        _ = memmove((void*)destination, (void*)first, bytes);
+        _ = memmove(destination, first, bytes);
         return (AdviceRemittance**)((byte*)destination + bytes);
     }
 }
