@@ -46,8 +46,8 @@ namespace CashbookWrapper
       {
         tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, (UInt32) 1);
       }
-      // The wrapper takes the pointer returned by PopCashTransaction as its mBo, so the native
-      // record is then released through that wrapper's Dispose or finalizer.
+      // The wrapper takes the pointer returned by PopCashTransaction as its mBo, so the native record is then
+      // released through that wrapper's Dispose or finalizer.
       data.mBo = Module1.PopCashTransaction(this.mCallback);
       GC.KeepAlive(obj: this);
       retValue = (object) data;
