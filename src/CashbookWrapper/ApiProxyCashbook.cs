@@ -74,7 +74,7 @@ namespace CashbookWrapper
 			{
 				Module1.DeleteCustomerAdviceOptions(ptr, 1u);
 			}
-			customerAdviceOptions.mBo = Module1.cjp(mCallback);
+			customerAdviceOptions.mBo = Module1.PopCustomerAdviceOptions(mCallback);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -105,7 +105,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjr(mCallback);
+				Module1.CheckCustomerAdviceOptionsPutData(mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -114,7 +114,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjs(mCallback);
+				Module1.CheckCustomerAdviceOptionsFinished(mCallback);
 			}
 			GC.KeepAlive(this);
 		}
@@ -123,7 +123,7 @@ namespace CashbookWrapper
 		{
 			if (mCallback != null)
 			{
-				Module1.cjt(mCallback);
+				Module1.CheckCustomerAdviceOptionsException(mCallback);
 			}
 			GC.KeepAlive(this);
 		}

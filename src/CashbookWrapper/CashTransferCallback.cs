@@ -55,7 +55,7 @@ namespace CashbookWrapper
 			}
 						// The wrapper takes the native item returned by the queue; callers should
 						// check HasData first.
-						retVal.mBo  = Module1.eqw(mCallback);
+						retVal.mBo  = Module1.PopCashTransfer(mCallback);
             System.GC.KeepAlive(this);
             return retVal; 
         }
@@ -79,7 +79,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.eqy(mCallback);
+                Module1.CheckCashTransferPutData(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -88,7 +88,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.eqz(mCallback);
+                Module1.CheckCashTransferFinished(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -98,7 +98,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.era(mCallback);
+                Module1.CheckCashTransferException(mCallback);
             }
             System.GC.KeepAlive(this);
         }

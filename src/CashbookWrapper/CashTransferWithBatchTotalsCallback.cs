@@ -23,7 +23,7 @@ namespace CashbookWrapper
         public virtual unsafe bool IsFinished()
         {
             bool retVal;
-            bool loc_ret_val = Module1.IsInitializedAry(mCallback);
+            bool loc_ret_val = Module1.IsClosedFlagSetAry(mCallback);
             retVal = loc_ret_val;
             System.GC.KeepAlive(this);
             return retVal;
@@ -56,14 +56,14 @@ namespace CashbookWrapper
             }
             // The new native pointer comes from the queue; calling this on an empty queue depends
             // on native behaviour.
-            retVal.mBo = Module1.erd(mCallback);
+            retVal.mBo = Module1.PopCashTransferWithBatchTotals(mCallback);
             System.GC.KeepAlive(this);
             return retVal;
         }
 
         public virtual unsafe void SetAlwaysFinish([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            Module1.SetIsLockedAry(mCallback, value);
+            Module1.SetRunningFlagAry(mCallback, value);
             System.GC.KeepAlive(this);
         }
 
@@ -79,7 +79,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erf(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsPutData(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -88,7 +88,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erg(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsFinished(mCallback);
             }
             System.GC.KeepAlive(this);
         }
@@ -97,7 +97,7 @@ namespace CashbookWrapper
         {
             if (mCallback != null)
             {
-                Module1.erh(mCallback);
+                Module1.CheckCashTransferWithBatchTotalsException(mCallback);
             }
             System.GC.KeepAlive(this);
         }

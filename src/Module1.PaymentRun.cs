@@ -5,9 +5,9 @@ internal partial class Module1
 	internal static unsafe int CompareKeys(std.StringKey* left, std.StringKey* _Right)
 	{
 		// The key length is the 32-bit value at byte offset 16 of each key. That length and the
-		// secondary data go to gao, and only the sign of its result is used for ordering.
-		int result = gao(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
-		return result;
+		// secondary data go to CompareByteStrings, and only the sign of its result is used for
+		// ordering.
+		return CompareByteStrings(GetSecondaryData((std.StringData*)left), (uint)(*(int*)((nint)left + 16)), GetSecondaryData((std.StringData*)_Right), (uint)(*(int*)((nint)_Right + 16)));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -17,25 +17,22 @@ internal partial class Module1
 		// Ordering is strict: equal keys give false both ways, which is what a lookup tree needs
 		// to spot duplicates.
 		less = !(CompareKeys(_Left, _Right) < 0) ? 0 : 1;
-		bool result = less != 0;
-		return result;
+		return less != 0;
 	}
 
 	internal static unsafe int CompareBytes(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
-		int result = memcmp((void*)_First1, (void*)_First2, _Count);
-		return result;
+		return memcmp((void*)_First1, (void*)_First2, _Count);
 	}
 
 	internal static unsafe std.StringKey* AsKeyPointer(std.StringKey* _Arg)
 	{
-		std.StringKey* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static void ResetCachedState()
 	{
-		bwu = gtk();
+		PaymentRunOrbInitResult = InitializeOrbSupport();
 		return;
 	}
 
@@ -49,8 +46,7 @@ internal partial class Module1
 		{
 			delete((void*)query, 20u);
 		}
-		void* result = (void*)query;
-		return result;
+		return (void*)query;
 	}
 
 	internal static unsafe void ReleaseNodeSet(std.NodeSet* set)
@@ -61,20 +57,20 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseValueHandle(std.ValueHandle* handle)
 	{
-		cbg((std.StringKey*)handle);
+		DestroyStringKey((std.StringKey*)handle);
 		return;
 	}
 
 	internal static unsafe std.NodeSet* AssignNodeSet(std.NodeSet* set, std.NodeSet* _Right)
 	{
-		gbp((std.TreeBase*)set, (std.TreeBase*)AsNodeSet(_Right));
+		MoveAssignTree((std.TreeBase*)set, (std.TreeBase*)AsNodeSet(_Right));
 		return set;
 	}
 
 	internal static unsafe void FreeTreeBase(std.TreeBase* tree)
 	{
 		std.TreeHead* head = GetTreeHead(tree);
-		gcr(head, GetTreeSentinel(tree));
+		FreeTreeNodes(head, GetTreeSentinel(tree));
 		return;
 	}
 
@@ -83,16 +79,15 @@ internal partial class Module1
 		std.FileExportVectorBase* data = (std.FileExportVectorBase*)vector;
 		// The list is three 32-bit pointers: first at offset 0, last at 4 and end of storage at 8.
 		// Slots are 4 bytes wide, so the count is (last - first) >> 2. For example, first 0x1000
-		// and last 0x100C give 3 entries. A position equal to the count or larger goes to gbu
-		// before any slot address is formed.
+		// and last 0x100C give 3 entries. A position equal to the count or larger goes to
+		// ThrowFileExportOutOfRange before any slot address is formed.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gbu();
+			ThrowFileExportOutOfRange();
 		}
 		// Pointers are read and written as 32-bit ints, so this layout holds only in a 32-bit
 		// process. The slot address is first + pos * 4.
-		priravio.NativeCashbookBaseStructs.FileExport** slot = (priravio.NativeCashbookBaseStructs.FileExport**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.NativeCashbookBaseStructs.FileExport**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint FileExportCount(std.FileExportVector* vector)
@@ -100,28 +95,25 @@ internal partial class Module1
 		std.FileExportVectorBase* data = (std.FileExportVectorBase*)vector;
 		// The count is the number of filled slots, not the capacity. Capacity uses the end pointer
 		// at offset 8 instead.
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** GetChequeNumberSlot(std.ChequeNumberVector* vector, uint _Pos)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
 		// Same range rule as the file-export list: a position at or past the count is handed to
-		// gbx before the slot is read.
+		// ThrowChequeNumberOutOfRange before the slot is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gbx();
+			ThrowChequeNumberOutOfRange();
 		}
-		priravio.FirstChequeNumber** slot = (priravio.FirstChequeNumber**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.FirstChequeNumber**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint ChequeNumberCount(std.ChequeNumberVector* vector)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe void AddChequeNumber(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _Val)
@@ -136,14 +128,15 @@ internal partial class Module1
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
 		last = (priravio.FirstChequeNumber***)((nint)data + 4);
 		// When last differs from end there is at least one free slot, so the value is built in
-		// place. When the list is full, gcv gets the end position as the insert point.
+		// place. When the list is full, InsertChequeNumberWithGrowth gets the end position as the
+		// insert point.
 		if (*(int*)last != *(int*)((nint)data + 8))
 		{
 			InsertChequeNumberAtEnd(vector, AsChequeIterator(value));
 		}
 		else
 		{
-			priravio.FirstChequeNumber** inserted = gcv(vector, *last, AsChequeIterator(value));
+			priravio.FirstChequeNumber** inserted = InsertChequeNumberWithGrowth(vector, *last, AsChequeIterator(value));
 		}
 		return;
 	}
@@ -165,39 +158,37 @@ internal partial class Module1
 	internal static unsafe priravio.Payment** GetPaymentSlot(std.NativePaymentList* vector, uint _Pos)
 	{
 		std.PaymentVectorBase* data = (std.PaymentVectorBase*)vector;
-		// A position past the current payment count goes to gby before the slot is read.
+		// A position past the current payment count goes to ThrowPaymentOutOfRange before the slot
+		// is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gby();
+			ThrowPaymentOutOfRange();
 		}
-		priravio.Payment** slot = (priravio.Payment**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.Payment**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint PaymentCount(std.NativePaymentList* vector)
 	{
 		std.PaymentVectorBase* data = (std.PaymentVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe priravio.PaymentSession** GetSessionSlot(std.NativePaymentSessionList* vector, uint _Pos)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		// A position past the current session count goes to gcb before the slot is read.
+		// A position past the current session count goes to ThrowSessionOutOfRange before the slot
+		// is read.
 		if ((uint)(*(int*)((nint)data + 4) - *(int*)data >> 2) <= _Pos)
 		{
-			gcb();
+			ThrowSessionOutOfRange();
 		}
-		priravio.PaymentSession** slot = (priravio.PaymentSession**)(*(int*)data + (int)(_Pos * 4u));
-		return slot;
+		return (priravio.PaymentSession**)(*(int*)data + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint SessionCount(std.NativePaymentSessionList* vector)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		uint count = (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
-		return count;
+		return (uint)(*(int*)((nint)data + 4) - *(int*)data >> 2);
 	}
 
 	internal static unsafe void AddSession(std.NativePaymentSessionList* vector, priravio.PaymentSession** _Val)
@@ -211,15 +202,15 @@ internal partial class Module1
 		priravio.PaymentSession*** last;
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
 		last = (priravio.PaymentSession***)((nint)data + 4);
-		// Free room exists only while last is short of end. A full list defers to gda with the end
-		// as the insert point.
+		// Free room exists only while last is short of end. A full list defers to
+		// InsertSessionWithGrowth with the end as the insert point.
 		if (*(int*)last != *(int*)((nint)data + 8))
 		{
 			InsertSessionAtEnd(vector, AsSessionIterator(value));
 		}
 		else
 		{
-			priravio.PaymentSession** inserted = gda(vector, *last, AsSessionIterator(value));
+			priravio.PaymentSession** inserted = InsertSessionWithGrowth(vector, *last, AsSessionIterator(value));
 		}
 		return;
 	}
@@ -238,14 +229,12 @@ internal partial class Module1
 
 	internal static unsafe std.TreeHead* GetTreeHead(std.TreeBase* tree)
 	{
-		std.TreeHead* head = AsTreeHead((std.TreeHead*)tree);
-		return head;
+		return AsTreeHead((std.TreeHead*)tree);
 	}
 
 	internal static unsafe std.TreeSentinel* GetTreeSentinel(std.TreeBase* tree)
 	{
-		std.TreeSentinel* sentinel = AsTreeHeadBase((std.TreeHeadBase*)tree);
-		return sentinel;
+		return AsTreeHeadBase((std.TreeHeadBase*)tree);
 	}
 
 	internal static unsafe void* DestroyPaymentSession(priravio.PaymentSession* session, uint flags)
@@ -257,8 +246,7 @@ internal partial class Module1
 		{
 			delete((void*)session, 352u);
 		}
-		void* result = (void*)session;
-		return result;
+		return (void*)session;
 	}
 
 	internal static unsafe void* DestroyPayment(priravio.Payment* payment, uint flags)
@@ -269,8 +257,7 @@ internal partial class Module1
 		{
 			delete((void*)payment, 592u);
 		}
-		void* result = (void*)payment;
-		return result;
+		return (void*)payment;
 	}
 
 	internal static unsafe void* DestroyChequeNumber(priravio.FirstChequeNumber* chequeNumber, uint flags)
@@ -281,8 +268,7 @@ internal partial class Module1
 		{
 			delete((void*)chequeNumber, 324u);
 		}
-		void* result = (void*)chequeNumber;
-		return result;
+		return (void*)chequeNumber;
 	}
 
 	internal static unsafe void* DestroyFileExport(priravio.NativeCashbookBaseStructs.FileExport* export, uint flags)
@@ -293,14 +279,12 @@ internal partial class Module1
 		{
 			delete((void*)export, 76u);
 		}
-		void* result = (void*)export;
-		return result;
+		return (void*)export;
 	}
 
 	internal static unsafe std.ChequeAllocator* GetChequeAllocator(std.ChequeNumberVector* vector)
 	{
-		std.ChequeAllocator* allocator = AsChequeAllocator((std.ChequeAllocatorBase*)vector);
-		return allocator;
+		return AsChequeAllocator((std.ChequeAllocatorBase*)vector);
 	}
 
 	internal static unsafe void NoOpChequeMove(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** first, priravio.FirstChequeNumber** last)
@@ -310,8 +294,7 @@ internal partial class Module1
 
 	internal static unsafe std.SessionAllocator2* GetSessionAllocator(std.NativePaymentSessionList* vector)
 	{
-		std.SessionAllocator2* allocator = AsSessionAllocator((std.SessionAllocatorBase*)vector);
-		return allocator;
+		return AsSessionAllocator((std.SessionAllocatorBase*)vector);
 	}
 
 	internal static unsafe void NoOpSessionMove(std.NativePaymentSessionList* vector, priravio.PaymentSession** first, priravio.PaymentSession** last)
@@ -321,15 +304,13 @@ internal partial class Module1
 
 	internal static unsafe std.TreeSentinel* AsTreeHeadBase(std.TreeHeadBase* head)
 	{
-		std.TreeSentinel* sentinel = (std.TreeSentinel*)head;
-		return sentinel;
+		return (std.TreeSentinel*)head;
 	}
 
 	internal static unsafe std.NodeIterator* ReturnNodeIterator(std.TreeBase* tree, std.NodeIterator* iterator)
 	{
 		GetIteratorBase(tree);
-		std.NodeIterator* result = iterator;
-		return result;
+		return iterator;
 	}
 
 	internal static unsafe void SwapTreeContents(std.TreeBase* tree, std.TreeBase* _Right)
@@ -341,39 +322,34 @@ internal partial class Module1
 		SwapNodeLinks((std.TreeNode**)head, (std.TreeNode**)rightHead);
 		// After the container bases are moved and the head links swapped, the size word at offset
 		// 4 of each head is swapped too. Without it, each tree would report the other's size.
-		cfv((uint*)((nint)head + 4), (uint*)((nint)rightHead + 4));
+		SwapUInt32((uint*)((nint)head + 4), (uint*)((nint)rightHead + 4));
 		return;
 	}
 
 	internal static unsafe std.ChequeAllocator* AsChequeAllocator(std.ChequeAllocatorBase* allocatorBase)
 	{
-		std.ChequeAllocator* allocator = (std.ChequeAllocator*)allocatorBase;
-		return allocator;
+		return (std.ChequeAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.SessionAllocator2* AsSessionAllocator(std.SessionAllocatorBase* allocatorBase)
 	{
-		std.SessionAllocator2* allocator = (std.SessionAllocator2*)allocatorBase;
-		return allocator;
+		return (std.SessionAllocator2*)allocatorBase;
 	}
 
 	internal static unsafe std.NodeIterator* GetIteratorBase(std.TreeBase* tree)
 	{
-		std.NodeIterator* iterator = AsIteratorBase((std.NodeIteratorBase*)tree);
-		return iterator;
+		return AsIteratorBase((std.NodeIteratorBase*)tree);
 	}
 
 	internal static unsafe std.NodeIterator* AsIteratorBase(std.NodeIteratorBase* iteratorBase)
 	{
-		std.NodeIterator* iterator = (std.NodeIterator*)iteratorBase;
-		return iterator;
+		return (std.NodeIterator*)iteratorBase;
 	}
 
 	internal static unsafe std.NodeResult* EmplaceNodeResult(std.NodeSet* set, std.NodeResult* result, std.ValueHandle* _Val)
 	{
-		gfp((std.TreeBase*)set, result, AsValueHandle(_Val));
-		std.NodeResult* returned = result;
-		return returned;
+		InsertUniqueTreeValue((std.TreeBase*)set, result, AsValueHandle(_Val));
+		return result;
 	}
 
 	internal static unsafe void DestroyFileExportVector(std.FileExportVector* vec)
@@ -515,20 +491,17 @@ internal partial class Module1
 
 	internal static unsafe std.NodeSet* AsNodeSet(std.NodeSet* _Arg)
 	{
-		std.NodeSet* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** AsChequeIterator(priravio.FirstChequeNumber** _Arg)
 	{
-		priravio.FirstChequeNumber** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.FirstChequeNumber** AsChequePointer(priravio.FirstChequeNumber** _Ptr)
 	{
-		priravio.FirstChequeNumber** result = _Ptr;
-		return result;
+		return _Ptr;
 	}
 
 	internal static unsafe void ConstructChequeNumber(std.ChequeAllocator* allocator, priravio.FirstChequeNumber** _Ptr, priravio.FirstChequeNumber** value)
@@ -545,14 +518,12 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** AsSessionIterator(priravio.PaymentSession** _Arg)
 	{
-		priravio.PaymentSession** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.PaymentSession** AsSessionPointer(priravio.PaymentSession** _Ptr)
 	{
-		priravio.PaymentSession** result = _Ptr;
-		return result;
+		return _Ptr;
 	}
 
 	internal static unsafe void ConstructSession(std.SessionAllocator2* allocator, priravio.PaymentSession** _Ptr, priravio.PaymentSession** value)
@@ -569,14 +540,12 @@ internal partial class Module1
 
 	internal static unsafe std.TreeHead* AsTreeHead(std.TreeHead* _Val)
 	{
-		std.TreeHead* result = _Val;
-		return result;
+		return _Val;
 	}
 
 	internal static unsafe std.TreeSentinel* AsTreeSentinel(std.TreeSentinel* _Arg)
 	{
-		std.TreeSentinel* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.NodeIteratorBase* ConstructPairNode(std.NodeIteratorBase* node, std._One_then_variadic_args_t tag, std.NodeIterator* _Val1, std._One_then_variadic_args_t* args, std.TreeSentinel* sentinel)
@@ -595,7 +564,7 @@ internal partial class Module1
 
 	internal static unsafe void SwapNodeLinks(std.TreeNode** _Left, std.TreeNode** _Right)
 	{
-		gfl(_Left, _Right);
+		SwapTreeNodePointers(_Left, _Right);
 		return;
 	}
 
@@ -606,8 +575,7 @@ internal partial class Module1
 		{
 			delete((void*)option, 60u);
 		}
-		void* result = (void*)option;
-		return result;
+		return (void*)option;
 	}
 
 	internal static unsafe void* DestroyBacsRunListPrintOption(priravio.BacsPaymentRunListPrintOption* option, uint flags)
@@ -617,8 +585,7 @@ internal partial class Module1
 		{
 			delete((void*)option, 24u);
 		}
-		void* result = (void*)option;
-		return result;
+		return (void*)option;
 	}
 
 	internal static unsafe void* DestroyChequePrint(priravio.ChequePrint* print, uint flags)
@@ -628,8 +595,7 @@ internal partial class Module1
 		{
 			delete((void*)print, 668u);
 		}
-		void* result = (void*)print;
-		return result;
+		return (void*)print;
 	}
 
 	internal static unsafe void* ReleaseFileExportVector(std.FileExportVector* vector, uint flags)
@@ -641,8 +607,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleaseChequeNumberVector(std.ChequeNumberVector* vector, uint flags)
@@ -652,8 +617,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleasePaymentVector(std.NativePaymentList* vector, uint flags)
@@ -663,8 +627,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void* ReleaseSessionVector(std.NativePaymentSessionList* vector, uint flags)
@@ -674,8 +637,7 @@ internal partial class Module1
 		{
 			delete((void*)vector, 12u);
 		}
-		void* result = (void*)vector;
-		return result;
+		return (void*)vector;
 	}
 
 	internal static unsafe void ClearFileExportVector(std.FileExportVector* vector)
@@ -721,7 +683,7 @@ internal partial class Module1
 		uint newCapacity;
 		uint capacity = ChequeCapacity(vector);
 		uint grown;
-		uint maxSize = gdx(vector);
+		uint maxSize = ChequeNumberMaxSize(vector);
 		// The check is written as a subtraction so that capacity + capacity / 2 cannot wrap past
 		// the maximum. Near the limit, the growth is clamped to the maximum.
 		if (capacity > maxSize - capacity / 2u)
@@ -753,8 +715,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.FirstChequeNumber** RelocateChequeNumbers(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest)
 	{
-		priravio.FirstChequeNumber** result = ggb(_First, _Last, _Dest, GetChequeAllocator(vector));
-		return result;
+		return UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
 	}
 
 	internal static unsafe void ClearChequeNumbers(std.ChequeNumberVector* vector)
@@ -768,15 +729,14 @@ internal partial class Module1
 		// The byte count for the buffer comes from ComputeWideByteCount. DeallocateChequeBuffer
 		// later frees count * 4 bytes, so the count passed back there must be the capacity
 		// allocated here.
-		priravio.FirstChequeNumber** result = (priravio.FirstChequeNumber**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (priravio.FirstChequeNumber**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	internal static unsafe void DeallocateChequeBuffer(std.ChequeAllocator* allocator, priravio.FirstChequeNumber** _Ptr, uint _Count)
 	{
 		// The size freed is count * 4. The count must be the buffer's full capacity, not the
 		// number of entries used.
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -826,7 +786,7 @@ internal partial class Module1
 		uint newCapacity;
 		uint capacity = SessionCapacity(vector);
 		uint grown;
-		uint maxSize = gek(vector);
+		uint maxSize = SessionMaxSize(vector);
 		// Same overflow-safe growth as the cheque list: 1.5 times the old capacity, at least the
 		// requested size, at most the maximum.
 		if (capacity > maxSize - capacity / 2u)
@@ -856,8 +816,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** RelocateSessions(std.NativePaymentSessionList* vector, priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest)
 	{
-		priravio.PaymentSession** result = gge(_First, _Last, _Dest, GetSessionAllocator(vector));
-		return result;
+		return UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
 	}
 
 	internal static unsafe void ClearSessionVector(std.NativePaymentSessionList* vector)
@@ -868,13 +827,12 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** AllocateSessions(std.SessionAllocator2* allocator, uint _Count)
 	{
-		priravio.PaymentSession** result = (priravio.PaymentSession**)AllocateRaw(ComputeWideByteCount(_Count));
-		return result;
+		return (priravio.PaymentSession**)AllocateRaw(ComputeWideByteCount(_Count));
 	}
 
 	internal static unsafe void DeallocateSessionBuffer(std.SessionAllocator2* allocator, priravio.PaymentSession** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
@@ -885,8 +843,7 @@ internal partial class Module1
 
 	internal static unsafe std.TreeNode* AllocateTreeNodes(std.TreeSentinel* sentinel, uint _Count)
 	{
-		std.TreeNode* result = (std.TreeNode*)AllocateRaw(ComputeNodeBytes(_Count));
-		return result;
+		return (std.TreeNode*)AllocateRaw(ComputeNodeBytes(_Count));
 	}
 
 	internal static unsafe void DestroyFileExportElements(std.FileExportVector* vector)
@@ -913,8 +870,7 @@ internal partial class Module1
 
 	internal static unsafe std.ChequeAllocator* GetChequeAllocatorView(std.ChequeNumberVector* vector)
 	{
-		std.ChequeAllocator* allocator = ChequeAllocatorView((std.ChequeAllocatorBase*)vector);
-		return allocator;
+		return ChequeAllocatorView((std.ChequeAllocatorBase*)vector);
 	}
 
 	internal static unsafe void ClearChequeVector(std.ChequeNumberVector* vector)
@@ -941,23 +897,21 @@ internal partial class Module1
 
 	internal static unsafe void MoveChequeRangeAlloc(std.ChequeNumberVector* vector, priravio.FirstChequeNumber** _First, priravio.FirstChequeNumber** _Last, priravio.FirstChequeNumber** _Dest, std.AllocTag tag)
 	{
-		ggb(_First, _Last, _Dest, GetChequeAllocator(vector));
+		UninitializedMoveChequeNumbers(_First, _Last, _Dest, GetChequeAllocator(vector));
 		return;
 	}
 
 	internal static unsafe uint ChequeCapacity(std.ChequeNumberVector* vector)
 	{
 		std.ChequeVectorBase* data = (std.ChequeVectorBase*)vector;
-		uint capacity = (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
-		return capacity;
+		return (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
 	}
 
 	internal static unsafe uint MaxChequeCount(std.ChequeAllocator* allocator)
 	{
 		// 1073741823 is the largest count whose 4-byte slots fit in 32 bits: 1073741823 * 4 =
 		// 4294967292.
-		uint maxCount = 1073741823u;
-		return maxCount;
+		return 1073741823u;
 	}
 
 	internal static unsafe void ClearPaymentVectorBody(std.NativePaymentList* vector)
@@ -984,8 +938,7 @@ internal partial class Module1
 
 	internal static unsafe std.SessionAllocator2* GetSessionAllocatorView(std.NativePaymentSessionList* vector)
 	{
-		std.SessionAllocator2* allocator = SessionAllocatorView((std.SessionAllocatorBase*)vector);
-		return allocator;
+		return SessionAllocatorView((std.SessionAllocatorBase*)vector);
 	}
 
 	internal static unsafe void ClearSessionVectorBody(std.NativePaymentSessionList* vector)
@@ -1012,27 +965,24 @@ internal partial class Module1
 
 	internal static unsafe void MoveSessionRangeAlloc(std.NativePaymentSessionList* vector, priravio.PaymentSession** _First, priravio.PaymentSession** _Last, priravio.PaymentSession** _Dest, std.AllocTag tag)
 	{
-		gge(_First, _Last, _Dest, GetSessionAllocator(vector));
+		UninitializedMoveSessions(_First, _Last, _Dest, GetSessionAllocator(vector));
 		return;
 	}
 
 	internal static unsafe uint SessionCapacity(std.NativePaymentSessionList* vector)
 	{
 		std.SessionVectorBase* data = (std.SessionVectorBase*)vector;
-		uint capacity = (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
-		return capacity;
+		return (uint)(*(int*)((nint)data + 8) - *(int*)data >> 2);
 	}
 
 	internal static unsafe uint MaxSessionCount(std.SessionAllocator2* allocator)
 	{
-		uint maxCount = 1073741823u;
-		return maxCount;
+		return 1073741823u;
 	}
 
 	internal static unsafe std.FileExportAllocator* GetFileExportAllocator(std.FileExportVector* vector)
 	{
-		std.FileExportAllocator* allocator = AsFileExportAllocator((std.FileExportAllocatorBase*)vector);
-		return allocator;
+		return AsFileExportAllocator((std.FileExportAllocatorBase*)vector);
 	}
 
 	internal static unsafe void DestroyFileExportRange(std.FileExportVector* vector, priravio.NativeCashbookBaseStructs.FileExport** _First, priravio.NativeCashbookBaseStructs.FileExport** _Last)
@@ -1043,20 +993,18 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateFileExportBuffer(std.FileExportAllocator* allocator, priravio.NativeCashbookBaseStructs.FileExport** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
 	internal static unsafe std.ChequeAllocator* ChequeAllocatorView(std.ChequeAllocatorBase* allocatorBase)
 	{
-		std.ChequeAllocator* allocator = (std.ChequeAllocator*)allocatorBase;
-		return allocator;
+		return (std.ChequeAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.PaymentAllocator* GetPaymentAllocator(std.NativePaymentList* vector)
 	{
-		std.PaymentAllocator* allocator = AsPaymentAllocator((std.PaymentAllocatorBase*)vector);
-		return allocator;
+		return AsPaymentAllocator((std.PaymentAllocatorBase*)vector);
 	}
 
 	internal static unsafe void DestroyPaymentRange(std.NativePaymentList* vector, priravio.Payment** _First, priravio.Payment** _Last)
@@ -1067,117 +1015,106 @@ internal partial class Module1
 
 	internal static unsafe void DeallocatePaymentBuffer(std.PaymentAllocator* allocator, priravio.Payment** _Ptr, uint _Count)
 	{
-		cde((void*)_Ptr, _Count * 4u);
+		FreeRaw((void*)_Ptr, _Count * 4u);
 		return;
 	}
 
 	internal static unsafe std.SessionAllocator2* SessionAllocatorView(std.SessionAllocatorBase* allocatorBase)
 	{
-		std.SessionAllocator2* allocator = (std.SessionAllocator2*)allocatorBase;
-		return allocator;
+		return (std.SessionAllocator2*)allocatorBase;
 	}
 
 	internal static unsafe std.FileExportAllocator* AsFileExportAllocator(std.FileExportAllocatorBase* allocatorBase)
 	{
-		std.FileExportAllocator* allocator = (std.FileExportAllocator*)allocatorBase;
-		return allocator;
+		return (std.FileExportAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.PaymentAllocator* AsPaymentAllocator(std.PaymentAllocatorBase* allocatorBase)
 	{
-		std.PaymentAllocator* allocator = (std.PaymentAllocator*)allocatorBase;
-		return allocator;
+		return (std.PaymentAllocator*)allocatorBase;
 	}
 
 	internal static unsafe std.TreeHeadBase* EmplaceTreeHead(std.TreeHeadBase* head, std._One_then_variadic_args_t tag, std.TreeSentinel* _Val1)
 	{
 		AsTreeSentinelRef(_Val1);
-		ggs((std.TreeHead*)head);
+		InitEmptyTreeHead((std.TreeHead*)head);
 		return head;
 	}
 
 	internal static unsafe std.TreeHeadBase* EmplaceEmptyTreeHead(std.TreeHeadBase* head, std._Zero_then_variadic_args_t tag)
 	{
-		// An empty head gets ggu and then ggs. A head built from a sentinel gets only ggs.
-		ggu((std.TreeSentinel*)head);
-		ggs((std.TreeHead*)head);
+		// An empty head gets InitTreeAllocator and then InitEmptyTreeHead. A head built from a
+		// sentinel gets only InitEmptyTreeHead.
+		InitTreeAllocator((std.TreeSentinel*)head);
+		InitEmptyTreeHead((std.TreeHead*)head);
 		return head;
 	}
 
 	internal static unsafe std.StringKey* AsKeyIdentity(std.StringKey* _Arg)
 	{
-		std.StringKey* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe priravio.PaymentSession** AsSessionCursor(priravio.PaymentSession** _Arg)
 	{
-		priravio.PaymentSession** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.ValueHandle* AsValueHandle(std.ValueHandle* _Arg)
 	{
-		std.ValueHandle* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe void DestroyTreeNodes(std.TreeSentinel* _Al, std.TreeNode* _Ptr)
 	{
-		// The three link fields at offsets 0, 4 and 8 are passed to gha before ggt frees the
-		// single node. The links must be handled first, while the node memory is still valid.
-		gha((std.TreeNode**)_Ptr);
-		gha((std.TreeNode**)((nint)_Ptr + 4));
-		gha((std.TreeNode**)((nint)_Ptr + 8));
-		ggt(_Al, _Ptr, 1u);
+		// The three link fields at offsets 0, 4 and 8 are passed to DestroyTreeNodeLink before
+		// DeallocateTreeNodes frees the single node. The links must be handled first, while the
+		// node memory is still valid.
+		DestroyTreeNodeLink((std.TreeNode**)_Ptr);
+		DestroyTreeNodeLink((std.TreeNode**)((nint)_Ptr + 4));
+		DestroyTreeNodeLink((std.TreeNode**)((nint)_Ptr + 8));
+		DeallocateTreeNodes(_Al, _Ptr, 1u);
 		return;
 	}
 
 	internal static unsafe void* ToVoidChequePointer(priravio.FirstChequeNumber** _It)
 	{
-		void* result = (void*)_It;
-		return result;
+		return (void*)_It;
 	}
 
 	internal static unsafe void* ToVoidSessionPointer(priravio.PaymentSession** _It)
 	{
-		void* result = (void*)_It;
-		return result;
+		return (void*)_It;
 	}
 
 	internal static unsafe std.NodeIterator* AsNodeIterator(std.NodeIterator* _Arg)
 	{
-		std.NodeIterator* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std._One_then_variadic_args_t* AsOneArgsPointer(std._One_then_variadic_args_t* _Arg)
 	{
-		std._One_then_variadic_args_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.TreeSentinel* AsTreeSentinelRef(std.TreeSentinel* _Arg)
 	{
-		std.TreeSentinel* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std.NodeIterator* AsNodeIteratorRef(std.NodeIterator* _Arg)
 	{
-		std.NodeIterator* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe std._Zero_then_variadic_args_t* AsZeroArgsPointer(std._Zero_then_variadic_args_t* _Arg)
 	{
-		std._Zero_then_variadic_args_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static unsafe void AssignTreeNodeLink(std.TreeNode** _Obj, std.TreeNode** value)
 	{
-		*(int*)AllocateAt(4u, ghc(ghb(_Obj))) = *(int*)ghd(value);
+		*(int*)AllocateAt(4u, ToVoidTreeNodeSlot(AddressOfTreeNodeSlot(_Obj))) = *(int*)ForwardTreeNodeSlot(value);
 		return;
 	}
 
@@ -1188,8 +1125,7 @@ internal partial class Module1
 
 	internal static unsafe priravio.FirstChequeNumber** DereferenceChequeIterator(priravio.FirstChequeNumber*** _It)
 	{
-		priravio.FirstChequeNumber** result = *_It;
-		return result;
+		return *_It;
 	}
 
 	internal static unsafe void DestroySessionRangeAlloc(priravio.PaymentSession** _First, priravio.PaymentSession** _Last, std.SessionAllocator2* _Al)
@@ -1199,18 +1135,17 @@ internal partial class Module1
 
 	internal static unsafe priravio.PaymentSession** DereferenceSessionIterator(priravio.PaymentSession*** _It)
 	{
-		priravio.PaymentSession** result = *_It;
-		return result;
+		return *_It;
 	}
 
 	internal static uint ComputeNodeBytes(uint _Count)
 	{
 		uint bytes;
 		// 97612893 * 44 = 4294967292 is the largest node count that fits in a uint. One more would
-		// wrap, so larger counts go to bzp before the multiply.
+		// wrap, so larger counts go to ThrowBadArrayNewLength before the multiply.
 		if (_Count > 97612893u)
 		{
-			bzp();
+			ThrowBadArrayNewLength();
 		}
 		// Each tree node takes 44 bytes. For example, 2 nodes need 88 bytes.
 		bytes = _Count * 44u;
@@ -1235,7 +1170,7 @@ internal partial class Module1
 
 	internal static unsafe std.TreeNodeBase* ConstructTreeNodeBase(std.TreeNodeBase* node, std.TreeNode* link, std.TreeHead* head)
 	{
-		ggr((std.TreeNodeCore*)node, link, head);
+		InitTreeIterator((std.TreeNodeCore*)node, link, head);
 		return node;
 	}
 
@@ -1244,8 +1179,7 @@ internal partial class Module1
 		*(int*)iterator = *(int*)((nint)iterator + 4);
 		// The iterator holds the start at 0, the current position at 4 and the allocator at 8.
 		// Begin sets the start to the current position and returns it.
-		priravio.PaymentSession** current = *(priravio.PaymentSession***)((nint)iterator + 4);
-		return current;
+		return *(priravio.PaymentSession***)((nint)iterator + 4);
 	}
 
 	internal static unsafe void DestroySessionIterator(std.SessionIterator* iterator)
@@ -1269,8 +1203,7 @@ internal partial class Module1
 		*(int*)iterator = *(int*)((nint)iterator + 4);
 		// Same layout as the session iterator: the start at 0 is reset to the current position at
 		// 4.
-		priravio.FirstChequeNumber** current = *(priravio.FirstChequeNumber***)((nint)iterator + 4);
-		return current;
+		return *(priravio.FirstChequeNumber***)((nint)iterator + 4);
 	}
 
 	internal static unsafe void DestroyChequeIterator(std.ChequeIterator* iterator)

@@ -57,14 +57,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePayment** GetPaymentArgPointer(priravio.GeneratePayment** _Arg)
     {
-        priravio.GeneratePayment** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePayment** GetPaymentPtrPointer(priravio.GeneratePayment** _Ptr)
     {
-        priravio.GeneratePayment** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -115,7 +113,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -125,14 +123,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePaymentOpenItem** GetOpenItemArgPointer(priravio.GeneratePaymentOpenItem** _Arg)
     {
-        priravio.GeneratePaymentOpenItem** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePaymentOpenItem** GetOpenItemPtrPointer(priravio.GeneratePaymentOpenItem** _Ptr)
     {
-        priravio.GeneratePaymentOpenItem** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -178,7 +174,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -188,14 +184,12 @@ internal partial class Module1
 
     internal unsafe static priravio.GeneratePaymentErrorlist** GetErrorlistArgPointer(priravio.GeneratePaymentErrorlist** _Arg)
     {
-        priravio.GeneratePaymentErrorlist** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.GeneratePaymentErrorlist** GetErrorlistPtrPointer(priravio.GeneratePaymentErrorlist** _Ptr)
     {
-        priravio.GeneratePaymentErrorlist** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -241,7 +235,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -251,14 +245,12 @@ internal partial class Module1
 
     internal unsafe static priravio.PaymentSessionBankAccount** GetBankAccountArgPointer(priravio.PaymentSessionBankAccount** _Arg)
     {
-        priravio.PaymentSessionBankAccount** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.PaymentSessionBankAccount** GetBankAccountPtrPointer(priravio.PaymentSessionBankAccount** _Ptr)
     {
-        priravio.PaymentSessionBankAccount** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -304,7 +296,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -314,14 +306,12 @@ internal partial class Module1
 
     internal unsafe static priravio.AdvancePayment** GetAdvanceArgPointer(priravio.AdvancePayment** _Arg)
     {
-        priravio.AdvancePayment** _Temp = _Arg;
-        return _Temp;
+        return _Arg;
     }
 
     internal unsafe static priravio.AdvancePayment** GetAdvancePtrPointer(priravio.AdvancePayment** _Ptr)
     {
-        priravio.AdvancePayment** _Temp = _Ptr;
-        return _Temp;
+        return _Ptr;
     }
 
     /// <summary>
@@ -367,7 +357,7 @@ internal partial class Module1
         }
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, oldcapacity * 4U);
+            FreeRaw(data->first, oldcapacity * 4U);
         }
         data->first = newvec;
         data->last = newvec + newsize;
@@ -457,7 +447,7 @@ internal partial class Module1
     /// <summary>
     /// The pops and checks of the four worker queues (reporter, loader, scheduler, receiver) are
     /// those of every result queue (PopQueueFront, CheckQueuePutData, ... in
-    /// Module1.Helpers.Cash.cs).
+    /// Module1.ResultQueues.cs).
     /// </summary>
     internal unsafe static priravio.AdvancePaymentSession* PopReporterFront(NativeCashbookBaseStructs.ReporterBase* _This)
     {
@@ -544,7 +534,7 @@ internal partial class Module1
             std.BankAccountVectorData* data = (std.BankAccountVectorData*)vec;
             if (data->first != null)
             {
-                FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+                FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             }
             delete(vec, 12U);
         }
@@ -561,7 +551,7 @@ internal partial class Module1
         std.GeneratePaymentVectorData* data = (std.GeneratePaymentVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -582,7 +572,7 @@ internal partial class Module1
         std.OpenItemVectorData* data = (std.OpenItemVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -599,7 +589,7 @@ internal partial class Module1
         std.ErrorlistVectorData* data = (std.ErrorlistVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;
@@ -616,7 +606,7 @@ internal partial class Module1
         std.AdvanceVectorData* data = (std.AdvanceVectorData*)_This;
         if (data->first != null)
         {
-            FreeRaw((void*)data->first, (uint)(data->end - data->first) * 4U);
+            FreeRaw(data->first, (uint)(data->end - data->first) * 4U);
             data->first = null;
             data->last = null;
             data->end = null;

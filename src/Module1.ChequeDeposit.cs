@@ -1,8 +1,8 @@
-// Missing native helpers called from the cheque deposit and dunning wrappers: the pointer vector of
-// cheque deposit entries (count, checked access, insert, release), the cheque deposit's scalar
-// deleting destructor, and the result queues of the deposit and dunning callbacks (CallbackQueue,
+// Native helpers called from the cheque deposit and dunning wrappers: the pointer vector of cheque
+// deposit entries (count, checked access, insert, release), the cheque deposit's scalar deleting
+// destructor, and the result queues of the deposit and dunning callbacks (CallbackQueue,
 // FeedbackSession, FeedbackCache: deque at +8, closed flag at 48, lock at 52, running flag at 84,
-// feedback at 88) over the shared queue functions of Module1.Helpers.Cash.cs.
+// feedback at 88) over the shared queue functions of Module1.ResultQueues.cs.
 using System.Runtime.InteropServices;
 
 internal partial class Module1
@@ -12,9 +12,9 @@ internal partial class Module1
 		DestructChequeDepositTransaction(item);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)item, (uint)sizeof(priravio.ChequeDepositTransaction));
+			delete(item, (uint)sizeof(priravio.ChequeDepositTransaction));
 		}
-		return (void*)item;
+		return item;
 	}
 
 	internal static unsafe uint SizeChequeDeposits(std.VectorBase* vector)
@@ -70,18 +70,18 @@ internal partial class Module1
 				}
 			}
 			FreeVector(vector);
-			delete((void*)vector, 12u);
+			delete(vector, 12u);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsInitializedAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
+	internal static unsafe bool IsCallbackQueueClosed(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
 		return *((byte*)queue + 48) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasPendingItemsAuc(NativeCashbookBaseStructs.CallbackQueue* queue)
+	internal static unsafe bool HasCallbackQueuePendingItems(NativeCashbookBaseStructs.CallbackQueue* queue)
 	{
 		_RTL_CRITICAL_SECTION* section = (_RTL_CRITICAL_SECTION*)((byte*)queue + 52);
 		EnterCriticalSection(section);
@@ -90,7 +90,7 @@ internal partial class Module1
 		return pending;
 	}
 
-	internal static unsafe void SetIsLockedAuc(NativeCashbookBaseStructs.CallbackQueue* queue, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetCallbackQueueRunning(NativeCashbookBaseStructs.CallbackQueue* queue, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
 		*(bool*)((byte*)queue + 84) = value;
 	}

@@ -1,5 +1,6 @@
-// Missing native helper beside Module1.4.cs's ConvertToStringList: the managed string list turned
-// into a native vector of wide strings (24-byte elements) for the engine's analysis code setters.
+// Native helper beside Module1.StringVector.cs's ConvertToStringList: the managed string list
+// turned into a native vector of wide strings (24-byte elements) for the engine's analysis code
+// setters.
 using System.Collections.Generic;
 
 internal partial class Module1
@@ -15,8 +16,8 @@ internal partial class Module1
         std.ElementNode24* first = count == 0u ? null : AllocateElements(GetProxyAllocator(vector), count);
         for (int index = 0; index < value.Count; index++)
         {
-            std.ElementNode24* element = (std.ElementNode24*)((nint)first + index * 24);
-            cfj(element);
+            std.ElementNode24* element = (std.ElementNode24*)((nint)first + index * StringElementSize);
+            ResetBufferToEmpty(element);
             fixed (char* text = value[index])
             {
                 AssignBufferChars(element, text);
