@@ -25,7 +25,7 @@ namespace CashbookWrapper
                 {
                     // Each element is read as a 32-bit value that is taken as the native item
                     // pointer.
-                    PersonalAccWrapper.InvoiceAllocationOpenItem item = PlaceholderTen.ToManaged(*(int*)Module1.GetOpenItemAt((std.InvoiceAllocationVector*)value, i));
+                    PersonalAccWrapper.InvoiceAllocationOpenItem item = InvoiceAllocationOpenItemMarshaler.ToManaged(*(int*)Module1.GetOpenItemAt((std.InvoiceAllocationVector*)value, i));
                     saved_data.Add(item);
                 }
                 // The vector is destroyed after copying, so the caller must not touch the native

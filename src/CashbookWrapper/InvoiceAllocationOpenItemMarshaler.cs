@@ -2,7 +2,7 @@ using System;
 
 namespace CashbookWrapper
 {
-    internal class PlaceholderTen
+    internal class InvoiceAllocationOpenItemMarshaler
     {
         /// <summary>
         /// Wraps a copy of a native open item; a zero pointer maps to null.
