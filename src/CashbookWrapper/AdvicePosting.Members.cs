@@ -31,7 +31,7 @@ namespace CashbookWrapper
       return retValue;
     }
 
-    private unsafe void lga()
+    private unsafe void DisposeNative()
     {
       if (this.mBo != null)
       {
@@ -40,9 +40,9 @@ namespace CashbookWrapper
       }
     }
 
-    private void lgb()
+    private void FinalizeNative()
     {
-      this.lga();
+      this.DisposeNative();
     }
 
     ~BusinessObjectBase()
@@ -148,7 +148,7 @@ namespace CashbookWrapper
       return retValue;
     }
 
-    private unsafe void lgc()
+    private unsafe void DisposeNative()
     {
       if (this.mBo != null)
       {
@@ -157,9 +157,9 @@ namespace CashbookWrapper
       }
     }
 
-    private void lgd()
+    private void FinalizeNative()
     {
-      this.lgc();
+      this.DisposeNative();
     }
 
     ~CustomerAdviceOptionsBase()
@@ -175,7 +175,7 @@ namespace CashbookWrapper
       this.mBo = Module1.ConstructCustomerAdviceOptionsFilter();
     }
 
-    private unsafe void lge()
+    private unsafe void DisposeNative()
     {
       if (this.mBo != null)
       {
@@ -184,9 +184,9 @@ namespace CashbookWrapper
       }
     }
 
-    private void lgf()
+    private void FinalizeNative()
     {
-      this.lge();
+      this.DisposeNative();
     }
 
     ~CustomerAdviceOptionsFilter()
@@ -216,7 +216,7 @@ namespace CashbookWrapper
       return retValue;
     }
 
-    private unsafe void lgg()
+    private unsafe void DisposeNative()
     {
       if (this.mBo != null)
       {
@@ -225,9 +225,9 @@ namespace CashbookWrapper
       }
     }
 
-    private void lgh()
+    private void FinalizeNative()
     {
-      this.lgg();
+      this.DisposeNative();
     }
 
     ~CompanyAdviceOptionsBase()

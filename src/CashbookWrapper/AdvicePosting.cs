@@ -105,24 +105,25 @@ namespace CashbookWrapper
   public partial class BusinessObjectBase
   {
     /// <summary>
-    /// Disposing releases through lga, while the finalizer path releases through lgb. The attribute
-    /// lets corrupted-state exceptions from native code reach this method.
+    /// Disposing releases through DisposeNative, while the finalizer path releases through
+    /// FinalizeNative. The attribute lets corrupted-state exceptions from native code reach this
+    /// method.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
     {
       if (A_0)
       {
-        this.lga();
+        this.DisposeNative();
         return;
       }
 
-      this.lgb();
+      this.FinalizeNative();
     }
     
     /// <summary>
     /// Suppressing finalization after an explicit dispose stops the native object from being
-    /// released a second time through lgb.
+    /// released a second time through FinalizeNative.
     /// </summary>
     public void Dispose()
     {
@@ -297,11 +298,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgc();
+        this.DisposeNative();
         return;
       }
 
-      this.lgd();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -375,11 +376,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lge();
+        this.DisposeNative();
         return;
       }
 
-      this.lgf();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -446,11 +447,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgg();
+        this.DisposeNative();
         return;
       }
 
-      this.lgh();
+      this.FinalizeNative();
     }
     
     public void Dispose()

@@ -28,7 +28,7 @@ public partial class DunningLetterBase : global::BaseWrapper.BWBoInterface, glob
     /// <summary>
     /// Frees the native letter once; later calls find it null.
     /// </summary>
-    private unsafe void lko()
+    private unsafe void DisposeNative()
     {
         if (NativeBo != null)
         {
@@ -40,9 +40,9 @@ public partial class DunningLetterBase : global::BaseWrapper.BWBoInterface, glob
     /// <summary>
     /// The native object holds no managed reference, so the finalizer path frees it as well.
     /// </summary>
-    private void lkp()
+    private void FinalizeNative()
     {
-        lko();
+        DisposeNative();
     }
 
     public virtual void Delete()
@@ -106,11 +106,11 @@ public partial class DunningLetterBase : global::BaseWrapper.BWBoInterface, glob
         // The finalizer path must not reach other managed objects, which may already be collected.
         if (disposing)
         {
-            lko();
+            DisposeNative();
         }
         else
         {
-            lkp();
+            FinalizeNative();
         }
     }
 

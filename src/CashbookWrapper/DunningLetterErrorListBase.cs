@@ -29,7 +29,7 @@ public partial class DunningLetterErrorListBase : global::BaseWrapper.BWBoInterf
     /// <summary>
     /// Frees the native error list once; later calls find it null.
     /// </summary>
-    private unsafe void lkm()
+    private unsafe void DisposeNative()
     {
         if (NativeBo != null)
         {
@@ -41,9 +41,9 @@ public partial class DunningLetterErrorListBase : global::BaseWrapper.BWBoInterf
     /// <summary>
     /// The native object holds no managed reference, so the finalizer path frees it as well.
     /// </summary>
-    private void lkn()
+    private void FinalizeNative()
     {
-        lkm();
+        DisposeNative();
     }
 
     public virtual void Delete()
@@ -110,11 +110,11 @@ public partial class DunningLetterErrorListBase : global::BaseWrapper.BWBoInterf
         // touch other managed objects.
         if (disposing)
         {
-            lkm();
+            DisposeNative();
         }
         else
         {
-            lkn();
+            FinalizeNative();
         }
     }
 

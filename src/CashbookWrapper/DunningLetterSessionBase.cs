@@ -28,7 +28,7 @@ public partial class DunningLetterSessionBase : global::BaseWrapper.BWBoInterfac
     /// <summary>
     /// Frees the native session once; later calls find it null.
     /// </summary>
-    private unsafe void lkq()
+    private unsafe void DisposeNative()
     {
         if (NativeBo != null)
         {
@@ -40,9 +40,9 @@ public partial class DunningLetterSessionBase : global::BaseWrapper.BWBoInterfac
     /// <summary>
     /// The native object holds no managed reference, so the finalizer path frees it as well.
     /// </summary>
-    private void lkr()
+    private void FinalizeNative()
     {
-        lkq();
+        DisposeNative();
     }
 
     public virtual void Delete()
@@ -105,11 +105,11 @@ public partial class DunningLetterSessionBase : global::BaseWrapper.BWBoInterfac
         // Explicit disposal may clean up managed objects too; the finalizer path must not.
         if (disposing)
         {
-            lkq();
+            DisposeNative();
         }
         else
         {
-            lkr();
+            FinalizeNative();
         }
     }
 

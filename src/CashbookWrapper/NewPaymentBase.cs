@@ -22,9 +22,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                llu();
+                DisposeNative();
             } else {
-                llv();
+                FinalizeNative();
             }
         }
         
@@ -73,14 +73,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void llu() {
-            llv();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native new-payment object once; a second call finds null and does nothing.
         /// </summary>
-        private void llv() {
+        private void FinalizeNative() {
             priravio.NewPayment* bo = NewPaymentBo;
             NewPaymentBo = null;
             if (bo != null) {

@@ -22,9 +22,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                lly();
+                DisposeNative();
             } else {
-                llz();
+                FinalizeNative();
             }
         }
         
@@ -73,14 +73,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void lly() {
-            llz();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native payment options once; a second call finds null and does nothing.
         /// </summary>
-        private void llz() {
+        private void FinalizeNative() {
             priravio.PaymentOptions* bo = OptionsBo;
             OptionsBo = null;
             if (bo != null) {

@@ -12,13 +12,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lma() {
-			lmb();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lmb() {
+		private void FinalizeNative() {
 			priravio.PaymentProposalPrintOption* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -46,13 +46,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lmc() {
-			lmd();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lmd() {
+		private void FinalizeNative() {
 			priravio.BacsPaymentRunListPrintOption* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -80,13 +80,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lme() {
-			lmf();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lmf() {
+		private void FinalizeNative() {
 			priravio.PaymentSession* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -114,13 +114,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lmg() {
-			lmh();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lmh() {
+		private void FinalizeNative() {
 			priravio.ChequePrint* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -148,13 +148,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lmi() {
-			lmj();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lmj() {
+		private void FinalizeNative() {
 			priravio.Payment* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -182,13 +182,13 @@ namespace CashbookWrapper {
 		/// <summary>
 		/// Release on Dispose: the finalizer's release, which touches no managed object.
 		/// </summary>
-		private void lmk() {
-			lml();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
 		/// <summary>
 		/// Frees the native object once; a second call finds null and does nothing.
 		/// </summary>
-		private void lml() {
+		private void FinalizeNative() {
 			priravio.FirstChequeNumber* bo=mBo;
 			mBo=null;
 			if(bo!=null) {
@@ -215,10 +215,10 @@ namespace CashbookWrapper {
 		public PaymentRunQuery() {
 			mBo=Module1.ConstructPaymentRunQuery();
 		}
-		private void lmm() {
-			lmn();
+		private void DisposeNative() {
+			FinalizeNative();
 		}
-		private void lmn() {
+		private void FinalizeNative() {
 			priravio.PaymentRunQuery* bo=mBo;
 			mBo=null;
 			if(bo!=null) {

@@ -130,10 +130,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lma();
+				DisposeNative();
 			}
 			else {
-				lmb();
+				FinalizeNative();
 			}
 		}
 		/// <summary>
@@ -238,10 +238,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lmc();
+				DisposeNative();
 			}
 			else {
-				lmd();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {
@@ -298,10 +298,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lme();
+				DisposeNative();
 			}
 			else {
-				lmf();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {
@@ -418,10 +418,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lmg();
+				DisposeNative();
 			}
 			else {
-				lmh();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {
@@ -468,10 +468,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lmi();
+				DisposeNative();
 			}
 			else {
-				lmj();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {
@@ -642,10 +642,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lmk();
+				DisposeNative();
 			}
 			else {
-				lml();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {
@@ -712,10 +712,10 @@ namespace CashbookWrapper {
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool disposing) {
 			if(disposing) {
-				lmm();
+				DisposeNative();
 			}
 			else {
-				lmn();
+				FinalizeNative();
 			}
 		}
 		public void Dispose() {

@@ -22,9 +22,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                llw();
+                DisposeNative();
             } else {
-                llx();
+                FinalizeNative();
             }
         }
         
@@ -72,14 +72,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void llw() {
-            llx();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native bank-account entry once; a second call finds null and does nothing.
         /// </summary>
-        private void llx() {
+        private void FinalizeNative() {
             priravio.PaymentSessionBankAccount* bo = BankAccountBo;
             BankAccountBo = null;
             if (bo != null) {

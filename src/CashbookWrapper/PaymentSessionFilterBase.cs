@@ -28,9 +28,9 @@ namespace CashbookWrapper
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             // A call from Dispose() and a call from the finalizer take different cleanup paths.
             if (disposing) {
-                llq();
+                DisposeNative();
             } else {
-                llr();
+                FinalizeNative();
             }
         }
         
@@ -82,14 +82,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void llq() {
-            llr();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native filter once; a second call finds null and does nothing.
         /// </summary>
-        private void llr() {
+        private void FinalizeNative() {
             priravio.GeneratePaymentSessionFilter* bo = FilterBo;
             FilterBo = null;
             if (bo != null) {

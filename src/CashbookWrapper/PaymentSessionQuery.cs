@@ -89,9 +89,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                lls();
+                DisposeNative();
             } else {
-                llt();
+                FinalizeNative();
             }
         }
         
@@ -103,14 +103,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void lls() {
-            llt();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native query once; a second call finds null and does nothing.
         /// </summary>
-        private void llt() {
+        private void FinalizeNative() {
             priravio.PaymentSessionQuery* bo = QueryBo;
             QueryBo = null;
             if (bo != null) {

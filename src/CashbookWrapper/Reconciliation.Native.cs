@@ -25,7 +25,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lhg()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -37,9 +37,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lhh()
+        private void FinalizeNative()
         {
-            lhg();
+            DisposeNative();
         }
     }
 
@@ -53,12 +53,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lhi()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lhj()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -74,12 +74,12 @@ namespace CashbookWrapper
         /// <summary>
         /// Explicit release: detaches from the queue.
         /// </summary>
-        private void lhk()
+        private void DestroyCallback()
         {
             ReleaseNative();
         }
 
-        private void lhl()
+        private void FinalizeCallback()
         {
             FinalizeNative();
         }
@@ -104,7 +104,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lhm()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -116,9 +116,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lhn()
+        private void FinalizeNative()
         {
-            lhm();
+            DisposeNative();
         }
     }
 
@@ -141,7 +141,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lho()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -153,9 +153,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lhp()
+        private void FinalizeNative()
         {
-            lho();
+            DisposeNative();
         }
     }
 
@@ -178,7 +178,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lhq()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -190,9 +190,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lhr()
+        private void FinalizeNative()
         {
-            lhq();
+            DisposeNative();
         }
     }
 
@@ -215,7 +215,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lhs()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -227,9 +227,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lht()
+        private void FinalizeNative()
         {
-            lhs();
+            DisposeNative();
         }
     }
 
@@ -252,7 +252,7 @@ namespace CashbookWrapper
         /// <summary>
         /// Frees the native object once; later calls find it null.
         /// </summary>
-        private unsafe void lhu()
+        private unsafe void DisposeNative()
         {
             if (NativeBo != null)
             {
@@ -264,9 +264,9 @@ namespace CashbookWrapper
         /// <summary>
         /// The native object holds no managed reference, so the finalizer path frees it as well.
         /// </summary>
-        private void lhv()
+        private void FinalizeNative()
         {
-            lhu();
+            DisposeNative();
         }
     }
     internal partial class BankReconciliationShortMarshaler

@@ -26,11 +26,11 @@ namespace CashbookWrapper
 			// members are touched only on explicit disposal.
 			if (disposing)
 			{
-				this.lhg();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lhh();
+				this.FinalizeNative();
 			}
 		}
 
@@ -240,11 +240,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhi();
+				this.DestroyCallback();
 			}
 			else
 			{
-				this.lhj();
+				this.FinalizeCallback();
 			}
 		}
 
@@ -341,11 +341,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhk();
+				this.DestroyCallback();
 			}
 			else
 			{
-				this.lhl();
+				this.FinalizeCallback();
 			}
 		}
 
@@ -381,11 +381,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhm();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lhn();
+				this.FinalizeNative();
 			}
 		}
 
@@ -494,11 +494,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lho();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lhp();
+				this.FinalizeNative();
 			}
 		}
 
@@ -656,11 +656,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhq();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lhr();
+				this.FinalizeNative();
 			}
 		}
 
@@ -1053,11 +1053,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhs();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lht();
+				this.FinalizeNative();
 			}
 		}
 
@@ -1177,11 +1177,11 @@ namespace CashbookWrapper
 		{
 			if (disposing)
 			{
-				this.lhu();
+				this.DisposeNative();
 			}
 			else
 			{
-				this.lhv();
+				this.FinalizeNative();
 			}
 		}
 
