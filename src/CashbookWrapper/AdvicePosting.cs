@@ -21,13 +21,13 @@ namespace CashbookWrapper
       tmpObject = null;
       if(value == null)
       {
-        return (System.Collections.Generic.List<AdviceRemittance>) null;
+        return null;
       }
 
       retValue = new System.Collections.Generic.List<AdviceRemittance>();
       // The count is read again on every pass, so an empty list yields an empty managed list
       // without calling FillProperties.
-      for(index = (UInt32) 0; index < Module1.GetRemittanceCount(value); index = index + 1)
+      for(index = 0; index < Module1.GetRemittanceCount(value); index = index + 1)
       {
         tmpObject = new AdviceRemittance();
         // Each slot holds a native handle that is read as a 32-bit int before it is widened to
@@ -75,7 +75,7 @@ namespace CashbookWrapper
       // Keeps this wrapper reachable until the native copy returns, so a finalizer cannot release
       // mBo while gst is still using it.
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     /// <summary>
@@ -83,14 +83,14 @@ namespace CashbookWrapper
     /// </summary>
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -141,19 +141,19 @@ namespace CashbookWrapper
     {
       // Only the native VString pointer is passed, so arg must stay alive and undisposed until the
       // native setter returns.
-      Module1.gxi(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gxi(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetSequenceNumber(BaseWrapper.VString arg)
     {
-      Module1.gxk(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gxk(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetGrossAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxm(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxm(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -175,7 +175,7 @@ namespace CashbookWrapper
     
     public unsafe void SetDiscountAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxq(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxq(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -195,7 +195,7 @@ namespace CashbookWrapper
     
     public unsafe void SetAdjustmentAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxu(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxu(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -215,7 +215,7 @@ namespace CashbookWrapper
     
     public unsafe void SetPaymentAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxy(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxy(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -235,7 +235,7 @@ namespace CashbookWrapper
     
     public unsafe void SetSortNumber(BaseWrapper.VString arg)
     {
-      Module1.gyc(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gyc(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }
@@ -267,19 +267,19 @@ namespace CashbookWrapper
     {
       Module1.gss(this.mBo, ((CashbookWrapper.CustomerAdviceOptions) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -319,9 +319,8 @@ namespace CashbookWrapper
   {
     public unsafe void SetPersonalAccountShort(PersonalAccWrapper.PersonalAccountShort arg)
     {
-      // The cast to the base class is needed to reach its mBo field. A null arg throws before the
-      // native call is made.
-      Module1.gwz(this.mBo, (priravio.PersonalAccountShort*) ((PersonalAccWrapper.PersonalAccountShortBase) arg).mBo);
+      // A null arg throws before the native call is made.
+      Module1.gwz(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -367,7 +366,7 @@ namespace CashbookWrapper
     
     public unsafe void SetCode(BaseWrapper.VString A_0)
     {
-      Module1.haa(this.mBo, (NativeCashbookBaseStructs.VString*) A_0.mBo);
+      Module1.haa(this.mBo, A_0.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -416,19 +415,19 @@ namespace CashbookWrapper
     {
       Module1.gsr(this.mBo, ((CashbookWrapper.CompanyAdviceOptions) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -479,7 +478,7 @@ namespace CashbookWrapper
       if (guardedInit != null)
       {
         // The flag 1 requests a scalar delete of this single object.
-        guardedInit = (priravio.BankAccountShort*) Module1.DeleteBankAccountShort(guardedInit, (UInt32) 1);
+        guardedInit = (priravio.BankAccountShort*) Module1.DeleteBankAccountShort(guardedInit, 1);
       }
 
       GC.KeepAlive(obj: this);
@@ -514,7 +513,7 @@ namespace CashbookWrapper
     
     public unsafe void SetSequenceNo(NomledgerWrapper.SequenceNoShort A_0)
     {
-      Module1.gtt(this.mBo, (priravio.SequenceNoShort*) ((NomledgerWrapper.SequenceNoShortBase) A_0).mBo);
+      Module1.gtt(this.mBo, A_0.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -526,7 +525,7 @@ namespace CashbookWrapper
     
     public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
     {
-      Module1.gtw(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gtw(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }

@@ -37,7 +37,7 @@ public class DunningLetter : DunningLetterBase
     {
         // Hands over the native string behind note directly, so note has to stay alive and
         // undisposed for the length of the call.
-        Module1.iwy(NativeBo, (global::NativeCashbookBaseStructs.VString*)note.mBo);
+        Module1.iwy(NativeBo, note.mBo);
         global::System.GC.KeepAlive(this);
     }
 
@@ -62,7 +62,7 @@ public class DunningLetter : DunningLetterBase
     /// </summary>
     public unsafe void SetDunningGrade(global::PersonalAccWrapper.DunningGradeShort dunningGrade)
     {
-        Module1.ixc(NativeBo, (global::priravio.DunningGradeShort*)((global::PersonalAccWrapper.DunningGradeShortBase)dunningGrade).mBo);
+        Module1.ixc(NativeBo, ((global::PersonalAccWrapper.DunningGradeShortBase)dunningGrade).mBo);
         global::System.GC.KeepAlive(this);
     }
 
@@ -167,13 +167,13 @@ public class DunningLetter : DunningLetterBase
     /// </summary>
     public unsafe void SetOriginalBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.ixr(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.ixr(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
     public unsafe void SetTotalUnpaidBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.ixt(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.ixt(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
@@ -183,19 +183,19 @@ public class DunningLetter : DunningLetterBase
     /// </summary>
     public unsafe void SetOverdue30DaysBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.ixv(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.ixv(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
     public unsafe void SetOverdue60DaysBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.ixx(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.ixx(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
     public unsafe void SetOverdue90DaysBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.ixz(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.ixz(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
@@ -204,7 +204,7 @@ public class DunningLetter : DunningLetterBase
     /// </summary>
     public unsafe void SetOverdue90PlusDaysBaseAmount(global::BaseWrapper.VFixed f)
     {
-        Module1.iyb(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+        Module1.iyb(NativeBo, f.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 
@@ -302,7 +302,7 @@ public class DunningLetter : DunningLetterBase
     /// </summary>
     public unsafe void SetCreditLimit(global::BaseWrapper.VFixed arg)
     {
-        Module1.iys(NativeBo, (global::NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+        Module1.iys(NativeBo, arg.mVFixed);
         global::System.GC.KeepAlive(this);
     }
 

@@ -82,7 +82,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetChasingFinished(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetChasingFinished(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetChasingFinished(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -110,7 +110,7 @@ namespace CashbookWrapper
 
         public void SetFreeForDispatch(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetFreeForDispatch(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetFreeForDispatch(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -130,7 +130,7 @@ namespace CashbookWrapper
 
         public void SetLetters(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetLetters(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetLetters(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -150,7 +150,7 @@ namespace CashbookWrapper
 
         public void SetFaxes(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetFaxes(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetFaxes(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -170,7 +170,7 @@ namespace CashbookWrapper
 
         public void SetEmails(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetEmails(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetEmails(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -190,7 +190,7 @@ namespace CashbookWrapper
 
         public void SetMarketingInfos(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetMarketingInfos(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetMarketingInfos(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -210,7 +210,7 @@ namespace CashbookWrapper
 
         public void SetCollectionLetters(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetCollectionLetters(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetCollectionLetters(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -230,7 +230,7 @@ namespace CashbookWrapper
 
         public void SetIsDone(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetIsDone(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetIsDone(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 

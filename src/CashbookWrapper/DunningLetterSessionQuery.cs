@@ -42,7 +42,7 @@ namespace CashbookWrapper
         {
             // The VString's native buffer is passed by pointer. The caller keeps ownership of the
             // VString, and this wrapper does not dispose it.
-            Module1.SetQueryName(this.NativeBo, (NativeCashbookBaseStructs.VString*)s.mBo);
+            Module1.SetQueryName(this.NativeBo, s.mBo);
             // Keeps this wrapper reachable until the native call returns, so its finalizer cannot
             // release NativeBo while the call is still using it.
             GC.KeepAlive(this);
@@ -56,13 +56,13 @@ namespace CashbookWrapper
 		
         public unsafe void SetFromDate(VDate arg)
         {
-            Module1.SetQueryFromDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.SetQueryFromDate(this.NativeBo, arg.mVDate);
             GC.KeepAlive(this);
         }
 		
         public unsafe void SetToDate(VDate arg)
         {
-            Module1.SetQueryToDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+            Module1.SetQueryToDate(this.NativeBo, arg.mVDate);
             GC.KeepAlive(this);
         }
 		
@@ -176,7 +176,7 @@ namespace CashbookWrapper
             {
                 // Converted on every read, with no caching, so each access asks the native object
                 // again.
-                return ((DateTime)(GetLastChangedDate().ToDateTime()));
+                return GetLastChangedDate().ToDateTime();
             }
         }
 		
@@ -287,7 +287,7 @@ namespace CashbookWrapper
                 var ptrPtr = Module1.GetOpenItemListAt(value, i);
                 // Reads the element slot as a 32-bit value and turns it into an IntPtr that
                 // FillProperties reads from.
-                var bPtrPtr = (IntPtr)(Int32)(*(Int32*)ptrPtr);
+                var bPtrPtr = (IntPtr)(*(Int32*)ptrPtr);
                 // The second argument is true here, while the open-item callback passes false.
                 newValue.FillProperties(bPtrPtr, true);
                 returnValue.Add(newValue);

@@ -87,7 +87,7 @@ namespace CashbookWrapper
 			get
 			{
 				// Converts the native last-change date to a DateTime on each read.
-				return (DateTime)GetLastChangedDate().ToDateTime();
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -131,13 +131,13 @@ namespace CashbookWrapper
 	{
 		public unsafe void SetDiscountAmount(global::BaseWrapper.VFixed arg)
 		{
-			Module1.setDiscountAmount(mBo, (global::NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.setDiscountAmount(mBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetDiscountPercent(global::BaseWrapper.VFixed arg)
 		{
-			Module1.setDiscountPercent(mBo, (global::NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.setDiscountPercent(mBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -152,7 +152,7 @@ namespace CashbookWrapper
 		{
 			var ret = Module1.getCheckDocumentDate(mBo);
 			GC.KeepAlive(this);
-			return (bool)ret;
+			return ret;
 		}
 
 		public unsafe void SetIsOverPayment([MarshalAs(UnmanagedType.U1)] bool isOverPayment)
@@ -167,7 +167,7 @@ namespace CashbookWrapper
 		{
 			var ret = Module1.isOverPayment(mBo);
 			GC.KeepAlive(this);
-			return (bool)ret;
+			return ret;
 		}
     }
 	#endregion

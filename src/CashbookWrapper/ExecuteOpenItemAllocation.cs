@@ -80,7 +80,7 @@ namespace CashbookWrapper
         {
 			get
 			{
-                return (wsSystem.DateTime)GetLastChangedDate().ToDateTime();
+                return GetLastChangedDate().ToDateTime();
             }
         }
         public string LastChangeUserID

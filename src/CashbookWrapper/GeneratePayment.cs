@@ -252,7 +252,7 @@ namespace CashbookWrapper
             // Wraps a native payment the caller owns; this constructor neither copies nor frees
             // the native object, so its lifetime stays with the caller.
             priravio.GeneratePayment* ptr = (priravio.GeneratePayment*)value.ToPointer();
-            IntPtr obj = new IntPtr((void*)ptr);
+            IntPtr obj = new IntPtr(ptr);
             // The collections and defaults from Initialize are not set up here, so every field
             // depends on FillProperties.
             FillProperties(obj, true);
@@ -263,8 +263,8 @@ namespace CashbookWrapper
         {
             // ReadProperties produces a native object from the source wrapper's current values; it
             // is read back into this instance and then released.
-            priravio.GeneratePayment* ptr = (priravio.GeneratePayment*)((IntPtr)value.ReadProperties()).ToPointer();
-            IntPtr obj = new IntPtr((void*)ptr);
+            priravio.GeneratePayment* ptr = (priravio.GeneratePayment*)value.ReadProperties().ToPointer();
+            IntPtr obj = new IntPtr(ptr);
             FillProperties(obj, true);
             priravio.GeneratePayment* ptr3 = ptr;
             // The native copy is freed only when one was produced; a null result skips the destroy

@@ -105,31 +105,31 @@ namespace CashbookWrapper
         this.mCurrencyRoundingmode = RoundingEnum.ROUND;
         this.mBaseCurrencyDecimalPlaces = 0;
         this.mBaseCurrencyRoundingmode = RoundingEnum.ROUND;
-        this.mOriginalAmount = (decimal)0;
-        this.mOpenAmount = (decimal)0;
-        this.mSettlementAmount = (decimal)0;
-        this.mDiscountPercent = (decimal)0;
-        this.mDiscountAmount = (decimal)0;
+        this.mOriginalAmount = 0;
+        this.mOpenAmount = 0;
+        this.mSettlementAmount = 0;
+        this.mDiscountPercent = 0;
+        this.mDiscountAmount = 0;
         this.mDiscountAllowed = false;
         this.mPosted = false;
         this.mSplitPayment = false;
-        this.mSplitPaymentBaseVAT = (decimal)0;
-        this.mSplitPaymentNetAmount = (decimal)0;
-        this.mSplitPaymentBaseVATDiscountAmount = (decimal)0;
-        this.mSplitPaymentNetAmountDiscountAmount = (decimal)0;
-        this.mOpenItemTaxAmount = (decimal)0;
-        this.mOpenItemBaseTaxAmount = (decimal)0;
-        this.mOpenItemNetAmount = (decimal)0;
+        this.mSplitPaymentBaseVAT = 0;
+        this.mSplitPaymentNetAmount = 0;
+        this.mSplitPaymentBaseVATDiscountAmount = 0;
+        this.mSplitPaymentNetAmountDiscountAmount = 0;
+        this.mOpenItemTaxAmount = 0;
+        this.mOpenItemBaseTaxAmount = 0;
+        this.mOpenItemNetAmount = 0;
         this.mTaxNumber = "";
         this.mDirectDebitOrPaymentDetails = "";
         this.mKsefNumber = "";
-        this.mAmountOfPayment = (decimal)0;
+        this.mAmountOfPayment = 0;
         this.mStop = false;
         this.mCreditNote = false;
         this.mHasError = false;
-        this.mOriginalRate = (decimal)0;
-        this.mSortNumber = (short)0;
-        this.mIdentNumber = (short)0;
+        this.mOriginalRate = 0;
+        this.mSortNumber = 0;
+        this.mIdentNumber = 0;
         this.mBOChanged = false;
     }
     /// <summary>
@@ -146,7 +146,7 @@ namespace CashbookWrapper
         if (nativeItem != null)
             Module1.DestroyOpenItemEntry(nativeItem, 1U);
         // Keeps this object reachable until the native copy and release above have finished.
-        GC.KeepAlive((object)this);
+        GC.KeepAlive(this);
     }
 
         public GeneratePaymentOpenItem() => this.Initialize();
@@ -174,7 +174,7 @@ namespace CashbookWrapper
         // = 123.47, RPAE_010 gives 1234.7, then 1234, then 123.4. RPAE_100 gives 123. Truncate
         // always drops toward zero, so negative credit-note amounts shrink in size and never grow.
         // Any other setting leaves the value unchanged.
-        if (round && this.DiscountAmount != (decimal)zero)
+        if (round && this.DiscountAmount != zero)
         {
             switch (bo.GetRoundPaymentAmount())
             {
@@ -193,13 +193,13 @@ namespace CashbookWrapper
         // still covers f. With 123.47 trimmed to 123.4, 0.07 is added to DiscountAmount, and the
         // sum is then rounded to the currency's decimal places.
         decimal discountDifference = decimal.Subtract((decimal)f, discountRounded);
-        decimal newDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.DiscountAmount, discountDifference), (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+        decimal newDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.DiscountAmount, discountDifference), CurrencyDecimalPlaces, this.CurrencyRoundingmode);
         this.mDiscountAmount = newDiscountAmount;
         }
         decimal netRounded = discountRounded;
         // Same trimming as above, applied to the split-payment net discount. The step value comes
         // from the session again; trimming a value already trimmed leaves it as it is.
-        if (round && this.SplitPaymentNetAmountDiscountAmount != (decimal)zero)
+        if (round && this.SplitPaymentNetAmountDiscountAmount != zero)
         {
             switch (bo.GetRoundPaymentAmount())
             {
@@ -215,13 +215,13 @@ namespace CashbookWrapper
                     break;
             }
         decimal netDifference = decimal.Subtract((decimal)f, netRounded);
-        decimal newNetDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.SplitPaymentNetAmountDiscountAmount, netDifference), (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+        decimal newNetDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.SplitPaymentNetAmountDiscountAmount, netDifference), CurrencyDecimalPlaces, this.CurrencyRoundingmode);
         this.mSplitPaymentNetAmountDiscountAmount = newNetDiscountAmount;
         }
         // Uses the same trimming, but the result is rounded with the base currency's decimal
         // places and mode, not the document currency's.
         decimal baseVatRounded = netRounded;
-        if (round && this.SplitPaymentBaseVATDiscountAmount != (decimal)zero)
+        if (round && this.SplitPaymentBaseVATDiscountAmount != zero)
         {
             switch (bo.GetRoundPaymentAmount())
             {
@@ -237,12 +237,12 @@ namespace CashbookWrapper
                     break;
             }
         decimal baseVatDifference = decimal.Subtract((decimal)f, baseVatRounded);
-        decimal newBaseVatDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.SplitPaymentBaseVATDiscountAmount, baseVatDifference), (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+        decimal newBaseVatDiscountAmount = VCurrency.RoundAmount(decimal.Add(this.SplitPaymentBaseVATDiscountAmount, baseVatDifference), BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
         this.mSplitPaymentBaseVATDiscountAmount = newBaseVatDiscountAmount;
         }
         // The final amount is always brought to the document currency's precision, whether or not
         // any trimming happened.
-        decimal payment = VCurrency.RoundAmount(baseVatRounded, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+        decimal payment = VCurrency.RoundAmount(baseVatRounded, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
         this.mAmountOfPayment = payment;
         }
 
@@ -457,7 +457,7 @@ namespace CashbookWrapper
                     if (value > this.mOpenAmount)
                         value = this.mOpenAmount;
                 }
-                this.mSettlementAmount = VCurrency.RoundAmount(value, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mSettlementAmount = VCurrency.RoundAmount(value, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
                 // A zero settlement also clears the percentage, so the discount worked out on the
                 // next line is 0 and does not come back when a settlement is set later. This must
                 // stay before the discount line.
@@ -465,7 +465,7 @@ namespace CashbookWrapper
                     this.mDiscountPercent = 0m;
                 // The discount follows the stored percentage. For example, 200.00 at 2.000 % gives
                 // 4.00.
-                this.mDiscountAmount = VCurrency.RoundAmount(this.mSettlementAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mDiscountAmount = VCurrency.RoundAmount(this.mSettlementAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
                 // The split-payment parts are shares of the settlement relative to the original
                 // amount. The check for zero comes first, so dividing by OriginalAmount can never
                 // fail. For example, original 123.00 and settlement 61.50 with net 100.00 give a
@@ -477,13 +477,13 @@ namespace CashbookWrapper
                 }
                 else
                 {
-                    this.mSplitPaymentBaseVAT = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemBaseTaxAmount, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
-                    this.mSplitPaymentNetAmount = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemNetAmount, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                    this.mSplitPaymentBaseVAT = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemBaseTaxAmount, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                    this.mSplitPaymentNetAmount = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemNetAmount, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
                 }
                 // The split discounts are worked out again even when split payment is off. In that
                 // case the parts above are 0, so these come out as 0 too.
-                this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
-                this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
             }
         }
 
@@ -502,9 +502,9 @@ namespace CashbookWrapper
                 else if (value <= 0m)
                     value = 0m;
                 this.mDiscountPercent = VCurrency.RoundAmount(value, 3, RoundingEnum.ROUND);
-                this.mDiscountAmount = VCurrency.RoundAmount(this.mSettlementAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
-                this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
-                this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                this.mDiscountAmount = VCurrency.RoundAmount(this.mSettlementAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
             }
         }
 
@@ -541,7 +541,7 @@ namespace CashbookWrapper
                     if (value > this.mSettlementAmount)
                         value = this.mSettlementAmount;
                 }
-                this.mDiscountAmount = VCurrency.RoundAmount(value, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                this.mDiscountAmount = VCurrency.RoundAmount(value, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
                 // The cap above means a nonzero discount can only exist with a nonzero settlement,
                 // so this division always has a nonzero divisor. For example, a settlement of
                 // 200.00 with a discount of 5.00 gives 2.500 %.
@@ -554,8 +554,8 @@ namespace CashbookWrapper
                 // the places that updates AmountOfPayment.
                 if (this.mSplitPayment)
                 {
-                    this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
-                    this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                    this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                    this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
                     this.mAmountOfPayment = decimal.Subtract(this.mSplitPaymentNetAmount, this.mSplitPaymentNetAmountDiscountAmount);
                 }
                 else
@@ -595,13 +595,13 @@ namespace CashbookWrapper
                 }
                 else
                 {
-                    this.mSplitPaymentBaseVAT = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemBaseTaxAmount, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
-                    this.mSplitPaymentNetAmount = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemNetAmount, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                    this.mSplitPaymentBaseVAT = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemBaseTaxAmount, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                    this.mSplitPaymentNetAmount = VCurrency.RoundAmount(this.mSettlementAmount / this.mOriginalAmount * this.mOpenItemNetAmount, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
                 }
                 if (this.mSplitPayment)
                 {
-                    this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
-                    this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, (int)this.BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
+                    this.mSplitPaymentNetAmountDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentNetAmount / 100m * this.mDiscountPercent, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+                    this.mSplitPaymentBaseVATDiscountAmount = VCurrency.RoundAmount(this.mSplitPaymentBaseVAT / 100m * this.mDiscountPercent, BaseCurrencyDecimalPlaces, this.BaseCurrencyRoundingmode);
                     this.mAmountOfPayment = decimal.Subtract(this.mSplitPaymentNetAmount, this.mSplitPaymentNetAmountDiscountAmount);
                 }
                 else
@@ -678,7 +678,7 @@ namespace CashbookWrapper
         {
             get => this.mAmountOfPayment;
             // Any amount set directly is rounded to the document currency's precision.
-            set => this.mAmountOfPayment = VCurrency.RoundAmount(value, (int)this.CurrencyDecimalPlaces, this.CurrencyRoundingmode);
+            set => this.mAmountOfPayment = VCurrency.RoundAmount(value, CurrencyDecimalPlaces, this.CurrencyRoundingmode);
         }
 
         public bool Stop

@@ -360,7 +360,7 @@ namespace CashbookWrapper
 
 		public void SetWhiteListChecked(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetWhiteListChecked(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetWhiteListChecked(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -386,7 +386,7 @@ namespace CashbookWrapper
 
 		public void SetFreeForPayment(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetFreeForPayment(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetFreeForPayment(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -412,7 +412,7 @@ namespace CashbookWrapper
 
 		public void SetRemittanceAdvice(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetRemittanceAdvice(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetRemittanceAdvice(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -438,7 +438,7 @@ namespace CashbookWrapper
 
 		public void SetCheques(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetCheques(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetCheques(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -464,7 +464,7 @@ namespace CashbookWrapper
 
 		public void SetBacs(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetBacs(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetBacs(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -490,7 +490,7 @@ namespace CashbookWrapper
 
 		public void SetPaymentsPosted(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetPaymentsPosted(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetPaymentsPosted(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -516,7 +516,7 @@ namespace CashbookWrapper
 
 		public void SetBills(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetBills(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetBills(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -542,7 +542,7 @@ namespace CashbookWrapper
 
 		public void SetIsDone(BaseWrapper.Workflow workflow)
 		{	unsafe
-			{	Module1.PaymentSessionSetIsDone(NativeBo, ((global::BaseWrapper.WorkflowBase)workflow).mBo);
+			{	Module1.PaymentSessionSetIsDone(NativeBo, workflow.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -635,7 +635,7 @@ namespace CashbookWrapper
 
 		public void SetCorrespondenceText(FrameworkWrapper.CorrespondenceText arg)
 		{	unsafe
-			{	Module1.PaymentSessionSetCorrespondenceText(NativeBo, ((global::FrameworkWrapper.CorrespondenceTextBase)arg).mBo);
+			{	Module1.PaymentSessionSetCorrespondenceText(NativeBo, arg.mBo);
 				GC.KeepAlive(this);
 			}
 
@@ -766,7 +766,7 @@ namespace CashbookWrapper
 				GC.KeepAlive(this);
 				// The native value is widened back to int, so every value read here fits in Int16,
 				// even if SetEntryLimit was given something larger.
-				r = (int)__tmp_r;
+				r = __tmp_r;
 			}
 			return r;
 
@@ -923,7 +923,7 @@ namespace CashbookWrapper
 		{	unsafe { Module1.PaymentSessionSetDefaultSendType(NativeBo, arg); GC.KeepAlive(this); } }
 		public void SetAdvisor(FrameworkWrapper.Advisor arg)
 		{	unsafe
-			{	var __tmp_arg = (global::System.IntPtr)arg.ReadProperties();
+			{	var __tmp_arg = arg.ReadProperties();
 				var __tmp_arg2 = (priravio.Advisor*)__tmp_arg.ToPointer();
 				Module1.PaymentSessionSetAdvisor(NativeBo, __tmp_arg2);
 				// If the native advisor is freed before the session call, the session reads freed
@@ -963,7 +963,7 @@ namespace CashbookWrapper
 
 		public void SetSequenceNo(NomledgerWrapper.SequenceNoShort arg)
 		{	unsafe
-			{	var __tmp_arg = ((global::NomledgerWrapper.SequenceNoShortBase)arg).mBo;
+			{	var __tmp_arg = arg.mBo;
 				Module1.PaymentSessionSetSequenceNo(NativeBo, __tmp_arg);
 				GC.KeepAlive(this);
 			}
@@ -1113,7 +1113,7 @@ namespace CashbookWrapper
 
 		public void SetPersonalAccountSelection(PersonalAccWrapper.PersonalAccountSelection arg)
 		{	unsafe
-			{	var __tmp_arg = ((global::PersonalAccWrapper.PersonalAccountSelectionBase)arg).mBo;
+			{	var __tmp_arg = arg.mBo;
 				Module1.PaymentSessionSetPersonalAccountSelection(NativeBo, __tmp_arg);
 				GC.KeepAlive(this);
 			}
@@ -1141,7 +1141,7 @@ namespace CashbookWrapper
 
 		public void SetOpenItemSelection(PersonalAccWrapper.OpenItemSelection arg)
 		{	unsafe
-			{	var __tmp_arg = ((global::PersonalAccWrapper.OpenItemSelectionBase)arg).mBo;
+			{	var __tmp_arg = arg.mBo;
 				Module1.PaymentSessionSetOpenItemSelection(NativeBo, __tmp_arg);
 				GC.KeepAlive(this);
 			}

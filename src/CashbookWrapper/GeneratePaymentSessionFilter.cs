@@ -16,7 +16,7 @@ namespace CashbookWrapper
         
         public void SetExecuteDate(VDate arg)
         {
-            Module1.jma(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jma(this.FilterBo, arg.mVDate);
             // Every member ends with this call so that the wrapper, and with it FilterBo, stays
             // alive until the native call has finished.
             GC.KeepAlive(this);
@@ -24,13 +24,13 @@ namespace CashbookWrapper
         
         public void SetIssueDateReverseBill(VDate arg)
         {
-            Module1.jmc(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jmc(this.FilterBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetExecuteDateForDiscount(VDate arg)
         {
-            Module1.jme(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jme(this.FilterBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
@@ -317,7 +317,7 @@ namespace CashbookWrapper
                 priravio.BankAccountShort* tmp_;
                 // ReadProperties produces a native copy of the bank account, which this method
                 // owns and must free.
-                tmp_ = ((priravio.BankAccountShort*)((void*)((IntPtr)(((BankAccountShort)(bankAccount)).ReadProperties()))));
+                tmp_ = ((priravio.BankAccountShort*)((void*)bankAccount.ReadProperties()));
                 tmp_bankAccount_ = tmp_;
                 // The native copy is passed to the filter before it is deleted, so jny has to take
                 // its own copy of the data.
@@ -350,7 +350,7 @@ namespace CashbookWrapper
             // Local scope begin
             {
                 IntPtr tmp_;
-                tmp_ = ((VCurrency)(arg)).ReadProperties();
+                tmp_ = arg.ReadProperties();
                 // The currency is passed in as a temporary native copy, in the same way as the
                 // bank account in SetBankAccount.
                 tmp_arg_ = ((priravio.VCurrency*)(tmp_.ToPointer()));
@@ -476,7 +476,7 @@ namespace CashbookWrapper
         {
             // The native selection object is passed as a pointer with no copy made, so the
             // PersonalAccountSelection wrapper must stay alive as long as the filter can use it.
-            Module1.jmg(this.FilterBo, ((priravio.PersonalAccountSelection*)(((PersonalAccWrapper.PersonalAccountSelection)(arg)).mBo)));
+            Module1.jmg(this.FilterBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
@@ -500,7 +500,7 @@ namespace CashbookWrapper
         public void SetOpenItemSelection(PersonalAccWrapper.OpenItemSelection arg)
         {
             // As with the personal account selection, the native object is shared, not copied.
-            Module1.jmk(this.FilterBo, ((priravio.OpenItemSelection*)(((PersonalAccWrapper.OpenItemSelection)(arg)).mBo)));
+            Module1.jmk(this.FilterBo, arg.mBo);
             GC.KeepAlive(this);
         }
         

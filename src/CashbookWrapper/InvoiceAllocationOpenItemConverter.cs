@@ -21,16 +21,16 @@ namespace CashbookWrapper
                 saved_data = new List<PersonalAccWrapper.InvoiceAllocationOpenItem>();
                 // The count is re-read from native code on every pass, so it must not change while
                 // the loop runs.
-                for (uint i = 0; i < Module1.GetOpenItemCount((std.InvoiceAllocationVector*)value); i++)
+                for (uint i = 0; i < Module1.GetOpenItemCount(value); i++)
                 {
                     // Each element is read as a 32-bit value that is taken as the native item
                     // pointer.
-                    PersonalAccWrapper.InvoiceAllocationOpenItem item = InvoiceAllocationOpenItemMarshaler.ToManaged(*(int*)Module1.GetOpenItemAt((std.InvoiceAllocationVector*)value, i));
+                    PersonalAccWrapper.InvoiceAllocationOpenItem item = InvoiceAllocationOpenItemMarshaler.ToManaged(*(int*)Module1.GetOpenItemAt(value, i));
                     saved_data.Add(item);
                 }
                 // The vector is destroyed after copying, so the caller must not touch the native
                 // pointer afterwards.
-                Module1.DestroyInvoiceAllocationVector((std.InvoiceAllocationVector*)value);
+                Module1.DestroyInvoiceAllocationVector(value);
                 return saved_data;
             }
             else

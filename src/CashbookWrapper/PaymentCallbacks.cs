@@ -689,7 +689,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumber(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -707,7 +707,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberFrom(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -721,7 +721,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberTo(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -735,7 +735,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(s.mBo));
+                Module1.FilterSetSequenceNumber(this.NativeBo, s.mBo);
             }
             finally
             {
@@ -749,7 +749,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberFrom(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -763,7 +763,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberTo(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -777,7 +777,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetDueDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate));
+                Module1.FilterSetDueDate(this.NativeBo, arg.mVDate);
             }
             finally
             {
@@ -794,7 +794,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOriginalAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOriginalAmount(this.NativeBo, arg.mVFixed);
             }
             finally
             {
@@ -808,7 +808,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOpenAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOpenAmount(this.NativeBo, arg.mVFixed);
             }
             finally
             {
@@ -896,7 +896,7 @@ namespace CashbookWrapper
             get
             {
                 // Read fresh from the native object on every access.
-                return ((DateTime)(GetLastChangedDate().ToDateTime()));
+                return GetLastChangedDate().ToDateTime();
             }
         }
 		

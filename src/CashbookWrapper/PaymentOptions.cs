@@ -40,7 +40,7 @@ namespace CashbookWrapper {
 		/// the cast throw InvalidCastException before the native call is made.
 		/// </summary>
 		public unsafe void SetLine1(NomledgerWrapper.RefusalReason arg) {
-			Module1.jxm(OptionsBo,(priravio.RefusalReason*)((NomledgerWrapper.RefusalReasonBo)arg).mBo);
+			Module1.jxm(OptionsBo,((NomledgerWrapper.RefusalReasonBo)arg).mBo);
 			GC.KeepAlive(this);
 		}
 		/// <summary>
@@ -59,7 +59,7 @@ namespace CashbookWrapper {
 			return __r;
 		}
 		public unsafe void SetLine2n(NomledgerWrapper.RefusalReason arg) {
-			Module1.jxq(OptionsBo,(priravio.RefusalReason*)((NomledgerWrapper.RefusalReasonBo)arg).mBo);
+			Module1.jxq(OptionsBo,((NomledgerWrapper.RefusalReasonBo)arg).mBo);
 			GC.KeepAlive(this);
 		}
 		public unsafe void ClearLine2n() {
@@ -74,7 +74,7 @@ namespace CashbookWrapper {
 			return __r;
 		}
 		public unsafe void SetNoteOnRemittanceAdvice(NomledgerWrapper.RefusalReason arg) {
-			Module1.jxu(OptionsBo,(priravio.RefusalReason*)((NomledgerWrapper.RefusalReasonBo)arg).mBo);
+			Module1.jxu(OptionsBo,((NomledgerWrapper.RefusalReasonBo)arg).mBo);
 			GC.KeepAlive(this);
 		}
 		public unsafe void ClearNoteOnRemittanceAdvice() {

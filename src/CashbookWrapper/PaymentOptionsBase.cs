@@ -56,7 +56,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
+                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
                 return dTime;
             }
         }

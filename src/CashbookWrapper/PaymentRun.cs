@@ -113,7 +113,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -221,7 +221,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -281,7 +281,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -405,7 +405,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -455,7 +455,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -493,23 +493,23 @@ namespace CashbookWrapper {
 			return __retExp_1;
 		}
 		public void SetNominalAccountCode(BaseWrapper.VString nominalAccountCode) {
-			Module1.kwq(mBo,(NativeCashbookBaseStructs.VString*)nominalAccountCode.mBo);
+			Module1.kwq(mBo,nominalAccountCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetNominalAccountShortname(BaseWrapper.VString nominalAccountShortname) {
-			Module1.kws(mBo,(NativeCashbookBaseStructs.VString*)nominalAccountShortname.mBo);
+			Module1.kws(mBo,nominalAccountShortname.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountCode(BaseWrapper.VString personalAccountCode) {
-			Module1.kwx(mBo,(NativeCashbookBaseStructs.VString*)personalAccountCode.mBo);
+			Module1.kwx(mBo,personalAccountCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountShortAddress(BaseWrapper.VString personalAccountShortAddress) {
-			Module1.kwz(mBo,(NativeCashbookBaseStructs.VString*)personalAccountShortAddress.mBo);
+			Module1.kwz(mBo,personalAccountShortAddress.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetReferenceNumber(BaseWrapper.VString referenceNumber) {
-			Module1.kxc(mBo,(NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+			Module1.kxc(mBo,referenceNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		/// <summary>
@@ -517,15 +517,15 @@ namespace CashbookWrapper {
 		/// parameter is named referenceNumber.
 		/// </summary>
 		public void SetSequenceNumber(BaseWrapper.VString referenceNumber) {
-			Module1.kxe(mBo,(NativeCashbookBaseStructs.VString*)referenceNumber.mBo);
+			Module1.kxe(mBo,referenceNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetNote(BaseWrapper.VString note) {
-			Module1.kxg(mBo,(NativeCashbookBaseStructs.VString*)note.mBo);
+			Module1.kxg(mBo,note.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetCurrencyCode(BaseWrapper.VString currencyCode) {
-			Module1.kxz(mBo,(NativeCashbookBaseStructs.VString*)currencyCode.mBo);
+			Module1.kxz(mBo,currencyCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public int GetCurrencyDecimalPlaces() {
@@ -550,7 +550,7 @@ namespace CashbookWrapper {
 		/// are.
 		/// </summary>
 		public void SetAmount(BaseWrapper.VFixed f) {
-			Module1.kxi(mBo,(NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.kxi(mBo,f.mVFixed);
 			GC.KeepAlive(this);
 		}
 		public void SetTypeOfAdvice(FrameworkWrapper.PaymentTypeEnum typeOfAdvice) {
@@ -558,51 +558,51 @@ namespace CashbookWrapper {
 			GC.KeepAlive(this);
 		}
 		public void SetPaymentNote(BaseWrapper.VString paymentNote) {
-			Module1.kxm(mBo,(NativeCashbookBaseStructs.VString*)paymentNote.mBo);
+			Module1.kxm(mBo,paymentNote.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankName(BaseWrapper.VString bankName) {
-			Module1.kxo(mBo,(NativeCashbookBaseStructs.VString*)bankName.mBo);
+			Module1.kxo(mBo,bankName.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankSortingCode(BaseWrapper.VString bankSortingCode) {
-			Module1.kxq(mBo,(NativeCashbookBaseStructs.VString*)bankSortingCode.mBo);
+			Module1.kxq(mBo,bankSortingCode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetBankAccountNumber(BaseWrapper.VString bankAccountNumber) {
-			Module1.kxs(mBo,(NativeCashbookBaseStructs.VString*)bankAccountNumber.mBo);
+			Module1.kxs(mBo,bankAccountNumber.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetDeviatingOwner(BaseWrapper.VString deviatingOwner) {
-			Module1.kxu(mBo,(NativeCashbookBaseStructs.VString*)deviatingOwner.mBo);
+			Module1.kxu(mBo,deviatingOwner.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountName(BaseWrapper.VString personalAccountName) {
-			Module1.kyf(mBo,(NativeCashbookBaseStructs.VString*)personalAccountName.mBo);
+			Module1.kyf(mBo,personalAccountName.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountAddress(BaseWrapper.VString personalAccountAddress) {
-			Module1.kyh(mBo,(NativeCashbookBaseStructs.VString*)personalAccountAddress.mBo);
+			Module1.kyh(mBo,personalAccountAddress.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostcode(BaseWrapper.VString personalAccountPostcode) {
-			Module1.kyj(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostcode.mBo);
+			Module1.kyj(mBo,personalAccountPostcode.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountTown(BaseWrapper.VString personalAccountTown) {
-			Module1.kyl(mBo,(NativeCashbookBaseStructs.VString*)personalAccountTown.mBo);
+			Module1.kyl(mBo,personalAccountTown.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountRegion(BaseWrapper.VString personalAccountRegion) {
-			Module1.kyn(mBo,(NativeCashbookBaseStructs.VString*)personalAccountRegion.mBo);
+			Module1.kyn(mBo,personalAccountRegion.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostOfficeBox(BaseWrapper.VString personalAccountPostOfficeBox) {
-			Module1.kyp(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostOfficeBox.mBo);
+			Module1.kyp(mBo,personalAccountPostOfficeBox.mBo);
 			GC.KeepAlive(this);
 		}
 		public void SetPersonalAccountPostcodePostOfficeBox(BaseWrapper.VString personalAccountPostcodePostOfficeBox) {
-			Module1.kyr(mBo,(NativeCashbookBaseStructs.VString*)personalAccountPostcodePostOfficeBox.mBo);
+			Module1.kyr(mBo,personalAccountPostcodePostOfficeBox.mBo);
 			GC.KeepAlive(this);
 		}
 	}
@@ -629,7 +629,7 @@ namespace CashbookWrapper {
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1=(DateTime)GetLastChangedDate().ToDateTime();
+				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
 				return __retExp_1;
 			}
 		}
@@ -660,7 +660,7 @@ namespace CashbookWrapper {
 		public void SetBankAccount(PersonalAccWrapper.BankAccountShort arg) {
 			// ReadProperties supplies a native BankAccountShort for the call. It is deleted right
 			// after kwf, so the native side must not keep this pointer.
-			priravio.BankAccountShort* __item=(priravio.BankAccountShort*)(void*)(IntPtr)arg.ReadProperties();
+			priravio.BankAccountShort* __item=(priravio.BankAccountShort*)(void*)arg.ReadProperties();
 			Module1.kwf(mBo,__item);
 			priravio.BankAccountShort* tempItem=__item;
 			// The delete is skipped when ReadProperties gave null, so a null pointer is never
@@ -692,21 +692,21 @@ namespace CashbookWrapper {
 		public void SetCompany(BaseWrapper.CompanyShort arg) {
 			// The pointer from ReadProperties is passed to kza as is, and freed once kza has run.
 			IntPtr __item=arg.ReadProperties();
-			Module1.kza(mBo,(priravio.CompanyShort*)(void*)(IntPtr)__item);
+			Module1.kza(mBo,(priravio.CompanyShort*)(void*)__item);
 			if (__item!=IntPtr.Zero)
 				Module1.DeleteCompanyShort((priravio.CompanyShort*)(void*)__item,1u);
 			GC.KeepAlive(this);
 		}
 		public void SetDateFrom(BaseWrapper.VDate arg) {
-			Module1.kzb(mBo,(NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.kzb(mBo,arg.mVDate);
 			GC.KeepAlive(this);
 		}
 		public void SetDateTo(BaseWrapper.VDate arg) {
-			Module1.kzc(mBo,(NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.kzc(mBo,arg.mVDate);
 			GC.KeepAlive(this);
 		}
 		public void SetName(BaseWrapper.VString arg) {
-			Module1.kzd(mBo,(NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.kzd(mBo,arg.mBo);
 			GC.KeepAlive(this);
 		}
 		[HandleProcessCorruptedStateExceptions]

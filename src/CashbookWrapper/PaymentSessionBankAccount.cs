@@ -33,7 +33,7 @@ namespace CashbookWrapper
                 priravio.BankAccountShort* tmp_;
                 // Makes a temporary native copy of the bank account. It is freed below, after klf
                 // has read it.
-                tmp_ = ((priravio.BankAccountShort*)((void*)((IntPtr)(((BankAccountShort)(bankAccount)).ReadProperties()))));
+                tmp_ = ((priravio.BankAccountShort*)((void*)bankAccount.ReadProperties()));
                 tmp_bankAccount_ = tmp_;
                 Module1.klf(this.BankAccountBo, tmp_bankAccount_);
             }
@@ -64,7 +64,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetMaxTotalOfPayments(VFixed arg)
         {
-            Module1.klh(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(arg)).mVFixed)));
+            Module1.klh(this.BankAccountBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -87,7 +87,7 @@ namespace CashbookWrapper
         
         public void SetNonPostedPaymentRun(VFixed arg)
         {
-            Module1.kll(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(arg)).mVFixed)));
+            Module1.kll(this.BankAccountBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -99,7 +99,7 @@ namespace CashbookWrapper
         
         public void SetCurrentBankBalance(VFixed f)
         {
-            Module1.klp(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(f)).mVFixed)));
+            Module1.klp(this.BankAccountBo, f.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -147,7 +147,7 @@ namespace CashbookWrapper
             // Local scope begin
             {
                 IntPtr tmp_;
-                tmp_ = ((VCurrency)(arg)).ReadProperties();
+                tmp_ = arg.ReadProperties();
                 tmp_arg_ = ((priravio.VCurrency*)(tmp_.ToPointer()));
                 Module1.klt(this.BankAccountBo, tmp_arg_);
             }

@@ -55,7 +55,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
+                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
                 return dTime;
             }
         }

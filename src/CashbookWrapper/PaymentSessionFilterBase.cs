@@ -65,7 +65,7 @@ namespace CashbookWrapper
             get
             {
                 // The native last-change timestamp is converted through VDateTime into a DateTime.
-                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
+                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
                 return dTime;
             }
         }

@@ -22,7 +22,7 @@ namespace CashbookWrapper
         {
             // Passes the native VString pointer without making a copy, so the caller's VString
             // must stay alive until the call has returned.
-            Module1.jwm(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            Module1.jwm(this.QueryBo, s.mBo);
             GC.KeepAlive(this);
         }
         
@@ -34,43 +34,43 @@ namespace CashbookWrapper
         
         public void SetFromDate(VDate arg)
         {
-            Module1.jwo(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwo(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetToDate(VDate arg)
         {
-            Module1.jwp(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwp(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetDueDateFrom(VDate arg)
         {
-            Module1.jwq(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwq(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetDueDateTo(VDate arg)
         {
-            Module1.jwr(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwr(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetBillNumberFrom(VString arg)
         {
-            Module1.jws(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            Module1.jws(this.QueryBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetBillNumberTo(VString arg)
         {
-            Module1.jwt(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            Module1.jwt(this.QueryBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetPersonalAccountCode(VString s)
         {
-            Module1.jwu(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            Module1.jwu(this.QueryBo, s.mBo);
             GC.KeepAlive(this);
         }
         

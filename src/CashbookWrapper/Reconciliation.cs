@@ -73,9 +73,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				// The result of ToDateTime is cast to DateTime, so a null result throws instead of
-				// yielding a default date.
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -99,13 +97,13 @@ namespace CashbookWrapper
 
 		public unsafe void SetBankCodeOrSwift(VString arg)
 		{
-			Module1.ibh(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.ibh(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAccountNumber(VString arg)
 		{
-			Module1.ibj(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.ibj(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -118,7 +116,7 @@ namespace CashbookWrapper
 			VString vstring = new VString(name);
 			try
 			{
-				Module1.ibl(this.NativeBo, (NativeCashbookBaseStructs.VString*)vstring.mBo);
+				Module1.ibl(this.NativeBo, vstring.mBo);
 			}
 			finally
 			{
@@ -134,7 +132,7 @@ namespace CashbookWrapper
 			VString vstring = new VString(name);
 			try
 			{
-				Module1.ibn(this.NativeBo, (NativeCashbookBaseStructs.VString*)vstring.mBo);
+				Module1.ibn(this.NativeBo, vstring.mBo);
 			}
 			finally
 			{
@@ -426,7 +424,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -458,7 +456,7 @@ namespace CashbookWrapper
 			// The pointer comes from a fresh copy that this method owns and must delete.
 			NativeCashbookBaseStructs.Language* nativeLanguage = (NativeCashbookBaseStructs.Language*)globalLanguage.ReadProperties().ToPointer();
 			// The native print handle is wrapped and handed to the caller.
-			VPrintCallback newObj = new VPrintCallback((IntPtr)((void*)Module1.hhy(query.NativeBo, nativeLanguage, format)));
+			VPrintCallback newObj = new VPrintCallback((IntPtr)Module1.hhy(query.NativeBo, nativeLanguage, format));
 			if (nativeLanguage != null)
 			{
 				Module1.ScalarDeleteLanguage(nativeLanguage, 1U);
@@ -539,7 +537,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -573,55 +571,55 @@ namespace CashbookWrapper
 
 		public unsafe void SetDate(VDate arg)
 		{
-			Module1.hdz(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hdz(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetFinancialYear(FinancialYear fy)
 		{
-			Module1.heb(this.NativeBo, (priravio.FinancialYear*)((FinancialYearHandle)fy).mBo);
+			Module1.heb(this.NativeBo, fy.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartDate(VDate arg)
 		{
-			Module1.hed(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hed(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndDate(VDate arg)
 		{
-			Module1.hef(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hef(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartDocumentNumber(VString arg)
 		{
-			Module1.heh(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.heh(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndDocumentNumber(VString arg)
 		{
-			Module1.hej(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.hej(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartBalance(VFixed arg)
 		{
-			Module1.hem(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hem(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndBalance(VFixed arg)
 		{
-			Module1.heo(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.heo(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetNote(VString arg)
 		{
-			Module1.her(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.her(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -701,7 +699,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -740,55 +738,55 @@ namespace CashbookWrapper
 
 		public unsafe void SetDate(VDate arg)
 		{
-			Module1.hfe(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hfe(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetFinancialYear(FinancialYear fy)
 		{
-			Module1.hfg(this.NativeBo, (priravio.FinancialYear*)((FinancialYearHandle)fy).mBo);
+			Module1.hfg(this.NativeBo, fy.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartDate(VDate arg)
 		{
-			Module1.hfi(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hfi(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndDate(VDate arg)
 		{
-			Module1.hfk(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hfk(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartDocumentNumber(VString arg)
 		{
-			Module1.hfm(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.hfm(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndDocumentNumber(VString arg)
 		{
-			Module1.hfo(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.hfo(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetStartBalance(VFixed arg)
 		{
-			Module1.hfq(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hfq(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetEndBalance(VFixed arg)
 		{
-			Module1.hfs(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hfs(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetNote(VString arg)
 		{
-			Module1.hfv(this.NativeBo, (NativeCashbookBaseStructs.VString*)arg.mBo);
+			Module1.hfv(this.NativeBo, arg.mBo);
 			GC.KeepAlive(this);
 		}
 
@@ -820,7 +818,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetBankCharges(VFixed arg)
 		{
-			Module1.hga(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hga(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -840,7 +838,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetOtherCharges1(VFixed arg)
 		{
-			Module1.hge(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hge(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -860,7 +858,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetOtherCharges2(VFixed arg)
 		{
-			Module1.hgi(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hgi(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -880,7 +878,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetOtherCharges3(VFixed arg)
 		{
-			Module1.hgm(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hgm(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -900,7 +898,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetOtherCharges4(VFixed arg)
 		{
-			Module1.hgq(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hgq(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -920,7 +918,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetOtherCharges5(VFixed arg)
 		{
-			Module1.hgu(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hgu(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -940,7 +938,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetInterestOnLongTermLoans(VFixed arg)
 		{
-			Module1.hgy(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hgy(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -960,7 +958,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetInterestOnOverdraw(VFixed arg)
 		{
-			Module1.hhc(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hhc(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -980,7 +978,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetInterestGain(VFixed arg)
 		{
-			Module1.hhg(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hhg(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -1000,7 +998,7 @@ namespace CashbookWrapper
 
 		public unsafe void SetInterestLoss(VFixed arg)
 		{
-			Module1.hhk(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)arg.mVFixed);
+			Module1.hhk(this.NativeBo, arg.mVFixed);
 			GC.KeepAlive(this);
 		}
 
@@ -1025,19 +1023,19 @@ namespace CashbookWrapper
 
 		public unsafe void SetAmountReceipts(VFixed f)
 		{
-			Module1.hhq(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.hhq(this.NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetAmountPayments(VFixed f)
 		{
-			Module1.hhs(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.hhs(this.NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetBalanceAccount(VFixed f)
 		{
-			Module1.hhu(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)f.mVFixed);
+			Module1.hhu(this.NativeBo, f.mVFixed);
 			GC.KeepAlive(this);
 		}
 	}
@@ -1098,7 +1096,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 
@@ -1155,13 +1153,13 @@ namespace CashbookWrapper
 		/// </summary>
 		public unsafe void SetFinancialYear(FinancialYear financialYear)
 		{
-			Module1.hja(this.NativeBo, (priravio.FinancialYear*)((FinancialYearHandle)financialYear).mBo);
+			Module1.hja(this.NativeBo, financialYear.mBo);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetTransactionDateTo(VDate arg)
 		{
-			Module1.hjc(this.NativeBo, (NativeCashbookBaseStructs.VDate*)arg.mVDate);
+			Module1.hjc(this.NativeBo, arg.mVDate);
 			GC.KeepAlive(this);
 		}
 	}
@@ -1222,7 +1220,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				return (DateTime)this.GetLastChangedDate().ToDateTime();
+				return this.GetLastChangedDate().ToDateTime();
 			}
 		}
 

@@ -20,19 +20,19 @@ namespace CashbookWrapper
             if (value != null)
             {
                 saved_data = new List<PersonalAccWrapper.TransferFieldData>();
-                for (uint i = 0; i < Module1.GetTransferFieldCount((std.TransferFieldDataVector*)value); i++)
+                for (uint i = 0; i < Module1.GetTransferFieldCount(value); i++)
                 {
                     item = new PersonalAccWrapper.TransferFieldData();
                     // Each element is read as a 32-bit value that is used as a pointer, so this
                     // only works in a 32-bit process.
-                    var item_pointer = (System.IntPtr)(*(int*)Module1.GetTransferFieldAt((std.TransferFieldDataVector*)value, i));
+                    var item_pointer = (System.IntPtr)(*(int*)Module1.GetTransferFieldAt(value, i));
                     // FillProperties is called with the native pointer and true; the vector it
                     // came from is destroyed after the loop.
                     item.FillProperties(item_pointer,true);
                     saved_data.Add(item);
                 }
                 // The vector is freed only after every item has been filled.
-                Module1.DestroyTransferFieldDataVector((std.TransferFieldDataVector*)value);
+                Module1.DestroyTransferFieldDataVector(value);
                 return saved_data;
             }
             else
