@@ -104,23 +104,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.ktj(mBo,((PaymentProposalPrintOption)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		/// <summary>
@@ -212,23 +208,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.kti(mBo,((BacsPaymentRunListPrintOption)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		/// <summary>
@@ -272,23 +264,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.kth(mBo,((PaymentSession)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		/// <summary>
@@ -396,23 +384,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.ktg(mBo,((ChequePrint)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]
@@ -446,23 +430,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.ktf(mBo,((Payment)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]
@@ -620,23 +600,19 @@ namespace CashbookWrapper {
 		public virtual BWBoInterface Assign(BWBoInterface value) {
 			Module1.kte(mBo,((FirstChequeNumber)value).mBo);
 			GC.KeepAlive(this);
-			BWBoInterface __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public virtual Object GetObjectStruct() {
-			Object __retExp_1=this;
-			return __retExp_1;
+			return this;
 		}
 		public DateTime LastChangeDate {
 			get {
-				DateTime __retExp_1= GetLastChangedDate().ToDateTime();
-				return __retExp_1;
+				return GetLastChangedDate().ToDateTime();
 			}
 		}
 		public String LastChangeUserID {
 			get {
-				String __retExp_1=GetLastChangedUserID().ToString();
-				return __retExp_1;
+				return GetLastChangedUserID().ToString();
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]
