@@ -493,14 +493,12 @@ namespace CashbookWrapper
     public unsafe CashbookWrapper.AdviceNoAssignmentEnum GetAdviceNoAssignment()
     {
       com.priravio.accounting.adviceposting.AdviceNoAssignmentEnum guardedInit;
-      CashbookWrapper.AdviceNoAssignmentEnum tmpObject;
       
       guardedInit = Module1.gtr(this.mBo);
       GC.KeepAlive(obj: this);
       // The managed and native enums are converted by a plain cast, so their numeric values must
       // stay in step.
-      tmpObject = (CashbookWrapper.AdviceNoAssignmentEnum) guardedInit;
-      return tmpObject;
+      return (CashbookWrapper.AdviceNoAssignmentEnum) guardedInit;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

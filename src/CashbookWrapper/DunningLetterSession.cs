@@ -718,8 +718,7 @@ namespace CashbookWrapper
         {
             var funcRetVal = Module1.DunningLetterSessionGetPrintAdvisor(NativeBo);
             GC.KeepAlive(this);
-            DunningLetterPrintAdvisorEnum functionReturnValue = (DunningLetterPrintAdvisorEnum) funcRetVal;
-            return functionReturnValue;
+            return (DunningLetterPrintAdvisorEnum) funcRetVal;
         }
 
         public void SetPrintAdvisor(DunningLetterPrintAdvisorEnum A_0)

@@ -137,12 +137,9 @@ namespace CashbookWrapper
         [return: MarshalAs( UnmanagedType.U1 )]
         unsafe public bool GetCheckDocumentDate()
         {
-             bool returnValue;
-             
 			 bool lret = Module1.ExecuteOpenItemAllocationGetCheckDocumentDate(NativeBo);
 			 wsSystem.GC.KeepAlive(this);
-			 returnValue = lret;
-			 return returnValue;
+			 return lret;
         } // GetCheckDocumentDate
 
         /// <summary>
@@ -157,12 +154,9 @@ namespace CashbookWrapper
         [return: MarshalAs( UnmanagedType.U1 )]
         unsafe public bool IsOverPayment()
         {
-             bool returnValue;
-             
 			 bool lret = Module1.ExecuteOpenItemAllocationIsOverPayment(NativeBo);
 			 wsSystem.GC.KeepAlive(this);
-			 returnValue = lret;
-			 return returnValue;
+			 return lret;
         } // IsOverPayment
     }
 }

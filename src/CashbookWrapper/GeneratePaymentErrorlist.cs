@@ -49,8 +49,7 @@ namespace CashbookWrapper
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool IsNew()
 		{
-			bool bRetVal = false;
-			return bRetVal;
+			return false;
 		}
 		
 		/// <summary>
@@ -85,8 +84,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mOidPersonalAccount;
-				return strRetVal;
+				return mOidPersonalAccount;
 			}
 			set
 			{
@@ -97,8 +95,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountCode;
-				return strRetVal;
+				return mPersonalAccountCode;
 			}
 			set
 			{
@@ -109,8 +106,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountShortAddress;
-				return strRetVal;
+				return mPersonalAccountShortAddress;
 			}
 			set
 			{
@@ -121,8 +117,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountControlAccountCode;
-				return strRetVal;
+				return mPersonalAccountControlAccountCode;
 			}
 			set
 			{
@@ -133,8 +128,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountControlAccountShortName;
-				return strRetVal;
+				return mPersonalAccountControlAccountShortName;
 			}
 			set
 			{
@@ -147,8 +141,7 @@ namespace CashbookWrapper
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool bRetVal = mIsOneOffAccount;
-				return bRetVal;
+				return mIsOneOffAccount;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -160,8 +153,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountName;
-				return strRetVal;
+				return mPersonalAccountName;
 			}
 			set
 			{
@@ -172,8 +164,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountAddress;
-				return strRetVal;
+				return mPersonalAccountAddress;
 			}
 			set
 			{
@@ -184,8 +175,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountPostcode;
-				return strRetVal;
+				return mPersonalAccountPostcode;
 			}
 			set
 			{
@@ -196,8 +186,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountTown;
-				return strRetVal;
+				return mPersonalAccountTown;
 			}
 			set
 			{
@@ -208,8 +197,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountCountryCode;
-				return strRetVal;
+				return mPersonalAccountCountryCode;
 			}
 			set
 			{
@@ -220,8 +208,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mCurrencyCode;
-				return strRetVal;
+				return mCurrencyCode;
 			}
 			set
 			{
@@ -232,8 +219,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountAssociationName;
-				return strRetVal;
+				return mPersonalAccountAssociationName;
 			}
 			set
 			{
@@ -244,8 +230,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mPersonalAccountAssociationCode;
-				return strRetVal;
+				return mPersonalAccountAssociationCode;
 			}
 			set
 			{
@@ -256,8 +241,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				GeneratePaymentErrormessageEnum valueRetVal = mMessage;
-				return valueRetVal;
+				return mMessage;
 			}
 			set
 			{
@@ -268,8 +252,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mReferenceNumber;
-				return strRetVal;
+				return mReferenceNumber;
 			}
 			set
 			{
@@ -280,8 +263,7 @@ namespace CashbookWrapper
 		{
 			get
 			{
-				string strRetVal = mSequenceNumber;
-				return strRetVal;
+				return mSequenceNumber;
 			}
 			set
 			{
@@ -293,8 +275,7 @@ namespace CashbookWrapper
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool bRetVal = mSplitPayment;
-				return bRetVal;
+				return mSplitPayment;
 			}
 			// Marshalled as one byte to match the native bool layout.
 			[param: MarshalAs(UnmanagedType.U1)]

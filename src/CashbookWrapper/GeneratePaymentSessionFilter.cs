@@ -42,12 +42,10 @@ namespace CashbookWrapper
         
         public bool GetAllInvoices()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jms(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -61,12 +59,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDueWithDiscount()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jmu(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -80,12 +76,10 @@ namespace CashbookWrapper
         
         public bool GetForcedPayments()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jmw(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -99,12 +93,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDue()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jmy(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -118,12 +110,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesOverdue()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jna(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetPaymentPerOpenItem(bool paymentPerOpenItem)
@@ -137,12 +127,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetPaymentPerOpenItem()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jnc(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetUsedOpenItemStatus(bool usedOpenItemStatus)
@@ -153,12 +141,10 @@ namespace CashbookWrapper
         
         public bool GetUsedOpenItemStatus()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jne(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetSplitEcTransfer(bool splitEcTransfer)
@@ -169,12 +155,10 @@ namespace CashbookWrapper
         
         public bool GetSplitEcTransfer()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jng(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetGenerateSEPA(bool generateSepa)
@@ -188,12 +172,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetGenerateSEPA()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jni(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetIsDirectDebitAnticipated(bool isDirectDebitAnticipated)
@@ -204,12 +186,10 @@ namespace CashbookWrapper
         
         public bool GetIsDirectDebitAnticipated()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jnk(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -223,12 +203,10 @@ namespace CashbookWrapper
         
         public bool GetWithSubAccounts()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jnm(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetIgnoreCorpAcc(bool ignoreCorpAcc)
@@ -239,12 +217,10 @@ namespace CashbookWrapper
         
         public bool GetIgnoreCorpAcc()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jno(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetTransferType(PaymentTransferTypeEnum transferType)
@@ -264,12 +240,10 @@ namespace CashbookWrapper
         
         public bool GetSplitPayment()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jns(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -277,12 +251,10 @@ namespace CashbookWrapper
         /// </summary>
         public int GetEntryLimit()
         {
-            int retValue;
             System.Int16 tmpString;
             tmpString = Module1.jnt(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetEntryLimit(int i)
@@ -301,12 +273,10 @@ namespace CashbookWrapper
         
         public SplitPaymentTypeEnum GetSplitPaymentType()
         {
-            SplitPaymentTypeEnum retValue;
             NativePayment.SplitPaymentTypeEnum tmpString;
             tmpString = Module1.jnw(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = ((SplitPaymentTypeEnum)(tmpString));
-            return retValue;
+            return ((SplitPaymentTypeEnum)(tmpString));
         }
         
         public void SetBankAccount(BankAccountShort bankAccount)
@@ -336,12 +306,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jnz(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetCurrency(VCurrency arg)
@@ -380,12 +348,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsCheckBalance()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.joe(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetCreditNotesdueImmediately(bool creditNotesDueImmediately)
@@ -397,12 +363,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetCreditNotesdueImmediately()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jog(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetIgnorePayments(bool ignorePayments)
@@ -414,12 +378,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetIgnorePayments()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.joi(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetPostDownPayments(bool postDownPayments)
@@ -431,12 +393,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetPostDownPayments()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jok(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetConsiderSepaArea(bool considerSepaArea)
@@ -448,12 +408,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetConsiderSepaArea()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jom(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetRoundPaymentAmount(RoundPaymentAmountEnum roundPaymentAmount)
@@ -464,12 +422,10 @@ namespace CashbookWrapper
         
         public RoundPaymentAmountEnum GetRoundPaymentAmount()
         {
-            RoundPaymentAmountEnum retValue;
             NativePayment.RoundPaymentAmountEnum tmpString;
             tmpString = Module1.joo(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = ((RoundPaymentAmountEnum)(tmpString));
-            return retValue;
+            return ((RoundPaymentAmountEnum)(tmpString));
         }
         
         public void SetPersonalAccountSelection(PersonalAccWrapper.PersonalAccountSelection arg)
@@ -483,12 +439,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasPersonalAccountSelection()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jmh(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void ClearPersonalAccountSelection()
@@ -507,12 +461,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasOpenItemSelection()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.jml(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void ClearOpenItemSelection()

@@ -56,8 +56,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
-                return dTime;
+                return ((VDateTime)GetLastChangedDate()).ToDateTime();
             }
         }
 
@@ -65,8 +64,7 @@ namespace CashbookWrapper
         {
             get
             {
-                string lastUserID = GetLastChangedUserID().ToString();
-                return lastUserID;
+                return GetLastChangedUserID().ToString();
             }
         }
         

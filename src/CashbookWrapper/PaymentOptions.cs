@@ -18,22 +18,18 @@ namespace CashbookWrapper {
 		/// reachable until the native call has returned.
 		/// </summary>
 		public unsafe bool GetAsPerOpenItem() {
-			bool __r;
 			bool __item=Module1.jxj(OptionsBo);
 			GC.KeepAlive(this);
-			__r=__item;
-			return __r;
+			return __item;
 		}
 		public unsafe void SetAsPerOpenItem(bool asPerOpenItem) {
 			Module1.jxk(OptionsBo,asPerOpenItem);
 			GC.KeepAlive(this);
 		}
 		public unsafe bool HasLine1() {
-			bool __r;
 			bool __item=Module1.jxl(OptionsBo);
 			GC.KeepAlive(this);
-			__r=__item;
-			return __r;
+			return __item;
 		}
 		/// <summary>
 		/// The argument must be a NomledgerWrapper.RefusalReasonBo. Any other RefusalReason makes
@@ -52,11 +48,9 @@ namespace CashbookWrapper {
 			GC.KeepAlive(this);
 		}
 		public unsafe bool HasLine2n() {
-			bool __r;
 			bool __item=Module1.jxp(OptionsBo);
 			GC.KeepAlive(this);
-			__r=__item;
-			return __r;
+			return __item;
 		}
 		public unsafe void SetLine2n(NomledgerWrapper.RefusalReason arg) {
 			Module1.jxq(OptionsBo,((NomledgerWrapper.RefusalReasonBo)arg).mBo);
@@ -67,11 +61,9 @@ namespace CashbookWrapper {
 			GC.KeepAlive(this);
 		}
 		public unsafe bool HasNoteOnRemittanceAdvice() {
-			bool __r;
 			bool __item=Module1.jxt(OptionsBo);
 			GC.KeepAlive(this);
-			__r=__item;
-			return __r;
+			return __item;
 		}
 		public unsafe void SetNoteOnRemittanceAdvice(NomledgerWrapper.RefusalReason arg) {
 			Module1.jxu(OptionsBo,((NomledgerWrapper.RefusalReasonBo)arg).mBo);

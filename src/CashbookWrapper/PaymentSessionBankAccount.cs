@@ -50,12 +50,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasMaxTotalOfPayments()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.klg(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -77,12 +75,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasNonPostedPaymentRun()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.klk(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetNonPostedPaymentRun(VFixed arg)
@@ -111,23 +107,19 @@ namespace CashbookWrapper
         
         public BankAccountModeOfPaymentEnum GetModeOfPayment()
         {
-            BankAccountModeOfPaymentEnum retValue;
             NativePayment.BankAccountModeOfPaymentEnum tmpString;
             tmpString = Module1.klr(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = ((BankAccountModeOfPaymentEnum)(tmpString));
-            return retValue;
+            return ((BankAccountModeOfPaymentEnum)(tmpString));
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.kls(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         /// <summary>
@@ -168,23 +160,19 @@ namespace CashbookWrapper
         
         public int GetChequeNumber()
         {
-            int retValue;
             System.Int32 tmpString;
             tmpString = Module1.klw(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsSplitPayment()
         {
-            bool retValue;
             System.Boolean tmpString;
             tmpString = Module1.kly(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return tmpString;
         }
         
         public void SetSplitPayment(bool isSplitPayment)
@@ -223,8 +211,7 @@ namespace CashbookWrapper
             // The native copy is done by base.Assign, which requires value to be a
             // PaymentSessionBankAccount.
             tmp_ = base.Assign(value);
-            BWBoInterface retValue = tmp_;
-            return retValue;
+            return tmp_;
         }
     }
 }

@@ -55,8 +55,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
-                return dTime;
+                return ((VDateTime)GetLastChangedDate()).ToDateTime();
             }
         }
 
@@ -64,8 +63,7 @@ namespace CashbookWrapper
         {
             get
             {
-                string lastUserID = GetLastChangedUserID().ToString();
-                return lastUserID;
+                return GetLastChangedUserID().ToString();
             }
         }
         

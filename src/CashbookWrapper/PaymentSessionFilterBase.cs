@@ -65,8 +65,7 @@ namespace CashbookWrapper
             get
             {
                 // The native last-change timestamp is converted through VDateTime into a DateTime.
-                DateTime dTime = ((VDateTime)GetLastChangedDate()).ToDateTime();
-                return dTime;
+                return ((VDateTime)GetLastChangedDate()).ToDateTime();
             }
         }
 
@@ -74,8 +73,7 @@ namespace CashbookWrapper
         {
             get
             {
-                string lastUserID = GetLastChangedUserID().ToString();
-                return lastUserID;
+                return GetLastChangedUserID().ToString();
             }
         }
         
