@@ -467,18 +467,16 @@ namespace CashbookWrapper
   {
     public unsafe void SetBankAccount(PersonalAccWrapper.BankAccountShort arg)
     {
-      priravio.BankAccountShort* guardedInit;
       priravio.BankAccountShort* tmpObject;
 
       // The native BankAccountShort built by ReadProperties is owned here. It must outlive the gtp
       // call and is deleted right after it, so gtp has to copy it rather than keep the pointer.
       tmpObject = (priravio.BankAccountShort*) (void*) arg.ReadProperties();
       Module1.gtp(this.mBo, tmpObject);
-      guardedInit = tmpObject;
-      if (guardedInit != null)
+      if (tmpObject != null)
       {
         // The flag 1 requests a scalar delete of this single object.
-        guardedInit = (priravio.BankAccountShort*) Module1.DeleteBankAccountShort(guardedInit, 1);
+        Module1.DeleteBankAccountShort(tmpObject, 1);
       }
 
       GC.KeepAlive(obj: this);
@@ -492,13 +490,13 @@ namespace CashbookWrapper
     
     public unsafe CashbookWrapper.AdviceNoAssignmentEnum GetAdviceNoAssignment()
     {
-      com.priravio.accounting.adviceposting.AdviceNoAssignmentEnum guardedInit;
+      com.priravio.accounting.adviceposting.AdviceNoAssignmentEnum nativeValue;
       
-      guardedInit = Module1.gtr(this.mBo);
+      nativeValue = Module1.gtr(this.mBo);
       GC.KeepAlive(obj: this);
       // The managed and native enums are converted by a plain cast, so their numeric values must
       // stay in step.
-      return (CashbookWrapper.AdviceNoAssignmentEnum) guardedInit;
+      return (CashbookWrapper.AdviceNoAssignmentEnum) nativeValue;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

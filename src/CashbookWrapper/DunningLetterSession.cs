@@ -436,15 +436,15 @@ namespace CashbookWrapper
         {
             // The cast through void* only changes the pointer type. The memory belongs to the
             // temporary copy returned by ReadProperties.
-            priravio.Advisor* tempptr3 = (priravio.Advisor*)(void*)arg.ReadProperties();
-            Module1.DunningLetterSessionSetAdvisor(NativeBo, tempptr3);
+            priravio.Advisor* nativeAdvisor = (priravio.Advisor*)(void*)arg.ReadProperties();
+            Module1.DunningLetterSessionSetAdvisor(NativeBo, nativeAdvisor);
             // ReadProperties may yield null, so disposal is guarded. Null still reaches the native
             // setter unchanged.
-            if (tempptr3 != null)
+            if (nativeAdvisor != null)
             {
                 // Releases the temporary copy. The second argument is passed exactly as the native
                 // dispose routine expects.
-                Module1.DisposeAdvisor(tempptr3, 1u);
+                Module1.DisposeAdvisor(nativeAdvisor, 1u);
             }
 
             GC.KeepAlive(this);
@@ -470,13 +470,13 @@ namespace CashbookWrapper
         /// </summary>
         public void SetRepresentative(PersonalAccWrapper.Representative arg)
         {
-            priravio.Representative* tempptr4 = (priravio.Representative*)(void*)arg.ReadProperties();
-            Module1.DunningLetterSessionSetRepresentative(NativeBo, tempptr4);
-            if (tempptr4 != null)
+            priravio.Representative* nativeRepresentative = (priravio.Representative*)(void*)arg.ReadProperties();
+            Module1.DunningLetterSessionSetRepresentative(NativeBo, nativeRepresentative);
+            if (nativeRepresentative != null)
             {
                 // Frees the copy made at the start of this method. The native session must not
-                // hold onto tempptr4.
-                Module1.DisposeRepresentative(tempptr4, 1u);
+                // hold onto nativeRepresentative.
+                Module1.DisposeRepresentative(nativeRepresentative, 1u);
             }
 
             GC.KeepAlive(this);

@@ -266,14 +266,13 @@ namespace CashbookWrapper
             priravio.GeneratePayment* ptr = (priravio.GeneratePayment*)value.ReadProperties().ToPointer();
             IntPtr obj = new IntPtr(ptr);
             FillProperties(obj, true);
-            priravio.GeneratePayment* ptr3 = ptr;
             // The native copy is freed only when one was produced; a null result skips the destroy
             // call.
-            if (ptr3 != null)
+            if (ptr != null)
             {
                 // Releases the temporary native record with the same destroy routine used for
                 // payment runs; after this the pointer must not be dereferenced.
-                Module1.DestroyPaymentRun(ptr3, 1u);
+                Module1.DestroyPaymentRun(ptr, 1u);
             }
             // Keeps this wrapper reachable until the native copy has been read and released.
             GC.KeepAlive(this);

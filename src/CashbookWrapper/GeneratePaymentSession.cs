@@ -924,11 +924,11 @@ namespace CashbookWrapper
 		public void SetAdvisor(FrameworkWrapper.Advisor arg)
 		{	unsafe
 			{	var __tmp_arg = arg.ReadProperties();
-				var __tmp_arg2 = (priravio.Advisor*)__tmp_arg.ToPointer();
-				Module1.PaymentSessionSetAdvisor(NativeBo, __tmp_arg2);
+				var nativeAdvisor = (priravio.Advisor*)__tmp_arg.ToPointer();
+				Module1.PaymentSessionSetAdvisor(NativeBo, nativeAdvisor);
 				// If the native advisor is freed before the session call, the session reads freed
 				// memory. Keep this line after the call.
-				if (__tmp_arg2 != null) Module1.DisposeAdvisor(__tmp_arg2, 1);
+				if (nativeAdvisor != null) Module1.DisposeAdvisor(nativeAdvisor, 1);
 				GC.KeepAlive(this);
 			}
 

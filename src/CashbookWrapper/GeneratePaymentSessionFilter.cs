@@ -42,10 +42,10 @@ namespace CashbookWrapper
         
         public bool GetAllInvoices()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jms(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jms(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -59,10 +59,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDueWithDiscount()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jmu(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmu(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -76,10 +76,10 @@ namespace CashbookWrapper
         
         public bool GetForcedPayments()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jmw(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmw(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -93,10 +93,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDue()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jmy(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmy(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -110,10 +110,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesOverdue()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jna(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jna(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetPaymentPerOpenItem(bool paymentPerOpenItem)
@@ -127,10 +127,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetPaymentPerOpenItem()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jnc(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnc(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetUsedOpenItemStatus(bool usedOpenItemStatus)
@@ -141,10 +141,10 @@ namespace CashbookWrapper
         
         public bool GetUsedOpenItemStatus()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jne(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jne(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetSplitEcTransfer(bool splitEcTransfer)
@@ -155,10 +155,10 @@ namespace CashbookWrapper
         
         public bool GetSplitEcTransfer()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jng(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jng(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetGenerateSEPA(bool generateSepa)
@@ -172,10 +172,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetGenerateSEPA()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jni(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jni(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetIsDirectDebitAnticipated(bool isDirectDebitAnticipated)
@@ -186,10 +186,10 @@ namespace CashbookWrapper
         
         public bool GetIsDirectDebitAnticipated()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jnk(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnk(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -203,10 +203,10 @@ namespace CashbookWrapper
         
         public bool GetWithSubAccounts()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jnm(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnm(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetIgnoreCorpAcc(bool ignoreCorpAcc)
@@ -217,10 +217,10 @@ namespace CashbookWrapper
         
         public bool GetIgnoreCorpAcc()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jno(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jno(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetTransferType(PaymentTransferTypeEnum transferType)
@@ -240,10 +240,10 @@ namespace CashbookWrapper
         
         public bool GetSplitPayment()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jns(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jns(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -251,10 +251,10 @@ namespace CashbookWrapper
         /// </summary>
         public int GetEntryLimit()
         {
-            System.Int16 tmpString;
-            tmpString = Module1.jnt(this.FilterBo);
+            System.Int16 result;
+            result = Module1.jnt(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetEntryLimit(int i)
@@ -273,10 +273,10 @@ namespace CashbookWrapper
         
         public SplitPaymentTypeEnum GetSplitPaymentType()
         {
-            NativePayment.SplitPaymentTypeEnum tmpString;
-            tmpString = Module1.jnw(this.FilterBo);
+            NativePayment.SplitPaymentTypeEnum result;
+            result = Module1.jnw(this.FilterBo);
             GC.KeepAlive(this);
-            return ((SplitPaymentTypeEnum)(tmpString));
+            return ((SplitPaymentTypeEnum)(result));
         }
         
         public void SetBankAccount(BankAccountShort bankAccount)
@@ -306,10 +306,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jnz(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnz(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetCurrency(VCurrency arg)
@@ -348,10 +348,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsCheckBalance()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.joe(this.FilterBo);
+            System.Boolean result;
+            result = Module1.joe(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetCreditNotesdueImmediately(bool creditNotesDueImmediately)
@@ -363,10 +363,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetCreditNotesdueImmediately()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jog(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jog(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetIgnorePayments(bool ignorePayments)
@@ -378,10 +378,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetIgnorePayments()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.joi(this.FilterBo);
+            System.Boolean result;
+            result = Module1.joi(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetPostDownPayments(bool postDownPayments)
@@ -393,10 +393,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetPostDownPayments()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jok(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jok(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetConsiderSepaArea(bool considerSepaArea)
@@ -408,10 +408,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetConsiderSepaArea()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jom(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jom(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetRoundPaymentAmount(RoundPaymentAmountEnum roundPaymentAmount)
@@ -422,10 +422,10 @@ namespace CashbookWrapper
         
         public RoundPaymentAmountEnum GetRoundPaymentAmount()
         {
-            NativePayment.RoundPaymentAmountEnum tmpString;
-            tmpString = Module1.joo(this.FilterBo);
+            NativePayment.RoundPaymentAmountEnum result;
+            result = Module1.joo(this.FilterBo);
             GC.KeepAlive(this);
-            return ((RoundPaymentAmountEnum)(tmpString));
+            return ((RoundPaymentAmountEnum)(result));
         }
         
         public void SetPersonalAccountSelection(PersonalAccWrapper.PersonalAccountSelection arg)
@@ -439,10 +439,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasPersonalAccountSelection()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jmh(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmh(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void ClearPersonalAccountSelection()
@@ -461,10 +461,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasOpenItemSelection()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.jml(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jml(this.FilterBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void ClearOpenItemSelection()

@@ -50,10 +50,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasMaxTotalOfPayments()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.klg(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.klg(this.BankAccountBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -75,10 +75,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasNonPostedPaymentRun()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.klk(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.klk(this.BankAccountBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetNonPostedPaymentRun(VFixed arg)
@@ -107,19 +107,19 @@ namespace CashbookWrapper
         
         public BankAccountModeOfPaymentEnum GetModeOfPayment()
         {
-            NativePayment.BankAccountModeOfPaymentEnum tmpString;
-            tmpString = Module1.klr(this.BankAccountBo);
+            NativePayment.BankAccountModeOfPaymentEnum result;
+            result = Module1.klr(this.BankAccountBo);
             GC.KeepAlive(this);
-            return ((BankAccountModeOfPaymentEnum)(tmpString));
+            return ((BankAccountModeOfPaymentEnum)(result));
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.kls(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.kls(this.BankAccountBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         /// <summary>
@@ -160,19 +160,19 @@ namespace CashbookWrapper
         
         public int GetChequeNumber()
         {
-            System.Int32 tmpString;
-            tmpString = Module1.klw(this.BankAccountBo);
+            System.Int32 result;
+            result = Module1.klw(this.BankAccountBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsSplitPayment()
         {
-            System.Boolean tmpString;
-            tmpString = Module1.kly(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.kly(this.BankAccountBo);
             GC.KeepAlive(this);
-            return tmpString;
+            return result;
         }
         
         public void SetSplitPayment(bool isSplitPayment)
