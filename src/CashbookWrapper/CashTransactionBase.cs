@@ -44,13 +44,13 @@ namespace CashbookWrapper
       guardedInit = data.mBo;
       if(guardedInit != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, (UInt32) 1);
+        tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, 1);
       }
       // The wrapper takes the pointer returned by ctb as its mBo, so the native record is then
       // released through that wrapper's Dispose or finalizer.
       data.mBo = Module1.ctb(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = (object) data;
+      retValue = data;
       return retValue;
     }
     
@@ -160,7 +160,7 @@ namespace CashbookWrapper
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsFinished()
     {
-      bool retValue = (bool) Module1.IsFeedbackHostBActive(this.mCallback);
+      bool retValue = Module1.IsFeedbackHostBActive(this.mCallback);
       GC.KeepAlive(obj: this);
       return retValue;
     }
@@ -168,7 +168,7 @@ namespace CashbookWrapper
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool HasData()
     {
-      bool retValue = (bool) Module1.HasPendingReferenceB(this.mCallback);
+      bool retValue = Module1.HasPendingReferenceB(this.mCallback);
       GC.KeepAlive(obj: this);
       return retValue;
     }
@@ -188,11 +188,11 @@ namespace CashbookWrapper
       guardedInit = data.mBo;
       if(guardedInit != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, (UInt32) 1);
+        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, 1);
       }
       data.mBo = Module1.cti(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = (object) data;
+      retValue = data;
       return retValue;
     }
     
@@ -283,13 +283,13 @@ namespace CashbookWrapper
     
     public unsafe void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
     {
-      Module1.igv(mBo, (priravio.TransactionFilter*) arg.mBo);
+      Module1.igv(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetProcessId(BaseWrapper.VString arg)
     {
-      Module1.igx(mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.igx(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -316,7 +316,7 @@ namespace CashbookWrapper
       guardedInit = tmpObject;
       if(guardedInit != null)
       {
-        guardedInit = (priravio.BankAccount*) Module1.ScalarDeleteBankAccount(guardedInit, (UInt32) 1);
+        guardedInit = (priravio.BankAccount*) Module1.ScalarDeleteBankAccount(guardedInit, 1);
       }
 
       GC.KeepAlive(obj: this);
@@ -334,13 +334,13 @@ namespace CashbookWrapper
     /// </summary>
     public unsafe void SetValueFromDate(BaseWrapper.VDate arg)
     {
-      Module1.ihc(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      Module1.ihc(mBo, arg.mVDate);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetValueUntilDate(BaseWrapper.VDate arg)
     {
-      Module1.ihd(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      Module1.ihd(mBo, arg.mVDate);
       GC.KeepAlive(obj: this);
     }
     
@@ -395,19 +395,19 @@ namespace CashbookWrapper
     {
       Module1.hci(mBo, ((CashbookWrapper.CashTransactionWithBatchTotals) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) GetLastChangedDate().ToDateTime();
+        return GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -456,7 +456,7 @@ namespace CashbookWrapper
     
     public unsafe void SetTotals(NomledgerWrapper.Totals arg)
     {
-      Module1.ihm(mBo, (priravio.Totals*) arg.mBo);
+      Module1.ihm(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }
@@ -488,19 +488,19 @@ namespace CashbookWrapper
     {
       Module1.hds(this.mBo, ((CashbookWrapper.CashTransaction) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     

@@ -1,9 +1,9 @@
 using System;
 using BaseWrapper;
 
-// The members of the reconciliation classes that the first commit calls but does not hold: the
-// commit stamp of each business object, the release routines that Dispose calls and the typed
-// queue of each callback.
+// The members of the reconciliation classes that their other files call: the commit stamp of
+// each business object, the release routines that Dispose calls and the typed queue of each
+// callback.
 namespace CashbookWrapper
 {
     public partial class BankStatementDataBase
