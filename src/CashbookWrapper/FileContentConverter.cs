@@ -20,7 +20,7 @@ namespace CashbookWrapper
                 {
                     // Each file is appended by its native pointer in list order, so the managed
                     // items must stay alive until the vector is used.
-                    Module1.dtb(res, (priravio.FileContent*)(value.mFileContent));
+                    Module1.dtb((std.FileContentVector*)res, (priravio.FileContent*)(value.mFileContent));
                 }
                 return res;
             }
