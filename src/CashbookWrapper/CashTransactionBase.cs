@@ -33,7 +33,6 @@ namespace CashbookWrapper
     /// </summary>
     public virtual unsafe object PopFront()
     {
-      object retValue = null;
       CashbookWrapper.CashTransaction data = null;
       data = new CashbookWrapper.CashTransaction();
       priravio.CashTransaction* guardedInit;
@@ -50,8 +49,7 @@ namespace CashbookWrapper
       // released through that wrapper's Dispose or finalizer.
       data.mBo = Module1.ctb(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = data;
-      return retValue;
+      return data;
     }
     
     public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
@@ -179,7 +177,6 @@ namespace CashbookWrapper
     /// </summary>
     public virtual unsafe object PopFront()
     {
-      object retValue = null;
       CashbookWrapper.CashTransactionWithBatchTotals data = null;
       data = new CashbookWrapper.CashTransactionWithBatchTotals();
       priravio.CashTransactionWithBatchTotals* guardedInit;
@@ -192,8 +189,7 @@ namespace CashbookWrapper
       }
       data.mBo = Module1.cti(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = data;
-      return retValue;
+      return data;
     }
     
     public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
