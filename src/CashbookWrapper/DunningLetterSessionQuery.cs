@@ -273,7 +273,6 @@ namespace CashbookWrapper
         {
             List<DunningLetterOpenItemList> returnValue = null;
             DunningLetterOpenItemList newValue = null;
-            returnValue = null;
             if ((value == null))
             {
                 return null;
@@ -287,9 +286,9 @@ namespace CashbookWrapper
                 var ptrPtr = Module1.GetOpenItemListAt(value, i);
                 // Reads the element slot as a 32-bit value and turns it into an IntPtr that
                 // FillProperties reads from.
-                var bPtrPtr = (IntPtr)(*(Int32*)ptrPtr);
+                var itemPointer = (IntPtr)(*(Int32*)ptrPtr);
                 // The second argument is true here, while the open-item callback passes false.
-                newValue.FillProperties(bPtrPtr, true);
+                newValue.FillProperties(itemPointer, true);
                 returnValue.Add(newValue);
             }
             // Released only after every element is filled. An exception inside the loop leaves the

@@ -13,7 +13,7 @@ namespace CashbookWrapper
         
         internal static unsafe SortableBindingList<GeneratePaymentErrorlist> ConvertNewBO(std.ErrorlistVector* value)
         {
-            SortableBindingList<GeneratePaymentErrorlist> mDict;
+            SortableBindingList<GeneratePaymentErrorlist> returnValue;
             GeneratePaymentErrorlist newBO;
             UInt32 i;
             // A null native vector gives null, not an empty list.
@@ -21,19 +21,19 @@ namespace CashbookWrapper
             {
                 return null;
             }
-            mDict =new SortableBindingList<GeneratePaymentErrorlist>();
+            returnValue =new SortableBindingList<GeneratePaymentErrorlist>();
             for (i = 0; (i < Module1.CountErrorlists(value)); i = (i + 1))
             {
                 newBO =new GeneratePaymentErrorlist();
                 // Each element is dereferenced to get the pointer to the native error entry before
                 // its properties are copied.
                 newBO.FillProperties(((IntPtr)(*(void**)Module1.GetErrorlistAt(value, i))), true);
-                mDict.Add(newBO);
+                returnValue.Add(newBO);
             }
             // The vector is cleared after the copy, so a second conversion of the same pointer
             // gives an empty list.
             Module1.ClearErrorlistVector(value);
-            return mDict;
+            return returnValue;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace CashbookWrapper
         
         internal static unsafe SortableBindingList<GeneratePaymentOpenItem> ConvertNewBO(std.NativeOpenItemList* value)
         {
-            SortableBindingList<GeneratePaymentOpenItem> mDict;
+            SortableBindingList<GeneratePaymentOpenItem> returnValue;
             GeneratePaymentOpenItem newBO;
             UInt32 i;
             // A null native list gives null, not an empty list, so callers have to check for both.
@@ -20,7 +20,7 @@ namespace CashbookWrapper
             {
                 return null;
             }
-            mDict =new SortableBindingList<GeneratePaymentOpenItem>();
+            returnValue =new SortableBindingList<GeneratePaymentOpenItem>();
             // The count is read again on every pass, so the native list must not change while it
             // is being copied.
             for (i = 0; (i < Module1.CountOpenItems(value)); i = (i + 1))
@@ -29,12 +29,12 @@ namespace CashbookWrapper
                 // Each element is dereferenced once to get the pointer to the native item, and
                 // FillProperties copies that item into the new managed object.
                 newBO.FillProperties(((IntPtr)(*(void**)Module1.GetOpenItemAt(value, i))), true);
-                mDict.Add(newBO);
+                returnValue.Add(newBO);
             }
             // The native vector is cleared once every item has been copied, so the same pointer
             // cannot be converted a second time.
             Module1.ClearOpenItemVector(value);
-            return mDict;
+            return returnValue;
         }
     }
 }
