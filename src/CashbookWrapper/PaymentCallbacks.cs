@@ -570,20 +570,20 @@ namespace CashbookWrapper
         {
             GeneratePaymentOpenItem returnValue = null;
             returnValue = new GeneratePaymentOpenItem();
-            priravio.GeneratePaymentOpenItem* tempVariable;
+            priravio.GeneratePaymentOpenItem* poppedItem;
             // If GeneratePaymentOpenItem does not implement IBusinessObject, nothing is popped and
             // an empty object is returned.
             if ((returnValue is IBusinessObject))
             {
-                tempVariable = Module1.PopReceiverFront(this.mCallback);
-                IntPtr bPtr = ((IntPtr)(void*)tempVariable);
+                poppedItem = Module1.PopReceiverFront(this.mCallback);
+                IntPtr bPtr = ((IntPtr)(void*)poppedItem);
                 ((IBusinessObject)(returnValue)).FillProperties(bPtr, false);
                 // A null pop is not destroyed. It is still passed to FillProperties first.
-                if (tempVariable != null)
+                if (poppedItem != null)
                 {
                     // Destroyed only after FillProperties has copied from it. Reversing these two
                     // steps would read freed memory.
-                    Module1.DestroyOpenItemEntry(tempVariable, 1u);
+                    Module1.DestroyOpenItemEntry(poppedItem, 1u);
                 }
             }
 

@@ -638,10 +638,9 @@ namespace CashbookWrapper {
 			// after kwf, so the native side must not keep this pointer.
 			priravio.BankAccountShort* __item=(priravio.BankAccountShort*)(void*)arg.ReadProperties();
 			Module1.kwf(mBo,__item);
-			priravio.BankAccountShort* tempItem=__item;
 			// The delete is skipped when ReadProperties gave null, so a null pointer is never
 			// freed.
-			void* __retVal=tempItem==null?null:Module1.DeleteBankAccountShort(tempItem,1u);
+			void* __retVal=__item==null?null:Module1.DeleteBankAccountShort(__item,1u);
 			GC.KeepAlive(this);
 		}
 		public int GetFirstChequeNumber() {
