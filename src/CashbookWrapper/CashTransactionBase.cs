@@ -35,15 +35,15 @@ namespace CashbookWrapper
     {
       CashbookWrapper.CashTransaction data = null;
       data = new CashbookWrapper.CashTransaction();
-      priravio.CashTransaction* guardedInit;
+      priravio.CashTransaction* previousBo;
       void* tmpObject;
 
       // Any native object the new CashTransaction's constructor may have allocated is freed first.
       // Otherwise it would leak when mBo is replaced by the dequeued record.
-      guardedInit = data.mBo;
-      if(guardedInit != null)
+      previousBo = data.mBo;
+      if(previousBo != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, 1);
+        tmpObject = Module1.ScalarDeleteCashTransaction(previousBo, 1);
       }
       // The wrapper takes the pointer returned by ctb as its mBo, so the native record is then
       // released through that wrapper's Dispose or finalizer.
@@ -179,13 +179,13 @@ namespace CashbookWrapper
     {
       CashbookWrapper.CashTransactionWithBatchTotals data = null;
       data = new CashbookWrapper.CashTransactionWithBatchTotals();
-      priravio.CashTransactionWithBatchTotals* guardedInit;
+      priravio.CashTransactionWithBatchTotals* previousBo;
       void* tmpObject;
 
-      guardedInit = data.mBo;
-      if(guardedInit != null)
+      previousBo = data.mBo;
+      if(previousBo != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, 1);
+        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(previousBo, 1);
       }
       data.mBo = Module1.cti(this.mCallback);
       GC.KeepAlive(obj: this);
@@ -303,16 +303,14 @@ namespace CashbookWrapper
     /// </summary>
     public unsafe void SetCashAccount(PersonalAccWrapper.BankAccount arg)
     {
-      priravio.BankAccount* guardedInit;
       priravio.BankAccount* tmpObject;
 
       // A null arg throws NullReferenceException here, before any native state changes.
       tmpObject = (priravio.BankAccount*) (void*) arg.ReadProperties();
       Module1.iha(mBo, tmpObject);
-      guardedInit = tmpObject;
-      if(guardedInit != null)
+      if(tmpObject != null)
       {
-        guardedInit = (priravio.BankAccount*) Module1.ScalarDeleteBankAccount(guardedInit, 1);
+        Module1.ScalarDeleteBankAccount(tmpObject, 1);
       }
 
       GC.KeepAlive(obj: this);
