@@ -82,7 +82,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetChasingFinished(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetChasingFinished(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetChasingFinished(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -110,7 +110,7 @@ namespace CashbookWrapper
 
         public void SetFreeForDispatch(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetFreeForDispatch(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetFreeForDispatch(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -130,7 +130,7 @@ namespace CashbookWrapper
 
         public void SetLetters(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetLetters(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetLetters(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -150,7 +150,7 @@ namespace CashbookWrapper
 
         public void SetFaxes(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetFaxes(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetFaxes(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -170,7 +170,7 @@ namespace CashbookWrapper
 
         public void SetEmails(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetEmails(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetEmails(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -190,7 +190,7 @@ namespace CashbookWrapper
 
         public void SetMarketingInfos(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetMarketingInfos(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetMarketingInfos(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -210,7 +210,7 @@ namespace CashbookWrapper
 
         public void SetCollectionLetters(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetCollectionLetters(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetCollectionLetters(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -230,7 +230,7 @@ namespace CashbookWrapper
 
         public void SetIsDone(BaseWrapper.Workflow workflow)
         {
-            Module1.DunningLetterSessionSetIsDone(NativeBo, ((BaseWrapper.WorkflowHandle) workflow).mBo);
+            Module1.DunningLetterSessionSetIsDone(NativeBo, workflow.mBo);
             GC.KeepAlive(this);
         }
 
@@ -436,15 +436,15 @@ namespace CashbookWrapper
         {
             // The cast through void* only changes the pointer type. The memory belongs to the
             // temporary copy returned by ReadProperties.
-            priravio.Advisor* tempptr3 = (priravio.Advisor*)(void*)arg.ReadProperties();
-            Module1.DunningLetterSessionSetAdvisor(NativeBo, tempptr3);
+            priravio.Advisor* nativeAdvisor = (priravio.Advisor*)(void*)arg.ReadProperties();
+            Module1.DunningLetterSessionSetAdvisor(NativeBo, nativeAdvisor);
             // ReadProperties may yield null, so disposal is guarded. Null still reaches the native
             // setter unchanged.
-            if (tempptr3 != null)
+            if (nativeAdvisor != null)
             {
                 // Releases the temporary copy. The second argument is passed exactly as the native
                 // dispose routine expects.
-                Module1.DisposeAdvisor(tempptr3, 1u);
+                Module1.DisposeAdvisor(nativeAdvisor, 1u);
             }
 
             GC.KeepAlive(this);
@@ -470,13 +470,13 @@ namespace CashbookWrapper
         /// </summary>
         public void SetRepresentative(PersonalAccWrapper.Representative arg)
         {
-            priravio.Representative* tempptr4 = (priravio.Representative*)(void*)arg.ReadProperties();
-            Module1.DunningLetterSessionSetRepresentative(NativeBo, tempptr4);
-            if (tempptr4 != null)
+            priravio.Representative* nativeRepresentative = (priravio.Representative*)(void*)arg.ReadProperties();
+            Module1.DunningLetterSessionSetRepresentative(NativeBo, nativeRepresentative);
+            if (nativeRepresentative != null)
             {
                 // Frees the copy made at the start of this method. The native session must not
-                // hold onto tempptr4.
-                Module1.DisposeRepresentative(tempptr4, 1u);
+                // hold onto nativeRepresentative.
+                Module1.DisposeRepresentative(nativeRepresentative, 1u);
             }
 
             GC.KeepAlive(this);
@@ -718,8 +718,7 @@ namespace CashbookWrapper
         {
             var funcRetVal = Module1.DunningLetterSessionGetPrintAdvisor(NativeBo);
             GC.KeepAlive(this);
-            DunningLetterPrintAdvisorEnum functionReturnValue = (DunningLetterPrintAdvisorEnum) funcRetVal;
-            return functionReturnValue;
+            return (DunningLetterPrintAdvisorEnum) funcRetVal;
         }
 
         public void SetPrintAdvisor(DunningLetterPrintAdvisorEnum A_0)

@@ -16,7 +16,7 @@ namespace CashbookWrapper
         
         public void SetExecuteDate(VDate arg)
         {
-            Module1.jma(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jma(this.FilterBo, arg.mVDate);
             // Every member ends with this call so that the wrapper, and with it FilterBo, stays
             // alive until the native call has finished.
             GC.KeepAlive(this);
@@ -24,13 +24,13 @@ namespace CashbookWrapper
         
         public void SetIssueDateReverseBill(VDate arg)
         {
-            Module1.jmc(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jmc(this.FilterBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetExecuteDateForDiscount(VDate arg)
         {
-            Module1.jme(this.FilterBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jme(this.FilterBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
@@ -42,12 +42,10 @@ namespace CashbookWrapper
         
         public bool GetAllInvoices()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jms(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jms(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -61,12 +59,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDueWithDiscount()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jmu(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmu(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -80,12 +76,10 @@ namespace CashbookWrapper
         
         public bool GetForcedPayments()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jmw(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmw(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -99,12 +93,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesDue()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jmy(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmy(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -118,12 +110,10 @@ namespace CashbookWrapper
         
         public bool GetInvoicesOverdue()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jna(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jna(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetPaymentPerOpenItem(bool paymentPerOpenItem)
@@ -137,12 +127,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetPaymentPerOpenItem()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jnc(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnc(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetUsedOpenItemStatus(bool usedOpenItemStatus)
@@ -153,12 +141,10 @@ namespace CashbookWrapper
         
         public bool GetUsedOpenItemStatus()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jne(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jne(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetSplitEcTransfer(bool splitEcTransfer)
@@ -169,12 +155,10 @@ namespace CashbookWrapper
         
         public bool GetSplitEcTransfer()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jng(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jng(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetGenerateSEPA(bool generateSepa)
@@ -188,12 +172,10 @@ namespace CashbookWrapper
         /// </summary>
         public bool GetGenerateSEPA()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jni(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jni(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetIsDirectDebitAnticipated(bool isDirectDebitAnticipated)
@@ -204,12 +186,10 @@ namespace CashbookWrapper
         
         public bool GetIsDirectDebitAnticipated()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jnk(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnk(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -223,12 +203,10 @@ namespace CashbookWrapper
         
         public bool GetWithSubAccounts()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jnm(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnm(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetIgnoreCorpAcc(bool ignoreCorpAcc)
@@ -239,12 +217,10 @@ namespace CashbookWrapper
         
         public bool GetIgnoreCorpAcc()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jno(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jno(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetTransferType(PaymentTransferTypeEnum transferType)
@@ -264,12 +240,10 @@ namespace CashbookWrapper
         
         public bool GetSplitPayment()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jns(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jns(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -277,12 +251,10 @@ namespace CashbookWrapper
         /// </summary>
         public int GetEntryLimit()
         {
-            int retValue;
-            System.Int16 tmpString;
-            tmpString = Module1.jnt(this.FilterBo);
+            System.Int16 result;
+            result = Module1.jnt(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetEntryLimit(int i)
@@ -301,12 +273,10 @@ namespace CashbookWrapper
         
         public SplitPaymentTypeEnum GetSplitPaymentType()
         {
-            SplitPaymentTypeEnum retValue;
-            NativePayment.SplitPaymentTypeEnum tmpString;
-            tmpString = Module1.jnw(this.FilterBo);
+            NativePayment.SplitPaymentTypeEnum result;
+            result = Module1.jnw(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = ((SplitPaymentTypeEnum)(tmpString));
-            return retValue;
+            return ((SplitPaymentTypeEnum)(result));
         }
         
         public void SetBankAccount(BankAccountShort bankAccount)
@@ -317,7 +287,7 @@ namespace CashbookWrapper
                 priravio.BankAccountShort* tmp_;
                 // ReadProperties produces a native copy of the bank account, which this method
                 // owns and must free.
-                tmp_ = ((priravio.BankAccountShort*)((void*)((IntPtr)(((BankAccountShort)(bankAccount)).ReadProperties()))));
+                tmp_ = ((priravio.BankAccountShort*)((void*)bankAccount.ReadProperties()));
                 tmp_bankAccount_ = tmp_;
                 // The native copy is passed to the filter before it is deleted, so jny has to take
                 // its own copy of the data.
@@ -336,12 +306,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jnz(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jnz(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetCurrency(VCurrency arg)
@@ -350,7 +318,7 @@ namespace CashbookWrapper
             // Local scope begin
             {
                 IntPtr tmp_;
-                tmp_ = ((VCurrency)(arg)).ReadProperties();
+                tmp_ = arg.ReadProperties();
                 // The currency is passed in as a temporary native copy, in the same way as the
                 // bank account in SetBankAccount.
                 tmp_arg_ = ((priravio.VCurrency*)(tmp_.ToPointer()));
@@ -380,12 +348,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsCheckBalance()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.joe(this.FilterBo);
+            System.Boolean result;
+            result = Module1.joe(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetCreditNotesdueImmediately(bool creditNotesDueImmediately)
@@ -397,12 +363,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetCreditNotesdueImmediately()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jog(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jog(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetIgnorePayments(bool ignorePayments)
@@ -414,12 +378,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetIgnorePayments()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.joi(this.FilterBo);
+            System.Boolean result;
+            result = Module1.joi(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetPostDownPayments(bool postDownPayments)
@@ -431,12 +393,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetPostDownPayments()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jok(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jok(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetConsiderSepaArea(bool considerSepaArea)
@@ -448,12 +408,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetConsiderSepaArea()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jom(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jom(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetRoundPaymentAmount(RoundPaymentAmountEnum roundPaymentAmount)
@@ -464,31 +422,27 @@ namespace CashbookWrapper
         
         public RoundPaymentAmountEnum GetRoundPaymentAmount()
         {
-            RoundPaymentAmountEnum retValue;
-            NativePayment.RoundPaymentAmountEnum tmpString;
-            tmpString = Module1.joo(this.FilterBo);
+            NativePayment.RoundPaymentAmountEnum result;
+            result = Module1.joo(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = ((RoundPaymentAmountEnum)(tmpString));
-            return retValue;
+            return ((RoundPaymentAmountEnum)(result));
         }
         
         public void SetPersonalAccountSelection(PersonalAccWrapper.PersonalAccountSelection arg)
         {
             // The native selection object is passed as a pointer with no copy made, so the
             // PersonalAccountSelection wrapper must stay alive as long as the filter can use it.
-            Module1.jmg(this.FilterBo, ((priravio.PersonalAccountSelection*)(((PersonalAccWrapper.PersonalAccountSelection)(arg)).mBo)));
+            Module1.jmg(this.FilterBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasPersonalAccountSelection()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jmh(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jmh(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void ClearPersonalAccountSelection()
@@ -500,19 +454,17 @@ namespace CashbookWrapper
         public void SetOpenItemSelection(PersonalAccWrapper.OpenItemSelection arg)
         {
             // As with the personal account selection, the native object is shared, not copied.
-            Module1.jmk(this.FilterBo, ((priravio.OpenItemSelection*)(((PersonalAccWrapper.OpenItemSelection)(arg)).mBo)));
+            Module1.jmk(this.FilterBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasOpenItemSelection()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.jml(this.FilterBo);
+            System.Boolean result;
+            result = Module1.jml(this.FilterBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void ClearOpenItemSelection()

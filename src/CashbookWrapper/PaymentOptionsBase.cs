@@ -22,9 +22,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                lly();
+                DisposeNative();
             } else {
-                llz();
+                FinalizeNative();
             }
         }
         
@@ -56,8 +56,7 @@ namespace CashbookWrapper
         {
             get
             {
-                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
-                return dTime;
+                return ((VDateTime)GetLastChangedDate()).ToDateTime();
             }
         }
 
@@ -65,22 +64,21 @@ namespace CashbookWrapper
         {
             get
             {
-                string lastUserID = GetLastChangedUserID().ToString();
-                return lastUserID;
+                return GetLastChangedUserID().ToString();
             }
         }
         
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void lly() {
-            llz();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native payment options once; a second call finds null and does nothing.
         /// </summary>
-        private void llz() {
+        private void FinalizeNative() {
             priravio.PaymentOptions* bo = OptionsBo;
             OptionsBo = null;
             if (bo != null) {

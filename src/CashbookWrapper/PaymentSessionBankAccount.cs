@@ -33,7 +33,7 @@ namespace CashbookWrapper
                 priravio.BankAccountShort* tmp_;
                 // Makes a temporary native copy of the bank account. It is freed below, after klf
                 // has read it.
-                tmp_ = ((priravio.BankAccountShort*)((void*)((IntPtr)(((BankAccountShort)(bankAccount)).ReadProperties()))));
+                tmp_ = ((priravio.BankAccountShort*)((void*)bankAccount.ReadProperties()));
                 tmp_bankAccount_ = tmp_;
                 Module1.klf(this.BankAccountBo, tmp_bankAccount_);
             }
@@ -50,12 +50,10 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasMaxTotalOfPayments()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.klg(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.klg(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -64,7 +62,7 @@ namespace CashbookWrapper
         /// </summary>
         public void SetMaxTotalOfPayments(VFixed arg)
         {
-            Module1.klh(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(arg)).mVFixed)));
+            Module1.klh(this.BankAccountBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -77,17 +75,15 @@ namespace CashbookWrapper
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasNonPostedPaymentRun()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.klk(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.klk(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetNonPostedPaymentRun(VFixed arg)
         {
-            Module1.kll(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(arg)).mVFixed)));
+            Module1.kll(this.BankAccountBo, arg.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -99,7 +95,7 @@ namespace CashbookWrapper
         
         public void SetCurrentBankBalance(VFixed f)
         {
-            Module1.klp(this.BankAccountBo, ((NativeCashbookBaseStructs.VFixed*)(((VFixed)(f)).mVFixed)));
+            Module1.klp(this.BankAccountBo, f.mVFixed);
             GC.KeepAlive(this);
         }
         
@@ -111,23 +107,19 @@ namespace CashbookWrapper
         
         public BankAccountModeOfPaymentEnum GetModeOfPayment()
         {
-            BankAccountModeOfPaymentEnum retValue;
-            NativePayment.BankAccountModeOfPaymentEnum tmpString;
-            tmpString = Module1.klr(this.BankAccountBo);
+            NativePayment.BankAccountModeOfPaymentEnum result;
+            result = Module1.klr(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = ((BankAccountModeOfPaymentEnum)(tmpString));
-            return retValue;
+            return ((BankAccountModeOfPaymentEnum)(result));
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool HasCurrency()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.kls(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.kls(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         /// <summary>
@@ -147,7 +139,7 @@ namespace CashbookWrapper
             // Local scope begin
             {
                 IntPtr tmp_;
-                tmp_ = ((VCurrency)(arg)).ReadProperties();
+                tmp_ = arg.ReadProperties();
                 tmp_arg_ = ((priravio.VCurrency*)(tmp_.ToPointer()));
                 Module1.klt(this.BankAccountBo, tmp_arg_);
             }
@@ -168,23 +160,19 @@ namespace CashbookWrapper
         
         public int GetChequeNumber()
         {
-            int retValue;
-            System.Int32 tmpString;
-            tmpString = Module1.klw(this.BankAccountBo);
+            System.Int32 result;
+            result = Module1.klw(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsSplitPayment()
         {
-            bool retValue;
-            System.Boolean tmpString;
-            tmpString = Module1.kly(this.BankAccountBo);
+            System.Boolean result;
+            result = Module1.kly(this.BankAccountBo);
             GC.KeepAlive(this);
-            retValue = tmpString;
-            return retValue;
+            return result;
         }
         
         public void SetSplitPayment(bool isSplitPayment)
@@ -223,8 +211,7 @@ namespace CashbookWrapper
             // The native copy is done by base.Assign, which requires value to be a
             // PaymentSessionBankAccount.
             tmp_ = base.Assign(value);
-            BWBoInterface retValue = tmp_;
-            return retValue;
+            return tmp_;
         }
     }
 }

@@ -28,9 +28,9 @@ namespace CashbookWrapper
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             // A call from Dispose() and a call from the finalizer take different cleanup paths.
             if (disposing) {
-                llq();
+                DisposeNative();
             } else {
-                llr();
+                FinalizeNative();
             }
         }
         
@@ -65,8 +65,7 @@ namespace CashbookWrapper
             get
             {
                 // The native last-change timestamp is converted through VDateTime into a DateTime.
-                DateTime dTime = (DateTime)((VDateTime)GetLastChangedDate()).ToDateTime();
-                return dTime;
+                return ((VDateTime)GetLastChangedDate()).ToDateTime();
             }
         }
 
@@ -74,22 +73,21 @@ namespace CashbookWrapper
         {
             get
             {
-                string lastUserID = GetLastChangedUserID().ToString();
-                return lastUserID;
+                return GetLastChangedUserID().ToString();
             }
         }
         
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void llq() {
-            llr();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native filter once; a second call finds null and does nothing.
         /// </summary>
-        private void llr() {
+        private void FinalizeNative() {
             priravio.GeneratePaymentSessionFilter* bo = FilterBo;
             FilterBo = null;
             if (bo != null) {

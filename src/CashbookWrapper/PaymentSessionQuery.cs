@@ -22,7 +22,7 @@ namespace CashbookWrapper
         {
             // Passes the native VString pointer without making a copy, so the caller's VString
             // must stay alive until the call has returned.
-            Module1.jwm(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            Module1.jwm(this.QueryBo, s.mBo);
             GC.KeepAlive(this);
         }
         
@@ -34,43 +34,43 @@ namespace CashbookWrapper
         
         public void SetFromDate(VDate arg)
         {
-            Module1.jwo(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwo(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetToDate(VDate arg)
         {
-            Module1.jwp(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwp(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetDueDateFrom(VDate arg)
         {
-            Module1.jwq(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwq(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetDueDateTo(VDate arg)
         {
-            Module1.jwr(this.QueryBo, ((NativeCashbookBaseStructs.VDate*)(((VDate)(arg)).mVDate)));
+            Module1.jwr(this.QueryBo, arg.mVDate);
             GC.KeepAlive(this);
         }
         
         public void SetBillNumberFrom(VString arg)
         {
-            Module1.jws(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            Module1.jws(this.QueryBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetBillNumberTo(VString arg)
         {
-            Module1.jwt(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(arg)).mBo)));
+            Module1.jwt(this.QueryBo, arg.mBo);
             GC.KeepAlive(this);
         }
         
         public void SetPersonalAccountCode(VString s)
         {
-            Module1.jwu(this.QueryBo, ((NativeCashbookBaseStructs.VString*)(((VString)(s)).mBo)));
+            Module1.jwu(this.QueryBo, s.mBo);
             GC.KeepAlive(this);
         }
         
@@ -89,9 +89,9 @@ namespace CashbookWrapper
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {
-                lls();
+                DisposeNative();
             } else {
-                llt();
+                FinalizeNative();
             }
         }
         
@@ -103,14 +103,14 @@ namespace CashbookWrapper
         /// <summary>
         /// Release on Dispose: the finalizer's release, which touches no managed object.
         /// </summary>
-        private void lls() {
-            llt();
+        private void DisposeNative() {
+            FinalizeNative();
         }
         
         /// <summary>
         /// Frees the native query once; a second call finds null and does nothing.
         /// </summary>
-        private void llt() {
+        private void FinalizeNative() {
             priravio.PaymentSessionQuery* bo = QueryBo;
             QueryBo = null;
             if (bo != null) {

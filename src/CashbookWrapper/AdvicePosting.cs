@@ -21,13 +21,13 @@ namespace CashbookWrapper
       tmpObject = null;
       if(value == null)
       {
-        return (System.Collections.Generic.List<AdviceRemittance>) null;
+        return null;
       }
 
       retValue = new System.Collections.Generic.List<AdviceRemittance>();
       // The count is read again on every pass, so an empty list yields an empty managed list
       // without calling FillProperties.
-      for(index = (UInt32) 0; index < Module1.GetRemittanceCount(value); index = index + 1)
+      for(index = 0; index < Module1.GetRemittanceCount(value); index = index + 1)
       {
         tmpObject = new AdviceRemittance();
         // Each slot holds a native handle that is read as a 32-bit int before it is widened to
@@ -75,7 +75,7 @@ namespace CashbookWrapper
       // Keeps this wrapper reachable until the native copy returns, so a finalizer cannot release
       // mBo while gst is still using it.
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     /// <summary>
@@ -83,14 +83,14 @@ namespace CashbookWrapper
     /// </summary>
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -105,24 +105,25 @@ namespace CashbookWrapper
   public partial class BusinessObjectBase
   {
     /// <summary>
-    /// Disposing releases through lga, while the finalizer path releases through lgb. The attribute
-    /// lets corrupted-state exceptions from native code reach this method.
+    /// Disposing releases through DisposeNative, while the finalizer path releases through
+    /// FinalizeNative. The attribute lets corrupted-state exceptions from native code reach this
+    /// method.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
     {
       if (A_0)
       {
-        this.lga();
+        this.DisposeNative();
         return;
       }
 
-      this.lgb();
+      this.FinalizeNative();
     }
     
     /// <summary>
     /// Suppressing finalization after an explicit dispose stops the native object from being
-    /// released a second time through lgb.
+    /// released a second time through FinalizeNative.
     /// </summary>
     public void Dispose()
     {
@@ -140,19 +141,19 @@ namespace CashbookWrapper
     {
       // Only the native VString pointer is passed, so arg must stay alive and undisposed until the
       // native setter returns.
-      Module1.gxi(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gxi(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetSequenceNumber(BaseWrapper.VString arg)
     {
-      Module1.gxk(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gxk(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetGrossAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxm(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxm(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -174,7 +175,7 @@ namespace CashbookWrapper
     
     public unsafe void SetDiscountAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxq(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxq(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -194,7 +195,7 @@ namespace CashbookWrapper
     
     public unsafe void SetAdjustmentAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxu(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxu(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -214,7 +215,7 @@ namespace CashbookWrapper
     
     public unsafe void SetPaymentAmount(BaseWrapper.VFixed arg)
     {
-      Module1.gxy(this.mBo, (NativeCashbookBaseStructs.VFixed*) arg.mVFixed);
+      Module1.gxy(this.mBo, arg.mVFixed);
       GC.KeepAlive(obj: this);
     }
     
@@ -234,7 +235,7 @@ namespace CashbookWrapper
     
     public unsafe void SetSortNumber(BaseWrapper.VString arg)
     {
-      Module1.gyc(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gyc(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }
@@ -266,19 +267,19 @@ namespace CashbookWrapper
     {
       Module1.gss(this.mBo, ((CashbookWrapper.CustomerAdviceOptions) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -297,11 +298,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgc();
+        this.DisposeNative();
         return;
       }
 
-      this.lgd();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -318,9 +319,8 @@ namespace CashbookWrapper
   {
     public unsafe void SetPersonalAccountShort(PersonalAccWrapper.PersonalAccountShort arg)
     {
-      // The cast to the base class is needed to reach its mBo field. A null arg throws before the
-      // native call is made.
-      Module1.gwz(this.mBo, (priravio.PersonalAccountShort*) ((PersonalAccWrapper.PersonalAccountShortBase) arg).mBo);
+      // A null arg throws before the native call is made.
+      Module1.gwz(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -366,7 +366,7 @@ namespace CashbookWrapper
     
     public unsafe void SetCode(BaseWrapper.VString A_0)
     {
-      Module1.haa(this.mBo, (NativeCashbookBaseStructs.VString*) A_0.mBo);
+      Module1.haa(this.mBo, A_0.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -375,11 +375,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lge();
+        this.DisposeNative();
         return;
       }
 
-      this.lgf();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -415,19 +415,19 @@ namespace CashbookWrapper
     {
       Module1.gsr(this.mBo, ((CashbookWrapper.CompanyAdviceOptions) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BaseWrapper.BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -446,11 +446,11 @@ namespace CashbookWrapper
     {
       if (A_0)
       {
-        this.lgg();
+        this.DisposeNative();
         return;
       }
 
-      this.lgh();
+      this.FinalizeNative();
     }
     
     public void Dispose()
@@ -467,18 +467,16 @@ namespace CashbookWrapper
   {
     public unsafe void SetBankAccount(PersonalAccWrapper.BankAccountShort arg)
     {
-      priravio.BankAccountShort* guardedInit;
       priravio.BankAccountShort* tmpObject;
 
       // The native BankAccountShort built by ReadProperties is owned here. It must outlive the gtp
       // call and is deleted right after it, so gtp has to copy it rather than keep the pointer.
       tmpObject = (priravio.BankAccountShort*) (void*) arg.ReadProperties();
       Module1.gtp(this.mBo, tmpObject);
-      guardedInit = tmpObject;
-      if (guardedInit != null)
+      if (tmpObject != null)
       {
         // The flag 1 requests a scalar delete of this single object.
-        guardedInit = (priravio.BankAccountShort*) Module1.DeleteBankAccountShort(guardedInit, (UInt32) 1);
+        Module1.DeleteBankAccountShort(tmpObject, 1);
       }
 
       GC.KeepAlive(obj: this);
@@ -492,15 +490,13 @@ namespace CashbookWrapper
     
     public unsafe CashbookWrapper.AdviceNoAssignmentEnum GetAdviceNoAssignment()
     {
-      com.priravio.accounting.adviceposting.AdviceNoAssignmentEnum guardedInit;
-      CashbookWrapper.AdviceNoAssignmentEnum tmpObject;
+      com.priravio.accounting.adviceposting.AdviceNoAssignmentEnum nativeValue;
       
-      guardedInit = Module1.gtr(this.mBo);
+      nativeValue = Module1.gtr(this.mBo);
       GC.KeepAlive(obj: this);
       // The managed and native enums are converted by a plain cast, so their numeric values must
       // stay in step.
-      tmpObject = (CashbookWrapper.AdviceNoAssignmentEnum) guardedInit;
-      return tmpObject;
+      return (CashbookWrapper.AdviceNoAssignmentEnum) nativeValue;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -513,7 +509,7 @@ namespace CashbookWrapper
     
     public unsafe void SetSequenceNo(NomledgerWrapper.SequenceNoShort A_0)
     {
-      Module1.gtt(this.mBo, (priravio.SequenceNoShort*) ((NomledgerWrapper.SequenceNoShortBase) A_0).mBo);
+      Module1.gtt(this.mBo, A_0.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -525,7 +521,7 @@ namespace CashbookWrapper
     
     public unsafe void SetBackupDirectory(BaseWrapper.VString arg)
     {
-      Module1.gtw(this.mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.gtw(this.mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }

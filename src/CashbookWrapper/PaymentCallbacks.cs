@@ -570,20 +570,20 @@ namespace CashbookWrapper
         {
             GeneratePaymentOpenItem returnValue = null;
             returnValue = new GeneratePaymentOpenItem();
-            priravio.GeneratePaymentOpenItem* tempVariable;
+            priravio.GeneratePaymentOpenItem* poppedItem;
             // If GeneratePaymentOpenItem does not implement IBusinessObject, nothing is popped and
             // an empty object is returned.
             if ((returnValue is IBusinessObject))
             {
-                tempVariable = Module1.PopReceiverFront(this.mCallback);
-                IntPtr bPtr = ((IntPtr)(void*)tempVariable);
+                poppedItem = Module1.PopReceiverFront(this.mCallback);
+                IntPtr bPtr = ((IntPtr)(void*)poppedItem);
                 ((IBusinessObject)(returnValue)).FillProperties(bPtr, false);
                 // A null pop is not destroyed. It is still passed to FillProperties first.
-                if (tempVariable != null)
+                if (poppedItem != null)
                 {
                     // Destroyed only after FillProperties has copied from it. Reversing these two
                     // steps would read freed memory.
-                    Module1.DestroyOpenItemEntry(tempVariable, 1u);
+                    Module1.DestroyOpenItemEntry(poppedItem, 1u);
                 }
             }
 
@@ -689,7 +689,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumber(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -707,7 +707,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberFrom(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -721,7 +721,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetReferenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetReferenceNumberTo(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -735,7 +735,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumber(this.NativeBo, (NativeCashbookBaseStructs.VString*)(s.mBo));
+                Module1.FilterSetSequenceNumber(this.NativeBo, s.mBo);
             }
             finally
             {
@@ -749,7 +749,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberFrom(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberFrom(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -763,7 +763,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetSequenceNumberTo(this.NativeBo, (NativeCashbookBaseStructs.VString*)(arg.mBo));
+                Module1.FilterSetSequenceNumberTo(this.NativeBo, arg.mBo);
             }
             finally
             {
@@ -777,7 +777,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetDueDate(this.NativeBo, (NativeCashbookBaseStructs.VDate*)(arg.mVDate));
+                Module1.FilterSetDueDate(this.NativeBo, arg.mVDate);
             }
             finally
             {
@@ -794,7 +794,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOriginalAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOriginalAmount(this.NativeBo, arg.mVFixed);
             }
             finally
             {
@@ -808,7 +808,7 @@ namespace CashbookWrapper
         {
             try
             {
-                Module1.FilterSetOpenAmount(this.NativeBo, (NativeCashbookBaseStructs.VFixed*)(arg.mVFixed));
+                Module1.FilterSetOpenAmount(this.NativeBo, arg.mVFixed);
             }
             finally
             {
@@ -896,7 +896,7 @@ namespace CashbookWrapper
             get
             {
                 // Read fresh from the native object on every access.
-                return ((DateTime)(GetLastChangedDate().ToDateTime()));
+                return GetLastChangedDate().ToDateTime();
             }
         }
 		

@@ -33,25 +33,23 @@ namespace CashbookWrapper
     /// </summary>
     public virtual unsafe object PopFront()
     {
-      object retValue = null;
       CashbookWrapper.CashTransaction data = null;
       data = new CashbookWrapper.CashTransaction();
-      priravio.CashTransaction* guardedInit;
+      priravio.CashTransaction* previousBo;
       void* tmpObject;
 
       // Any native object the new CashTransaction's constructor may have allocated is freed first.
       // Otherwise it would leak when mBo is replaced by the dequeued record.
-      guardedInit = data.mBo;
-      if(guardedInit != null)
+      previousBo = data.mBo;
+      if(previousBo != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransaction(guardedInit, (UInt32) 1);
+        tmpObject = Module1.ScalarDeleteCashTransaction(previousBo, 1);
       }
       // The wrapper takes the pointer returned by PopCashTransaction as its mBo, so the native record is then
       // released through that wrapper's Dispose or finalizer.
       data.mBo = Module1.PopCashTransaction(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = (object) data;
-      return retValue;
+      return data;
     }
     
     public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
@@ -161,7 +159,7 @@ namespace CashbookWrapper
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsFinished()
     {
-      bool retValue = (bool) Module1.IsFeedbackHostBActive(this.mCallback);
+      bool retValue = Module1.IsFeedbackHostBActive(this.mCallback);
       GC.KeepAlive(obj: this);
       return retValue;
     }
@@ -169,7 +167,7 @@ namespace CashbookWrapper
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool HasData()
     {
-      bool retValue = (bool) Module1.HasPendingReferenceB(this.mCallback);
+      bool retValue = Module1.HasPendingReferenceB(this.mCallback);
       GC.KeepAlive(obj: this);
       return retValue;
     }
@@ -180,21 +178,19 @@ namespace CashbookWrapper
     /// </summary>
     public virtual unsafe object PopFront()
     {
-      object retValue = null;
       CashbookWrapper.CashTransactionWithBatchTotals data = null;
       data = new CashbookWrapper.CashTransactionWithBatchTotals();
-      priravio.CashTransactionWithBatchTotals* guardedInit;
+      priravio.CashTransactionWithBatchTotals* previousBo;
       void* tmpObject;
 
-      guardedInit = data.mBo;
-      if(guardedInit != null)
+      previousBo = data.mBo;
+      if(previousBo != null)
       {
-        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(guardedInit, (UInt32) 1);
+        tmpObject = Module1.ScalarDeleteCashTransactionWithBatchTotals(previousBo, 1);
       }
       data.mBo = Module1.PopCashTransactionWithBatchTotals(this.mCallback);
       GC.KeepAlive(obj: this);
-      retValue = (object) data;
-      return retValue;
+      return data;
     }
     
     public virtual unsafe void SetAlwaysFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
@@ -285,13 +281,13 @@ namespace CashbookWrapper
     
     public unsafe void SetTransactionFilter(NomledgerWrapper.TransactionFilter arg)
     {
-      Module1.igv(mBo, (priravio.TransactionFilter*) arg.mBo);
+      Module1.igv(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetProcessId(BaseWrapper.VString arg)
     {
-      Module1.igx(mBo, (NativeCashbookBaseStructs.VString*) arg.mBo);
+      Module1.igx(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
     
@@ -309,16 +305,14 @@ namespace CashbookWrapper
     /// </summary>
     public unsafe void SetCashAccount(PersonalAccWrapper.BankAccount arg)
     {
-      priravio.BankAccount* guardedInit;
       priravio.BankAccount* tmpObject;
 
       // A null arg throws NullReferenceException here, before any native state changes.
       tmpObject = (priravio.BankAccount*) (void*) arg.ReadProperties();
       Module1.iha(mBo, tmpObject);
-      guardedInit = tmpObject;
-      if(guardedInit != null)
+      if(tmpObject != null)
       {
-        guardedInit = (priravio.BankAccount*) Module1.ScalarDeleteBankAccount(guardedInit, (UInt32) 1);
+        Module1.ScalarDeleteBankAccount(tmpObject, 1);
       }
 
       GC.KeepAlive(obj: this);
@@ -336,13 +330,13 @@ namespace CashbookWrapper
     /// </summary>
     public unsafe void SetValueFromDate(BaseWrapper.VDate arg)
     {
-      Module1.ihc(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      Module1.ihc(mBo, arg.mVDate);
       GC.KeepAlive(obj: this);
     }
     
     public unsafe void SetValueUntilDate(BaseWrapper.VDate arg)
     {
-      Module1.ihd(mBo, (NativeCashbookBaseStructs.VDate*) arg.mVDate);
+      Module1.ihd(mBo, arg.mVDate);
       GC.KeepAlive(obj: this);
     }
     
@@ -397,19 +391,19 @@ namespace CashbookWrapper
     {
       Module1.hci(mBo, ((CashbookWrapper.CashTransactionWithBatchTotals) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) GetLastChangedDate().ToDateTime();
+        return GetLastChangedDate().ToDateTime();
       }
     }
     
@@ -458,7 +452,7 @@ namespace CashbookWrapper
     
     public unsafe void SetTotals(NomledgerWrapper.Totals arg)
     {
-      Module1.ihm(mBo, (priravio.Totals*) arg.mBo);
+      Module1.ihm(mBo, arg.mBo);
       GC.KeepAlive(obj: this);
     }
   }
@@ -490,19 +484,19 @@ namespace CashbookWrapper
     {
       Module1.hds(this.mBo, ((CashbookWrapper.CashTransaction) value).mBo);
       GC.KeepAlive(obj: this);
-      return (BWBoInterface) this;
+      return this;
     }
     
     public virtual object GetObjectStruct()
     {
-      return (object) this;
+      return this;
     }
     
     public DateTime LastChangeDate
     {
       get
       {
-        return (DateTime) this.GetLastChangedDate().ToDateTime();
+        return this.GetLastChangedDate().ToDateTime();
       }
     }
     
