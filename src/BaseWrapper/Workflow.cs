@@ -5,15 +5,15 @@ using System.Runtime.InteropServices;
 namespace BaseWrapper
 {
     /// <summary>
-    /// Owner of a native workflow step (mBo), freed on Dispose or finalization. The wrappers
-    /// reach the pointer through Workflow or through one of its bases (WorkflowBase,
-    /// WorkflowHandle, __na84befa0c47dc68c404aa7ce); all of them are the same object.
+    /// A workflow step of a session (free for payment, posted, done, ...). Setting one on a
+    /// session marks that step; the session keeps its own copy. The native step (mBo) is owned
+    /// by this object and freed on Dispose or finalization.
     /// </summary>
-    public unsafe class WorkflowHandle : IDisposable
+    public unsafe class Workflow : IDisposable
     {
         public NativeCashbookBaseStructs.Workflow* mBo;
 
-        protected WorkflowHandle()
+        public Workflow()
         {
             mBo = Module1.ConstructWorkflow();
         }
@@ -34,34 +34,9 @@ namespace BaseWrapper
             GC.SuppressFinalize(this);
         }
 
-        ~WorkflowHandle()
+        ~Workflow()
         {
             Dispose(false);
-        }
-    }
-
-    public class WorkflowBase : WorkflowHandle
-    {
-        protected WorkflowBase()
-        {
-        }
-    }
-
-    public class __na84befa0c47dc68c404aa7ce : WorkflowBase
-    {
-        protected __na84befa0c47dc68c404aa7ce()
-        {
-        }
-    }
-
-    /// <summary>
-    /// A workflow step of a session (free for payment, posted, done, ...). Setting one on a
-    /// session marks that step; the session keeps its own copy.
-    /// </summary>
-    public class Workflow : __na84befa0c47dc68c404aa7ce
-    {
-        public Workflow()
-        {
         }
     }
 }

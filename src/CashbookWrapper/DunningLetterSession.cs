@@ -77,8 +77,7 @@ namespace CashbookWrapper
         }
 
         /// <summary>
-        /// The wrapper Workflow is converted to WorkflowHandle only to reach its native handle mBo.
-        /// The native session receives that handle, not a copy made here.
+        /// The native session receives the workflow's native handle mBo, not a copy made here.
         /// </summary>
         public void SetChasingFinished(BaseWrapper.Workflow workflow)
         {

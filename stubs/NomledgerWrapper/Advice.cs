@@ -9,45 +9,18 @@ namespace NomledgerWrapper
         INVOICE
     }
 
-    public unsafe class __n1d7edbb3c0b217d4ee95a9f3
+    public unsafe class TransactionPreset
     {
         public priravio.TransactionPreset* mBo;
 
-        protected __n1d7edbb3c0b217d4ee95a9f3()
+        public TransactionPreset()
         {
             mBo = Module1.ConstructTransactionPreset();
         }
 
-        internal __n1d7edbb3c0b217d4ee95a9f3(priravio.TransactionPreset* value)
+        internal TransactionPreset(priravio.TransactionPreset* value)
         {
             mBo = value;
-        }
-    }
-
-    /// <summary>
-    /// The transaction preset under the name the bank statement options cast it to.
-    /// </summary>
-    public unsafe class TransactionPresetBase : __n1d7edbb3c0b217d4ee95a9f3
-    {
-        protected TransactionPresetBase()
-        {
-        }
-
-        internal TransactionPresetBase(priravio.TransactionPreset* value)
-            : base(value)
-        {
-        }
-    }
-
-    public unsafe class TransactionPreset : TransactionPresetBase
-    {
-        public TransactionPreset()
-        {
-        }
-
-        internal TransactionPreset(priravio.TransactionPreset* value)
-            : base(value)
-        {
         }
     }
 
