@@ -4,8 +4,7 @@ internal partial class Module1
     {
         // Throws through ThrowLengthError before allocating when _Count exceeds 178956970, so the
         // size passed to AllocateRaw always fits in 32 bits.
-        std.ElementNode24* c = (std.ElementNode24*)AllocateRaw(GetByteCount(_Count));
-        return c;
+        return (std.ElementNode24*)AllocateRaw(GetByteCount(_Count));
     }
 
     internal static unsafe void DeallocateElements(std.ElementAllocator* b, std.ElementNode24* _Ptr, uint _Count)
@@ -22,8 +21,7 @@ internal partial class Module1
 
     internal static unsafe std.ElementAllocator* GetProxyAllocator(std.StringVector* b)
     {
-        std.ElementAllocator* c = GetHeaderAllocator((std.AllocatorHeader*)b);
-        return c;
+        return GetHeaderAllocator((std.AllocatorHeader*)b);
     }
 
     internal static unsafe void CopyElementRange(std.StringVector* b, std.ElementNode24* _First, std.ElementNode24* _Last, std.ElementNode24* _Dest, std.AllocTag __unnamed003)
@@ -36,8 +34,7 @@ internal partial class Module1
         std.VectorLayout* c = (std.VectorLayout*)b;
         // The end pointer is at offset 4 and the begin pointer at offset 0. The byte distance
         // divided by the 24-byte element size gives the count: a 72-byte span holds 3 elements.
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) / StringElementSize);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) / StringElementSize);
     }
 
     /// <summary>
@@ -47,20 +44,17 @@ internal partial class Module1
     {
         // 178956970 is 4294967295 / 24 rounded down. It is the largest element count whose byte
         // size of 24 per element still fits in a uint.
-        uint b = 178956970u;
-        return b;
+        return 178956970u;
     }
 
     internal static unsafe std.ElementAllocator* GetHeaderAllocator(std.AllocatorHeader* b)
     {
-        std.ElementAllocator* c = (std.ElementAllocator*)b;
-        return c;
+        return (std.ElementAllocator*)b;
     }
 
     internal static unsafe void* ToVoidPointer(std.ElementNode24* _It)
     {
-        void* b = _It;
-        return b;
+        return _It;
     }
 
     internal static unsafe void DestroyElementRange(std.ElementNode24* _First, std.ElementNode24* _Last, std.ElementAllocator* _Al)
@@ -77,8 +71,7 @@ internal partial class Module1
 
     internal static unsafe std.ElementNode24* ReadElementPointer(std.ElementNode24** _It)
     {
-        std.ElementNode24* b = (std.ElementNode24*)(*_It);
-        return b;
+        return (std.ElementNode24*)(*_It);
     }
 
     /// <summary>
@@ -112,8 +105,7 @@ internal partial class Module1
     internal static unsafe std.ElementNode24* ResetFirstToLast(std.ElementVector* b)
     {
         *(int*)b = *(int*)((nint)b + 4);
-        std.ElementNode24* c = (std.ElementNode24*)(*(int*)((nint)b + 4));
-        return c;
+        return (std.ElementNode24*)(*(int*)((nint)b + 4));
     }
 
     /// <summary>
@@ -164,14 +156,12 @@ internal partial class Module1
             delete(b, 24u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe std.ElementNode24* ForwardElement(std.ElementNode24* _Arg)
     {
-        std.ElementNode24* b = _Arg;
-        return b;
+        return _Arg;
     }
 
     internal static unsafe void ConstructElementAt(std.ElementAllocator* __unnamed000, std.ElementNode24* _Ptr, std.ElementNode24* b)
@@ -199,8 +189,7 @@ internal partial class Module1
             delete(b, 12u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeIdentificationFilter(priravio.BankStatementIdentificationFilter* b, uint A_0)
@@ -211,8 +200,7 @@ internal partial class Module1
             delete(b, 12u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposePostingSessionQuery(priravio.BankStatementPostingSessionQuery* b, uint A_0)
@@ -223,8 +211,7 @@ internal partial class Module1
             delete(b, 24u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeImportSessionQuery(priravio.BankStatementImportSessionQuery* b, uint A_0)
@@ -235,8 +222,7 @@ internal partial class Module1
             delete(b, 16u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeImportSession(priravio.BankStatementImportSession* b, uint A_0)
@@ -248,8 +234,7 @@ internal partial class Module1
             delete(b, 348u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeStatementIdentification(priravio.BankStatementIdentification* b, uint A_0)
@@ -260,8 +245,7 @@ internal partial class Module1
             delete(b, 212u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeSpecialRecognition(priravio.SpecialRecognition* b, uint A_0)
@@ -272,8 +256,7 @@ internal partial class Module1
             delete(b, 36u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposePaymentExportFormat(priravio.PaymentExportFormat* b, uint A_0)
@@ -284,8 +267,7 @@ internal partial class Module1
             delete(b, 204u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposePostingSession(priravio.BankStatementPostingSession* b, uint A_0)
@@ -297,8 +279,7 @@ internal partial class Module1
             delete(b, 400u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeStatementEntry(priravio.BankStatementEntry* b, uint A_0)
@@ -310,8 +291,7 @@ internal partial class Module1
             delete(b, 396u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeConversionRate(priravio.ConversionRate* b, uint A_0)
@@ -322,8 +302,7 @@ internal partial class Module1
             delete(b, 36u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeTaxCodeShort(priravio.TaxCodeShort* b, uint A_0)
@@ -334,8 +313,7 @@ internal partial class Module1
             delete(b, 132u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposePersonalAccountAllocation(priravio.PersonalAccountAllocation* b, uint A_0)
@@ -346,8 +324,7 @@ internal partial class Module1
             delete(b, 148u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeNominalLedgerItem(priravio.NominalLedgerItemMedium* b, uint A_0)
@@ -360,8 +337,7 @@ internal partial class Module1
             delete(b, 452u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposePersonalAccountOneOff(priravio.PersonalAccountOneOff* b, uint A_0)
@@ -372,8 +348,7 @@ internal partial class Module1
             delete(b, 196u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeKeyAnalysis(priravio.BankStatementKeyAnalysis* b, uint A_0)
@@ -384,8 +359,7 @@ internal partial class Module1
             delete(b, 164u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeStatementOptions(priravio.BankStatementOptions* b, uint A_0)
@@ -396,8 +370,7 @@ internal partial class Module1
             delete(b, 84u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     /// <summary>
@@ -416,16 +389,14 @@ internal partial class Module1
         }
 
         // The slot address is begin + _Pos * 4; with _Pos 3 it is 12 bytes past begin.
-        priravio.TransferFieldData** f = (priravio.TransferFieldData**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.TransferFieldData**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetTransferFieldCount(std.TransferFieldDataVector* b)
     {
         std.TransferFieldDataStorage* c = (std.TransferFieldDataStorage*)b;
         // A 20-byte span between begin and end means 5 stored pointers.
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddTransferField(std.TransferFieldDataVector* b, priravio.TransferFieldData** _Val)
@@ -470,15 +441,13 @@ internal partial class Module1
             ThrowImportPostingSessionRangeError();
         }
 
-        priravio.BankStatementImportPostingSession** f = (priravio.BankStatementImportPostingSession**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.BankStatementImportPostingSession**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetImportPostingSessionCount(std.BankStatementImportPostingVector* b)
     {
         std.BankStatementImportPostingVectorData* c = (std.BankStatementImportPostingVectorData*)b;
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddImportPostingSession(std.BankStatementImportPostingVector* b, priravio.BankStatementImportPostingSession** _Val)
@@ -524,15 +493,13 @@ internal partial class Module1
             ThrowOiIdentificationFieldRangeError();
         }
 
-        priravio.BankStatementOIIdentificationField** f = (priravio.BankStatementOIIdentificationField**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.BankStatementOIIdentificationField**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetOiIdentificationFieldCount(std.BankStatementOIIdentificationFieldVector* b)
     {
         std.BankStatementOIIdentificationFieldVectorData* c = (std.BankStatementOIIdentificationFieldVectorData*)b;
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddOiIdentificationField(std.BankStatementOIIdentificationFieldVector* b, priravio.BankStatementOIIdentificationField** _Val)
@@ -577,15 +544,13 @@ internal partial class Module1
             ThrowIdentificationFieldRangeError();
         }
 
-        priravio.BankStatementIdentificationField** f = (priravio.BankStatementIdentificationField**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.BankStatementIdentificationField**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetIdentificationFieldCount(std.BankStatementIdentificationFieldVector* b)
     {
         std.BankStatementIdentificationFieldVectorData* c = (std.BankStatementIdentificationFieldVectorData*)b;
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddIdentificationField(std.BankStatementIdentificationFieldVector* b, priravio.BankStatementIdentificationField** _Val)
@@ -693,15 +658,13 @@ internal partial class Module1
             ThrowStatementEntryRangeError();
         }
 
-        priravio.BankStatementEntry** f = (priravio.BankStatementEntry**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.BankStatementEntry**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetStatementEntryCount(std.BankStatementEntryVector* b)
     {
         std.BankStatementEntryVectorData* c = (std.BankStatementEntryVectorData*)b;
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddStatementEntry(std.BankStatementEntryVector* b, priravio.BankStatementEntry** _Val)
@@ -743,15 +706,13 @@ internal partial class Module1
             ThrowOpenItemRangeError();
         }
 
-        priravio.InvoiceAllocationOpenItem** f = (priravio.InvoiceAllocationOpenItem**)(*(int*)c + (int)(_Pos * 4u));
-        return f;
+        return (priravio.InvoiceAllocationOpenItem**)(*(int*)c + (int)(_Pos * 4u));
     }
 
     internal static unsafe uint GetOpenItemCount(std.InvoiceAllocationVector* b)
     {
         std.InvoiceAllocationVectorData* c = (std.InvoiceAllocationVectorData*)b;
-        uint f = (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
-        return f;
+        return (uint)((*(int*)((nint)c + 4) - *(int*)c) >> 2);
     }
 
     internal static unsafe void AddOpenItem(std.InvoiceAllocationVector* b, priravio.InvoiceAllocationOpenItem** _Val)
@@ -792,8 +753,7 @@ internal partial class Module1
             delete(b, 84u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeOiIdentificationField(priravio.BankStatementOIIdentificationField* b, uint A_0)
@@ -804,8 +764,7 @@ internal partial class Module1
             delete(b, 156u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     internal static unsafe void* DisposeImportPostingSession(priravio.BankStatementImportPostingSession* b, uint A_0)
@@ -816,8 +775,7 @@ internal partial class Module1
             delete(b, 84u);
         }
 
-        void* c = (void*)b;
-        return c;
+        return (void*)b;
     }
 
     /// <summary>
@@ -847,8 +805,7 @@ internal partial class Module1
 
     internal static unsafe std.TransferFieldAllocator* GetTransferFieldAllocator(std.TransferFieldDataVector* b)
     {
-        std.TransferFieldAllocator* c = AsTransferFieldAllocator((std.TransferFieldAllocatorWrapper*)b);
-        return c;
+        return AsTransferFieldAllocator((std.TransferFieldAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveTransferFieldSlot(std.TransferFieldDataVector* b, priravio.TransferFieldData** A_0, priravio.TransferFieldData** A_1)
@@ -857,8 +814,7 @@ internal partial class Module1
 
     internal static unsafe std.BankStatementImportPostingAllocator* GetImportPostingSessionAllocator(std.BankStatementImportPostingVector* b)
     {
-        std.BankStatementImportPostingAllocator* c = AsImportPostingAllocator((std.BankStatementImportPostingAllocatorWrapper*)b);
-        return c;
+        return AsImportPostingAllocator((std.BankStatementImportPostingAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveImportPostingSessionSlot(std.BankStatementImportPostingVector* b, priravio.BankStatementImportPostingSession** A_0, priravio.BankStatementImportPostingSession** A_1)
@@ -867,8 +823,7 @@ internal partial class Module1
 
     internal static unsafe std.BankStatementOIIdentificationFieldAllocator* GetOiIdentificationFieldAllocator(std.BankStatementOIIdentificationFieldVector* b)
     {
-        std.BankStatementOIIdentificationFieldAllocator* c = AsOiFieldAllocator((std.BankStatementOIIdentificationFieldAllocatorWrapper*)b);
-        return c;
+        return AsOiFieldAllocator((std.BankStatementOIIdentificationFieldAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveOiIdentificationFieldSlot(std.BankStatementOIIdentificationFieldVector* b, priravio.BankStatementOIIdentificationField** A_0, priravio.BankStatementOIIdentificationField** A_1)
@@ -877,8 +832,7 @@ internal partial class Module1
 
     internal static unsafe std.BankStatementIdentificationFieldAllocator* GetIdentificationFieldAllocator(std.BankStatementIdentificationFieldVector* b)
     {
-        std.BankStatementIdentificationFieldAllocator* c = AsIdentificationFieldAllocator((std.BankStatementIdentificationFieldAllocatorWrapper*)b);
-        return c;
+        return AsIdentificationFieldAllocator((std.BankStatementIdentificationFieldAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveIdentificationFieldSlot(std.BankStatementIdentificationFieldVector* b, priravio.BankStatementIdentificationField** A_0, priravio.BankStatementIdentificationField** A_1)
@@ -887,8 +841,7 @@ internal partial class Module1
 
     internal static unsafe std.BankStatementIdentificationAllocator* GetStatementIdentificationAllocator(std.BankStatementIdentificationVector* b)
     {
-        std.BankStatementIdentificationAllocator* c = AsStatementIdentificationAllocator((std.BankStatementIdentificationAllocatorWrapper*)b);
-        return c;
+        return AsStatementIdentificationAllocator((std.BankStatementIdentificationAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveStatementIdentificationSlot(std.BankStatementIdentificationVector* b, priravio.BankStatementIdentification** A_0, priravio.BankStatementIdentification** A_1)
@@ -897,8 +850,7 @@ internal partial class Module1
 
     internal static unsafe std.FileContentAllocator* GetFileContentAllocator(std.FileContentVector* b)
     {
-        std.FileContentAllocator* c = AsFileContentAllocator((std.FileContentAllocatorWrapper*)b);
-        return c;
+        return AsFileContentAllocator((std.FileContentAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveFileContentSlot(std.FileContentVector* b, NativeCashbookBaseStructs.FileContent** A_0, NativeCashbookBaseStructs.FileContent** A_1)
@@ -907,8 +859,7 @@ internal partial class Module1
 
     internal static unsafe std.BankStatementEntryAllocator* GetStatementEntryAllocator(std.BankStatementEntryVector* b)
     {
-        std.BankStatementEntryAllocator* c = AsStatementEntryAllocator((std.BankStatementEntryAllocatorWrapper*)b);
-        return c;
+        return AsStatementEntryAllocator((std.BankStatementEntryAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveStatementEntrySlot(std.BankStatementEntryVector* b, priravio.BankStatementEntry** A_0, priravio.BankStatementEntry** A_1)
@@ -917,8 +868,7 @@ internal partial class Module1
 
     internal static unsafe std.InvoiceAllocationAllocator* GetOpenItemAllocator(std.InvoiceAllocationVector* b)
     {
-        std.InvoiceAllocationAllocator* c = AsOpenItemAllocator((std.InvoiceAllocationAllocatorWrapper*)b);
-        return c;
+        return AsOpenItemAllocator((std.InvoiceAllocationAllocatorWrapper*)b);
     }
 
     internal static unsafe void ReserveOpenItemSlot(std.InvoiceAllocationVector* b, priravio.InvoiceAllocationOpenItem** A_0, priravio.InvoiceAllocationOpenItem** A_1)
@@ -966,50 +916,42 @@ internal partial class Module1
 
     internal static unsafe std.TransferFieldAllocator* AsTransferFieldAllocator(std.TransferFieldAllocatorWrapper* b)
     {
-        std.TransferFieldAllocator* c = (std.TransferFieldAllocator*)b;
-        return c;
+        return (std.TransferFieldAllocator*)b;
     }
 
     internal static unsafe std.BankStatementImportPostingAllocator* AsImportPostingAllocator(std.BankStatementImportPostingAllocatorWrapper* b)
     {
-        std.BankStatementImportPostingAllocator* c = (std.BankStatementImportPostingAllocator*)b;
-        return c;
+        return (std.BankStatementImportPostingAllocator*)b;
     }
 
     internal static unsafe std.BankStatementOIIdentificationFieldAllocator* AsOiFieldAllocator(std.BankStatementOIIdentificationFieldAllocatorWrapper* b)
     {
-        std.BankStatementOIIdentificationFieldAllocator* c = (std.BankStatementOIIdentificationFieldAllocator*)b;
-        return c;
+        return (std.BankStatementOIIdentificationFieldAllocator*)b;
     }
 
     internal static unsafe std.BankStatementIdentificationFieldAllocator* AsIdentificationFieldAllocator(std.BankStatementIdentificationFieldAllocatorWrapper* b)
     {
-        std.BankStatementIdentificationFieldAllocator* c = (std.BankStatementIdentificationFieldAllocator*)b;
-        return c;
+        return (std.BankStatementIdentificationFieldAllocator*)b;
     }
 
     internal static unsafe std.BankStatementIdentificationAllocator* AsStatementIdentificationAllocator(std.BankStatementIdentificationAllocatorWrapper* b)
     {
-        std.BankStatementIdentificationAllocator* c = (std.BankStatementIdentificationAllocator*)b;
-        return c;
+        return (std.BankStatementIdentificationAllocator*)b;
     }
 
     internal static unsafe std.FileContentAllocator* AsFileContentAllocator(std.FileContentAllocatorWrapper* b)
     {
-        std.FileContentAllocator* c = (std.FileContentAllocator*)b;
-        return c;
+        return (std.FileContentAllocator*)b;
     }
 
     internal static unsafe std.BankStatementEntryAllocator* AsStatementEntryAllocator(std.BankStatementEntryAllocatorWrapper* b)
     {
-        std.BankStatementEntryAllocator* c = (std.BankStatementEntryAllocator*)b;
-        return c;
+        return (std.BankStatementEntryAllocator*)b;
     }
 
     internal static unsafe std.InvoiceAllocationAllocator* AsOpenItemAllocator(std.InvoiceAllocationAllocatorWrapper* b)
     {
-        std.InvoiceAllocationAllocator* c = (std.InvoiceAllocationAllocator*)b;
-        return c;
+        return (std.InvoiceAllocationAllocator*)b;
     }
 
     internal static unsafe void FreeOiFieldBuffer(com.priravio.accounting.bankstatementposting.BankStatementOiIdentificationFieldStruct* buffer)
@@ -1149,29 +1091,25 @@ internal partial class Module1
     internal static unsafe bool IsPaused(NativeCashbookBaseStructs.SynchronizedPostingSessionCollection* b)
     {
         // Reads the flag byte at offset 48 without taking the critical section.
-        bool result = *(byte*)((nint)b + 48) != 0;
-        return result;
+        return *(byte*)((nint)b + 48) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsReady(NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* b)
     {
-        bool result = *(byte*)((nint)b + 48) != 0;
-        return result;
+        return *(byte*)((nint)b + 48) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsClosed(NativeCashbookBaseStructs.SynchronizedImportSessionCollection* b)
     {
-        bool result = *(byte*)((nint)b + 48) != 0;
-        return result;
+        return *(byte*)((nint)b + 48) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsCanceled(NativeCashbookBaseStructs.SynchronizedCollection* b)
     {
-        bool result = *(byte*)((nint)b + 48) != 0;
-        return result;
+        return *(byte*)((nint)b + 48) != 0;
     }
 
     internal static unsafe void SetReady(NativeCashbookBaseStructs.SynchronizedKeyAnalysisCollection* b, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)

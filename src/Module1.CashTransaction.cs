@@ -23,14 +23,12 @@ internal partial class Module1
 
     internal static unsafe AdviceRemittance** ForwardAdviceRemittancePtr(AdviceRemittance** _Arg)
     {
-        AdviceRemittance **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe AdviceRemittance** LoadAdviceRemittancePtr(AdviceRemittance*** _Val)
     {
-        AdviceRemittance **result = *_Val;
-        return result;
+        return *_Val;
     }
 
     /// <summary>
@@ -62,20 +60,17 @@ internal partial class Module1
 
     internal static unsafe AnalysisCodePresetStruct** CopyAnalysisCodePresetPtr(AnalysisCodePresetStruct** _Arg)
     {
-        AnalysisCodePresetStruct **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe LocalizedStringStruct** CopyLocalizedStringPtr(LocalizedStringStruct** _Arg)
     {
-        LocalizedStringStruct **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe AdviceRemittance** CopyAdviceRemittanceRef(AdviceRemittance** _Arg)
     {
-        AdviceRemittance **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ConstructAdviceRemittanceAt(AllocatorTag* tag, AdviceRemittance** _Ptr, AdviceRemittance** _UArgs)
@@ -85,8 +80,7 @@ internal partial class Module1
 
     internal static unsafe void* PlacementNew(uint size, void* _Where, __clr_placement_new_t placement)
     {
-        void *result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void delete(void *obj, void *where, __clr_placement_new_t placement)
@@ -98,14 +92,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* FillMemoryBytes(void *destination, int fill, uint length)
     {
-        void *result = memset(destination, fill, length);
-        return result;
+        return memset(destination, fill, length);
     }
 
     internal static unsafe VString** CopyVStringPtr(VString** _Ptr)
     {
-        VString **result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static void InitializeCashTransactionStatics()
@@ -228,8 +220,7 @@ internal partial class Module1
         var temp = (CashTransactionVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
             ThrowCashTransactionRangeError();
-        CashTransaction **result = (CashTransaction**)(*(int*)temp + (int)(position * 4u));
-        return result;
+        return (CashTransaction**)(*(int*)temp + (int)(position * 4u));
     }
 
     /// <summary>
@@ -281,8 +272,7 @@ internal partial class Module1
         var temp = (BankEntryReconciliationVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
             ThrowBankEntryReconciliationRangeError();
-        BankEntryReconciliation **result = (BankEntryReconciliation**)(*(int*)temp + (int)(position * 4u));
-        return result;
+        return (BankEntryReconciliation**)(*(int*)temp + (int)(position * 4u));
     }
 
     internal static unsafe uint GetBankEntryReconciliationCount(BankEntryReconciliationVector *vector)
@@ -327,8 +317,7 @@ internal partial class Module1
         var temp = (BankReconciliationVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
             ThrowBankReconciliationRangeError();
-        BankReconciliation **result = (BankReconciliation**)(*(int*)temp + (int)(position * 4u));
-        return result;
+        return (BankReconciliation**)(*(int*)temp + (int)(position * 4u));
     }
 
     internal static unsafe uint GetBankReconciliationCount(BankReconciliationVector *vector)
@@ -342,8 +331,7 @@ internal partial class Module1
         var temp = (BankReconciliationShortVectorBase*)vector;
         if ((uint)(*(int*)((nint)temp + 4) - *(int*)temp >> 2) <= position)
             ThrowBankReconciliationShortRangeError();
-        BankReconciliationShort **result = (BankReconciliationShort**)(*(int*)temp + (int)(position * 4u));
-        return result;
+        return (BankReconciliationShort**)(*(int*)temp + (int)(position * 4u));
     }
 
     internal static unsafe uint GetBankReconciliationShortCount(BankReconciliationShortVector *vector)
@@ -594,14 +582,12 @@ internal partial class Module1
 
     internal static unsafe CashTransactionAllocator* AsCashTransactionVectorProxy(CashTransactionAllocatorBase* proxy)
     {
-        CashTransactionAllocator *result = (CashTransactionAllocator*)proxy;
-        return result;
+        return (CashTransactionAllocator*)proxy;
     }
 
     internal static unsafe BankEntryReconciliationAllocator* AsBankEntryVectorProxy(BankEntryReconciliationAllocatorBase* proxy)
     {
-        BankEntryReconciliationAllocator *result = (BankEntryReconciliationAllocator*)proxy;
-        return result;
+        return (BankEntryReconciliationAllocator*)proxy;
     }
 
     internal static unsafe void FreeInvoiceAllocationBuffer(InvoiceAllocationStruct* buffer)
@@ -894,14 +880,12 @@ internal partial class Module1
 
     internal static unsafe CashTransaction** CopyCashTransactionPtr(CashTransaction** _Arg)
     {
-        CashTransaction **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe CashTransaction** LoadCashTransactionPtr(CashTransaction** _Ptr)
     {
-        CashTransaction **result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void ConstructCashTransactionAt(CashTransactionAllocator* allocator, CashTransaction** _Ptr, CashTransaction** _UArgs)
@@ -922,14 +906,12 @@ internal partial class Module1
 
     internal static unsafe BankEntryReconciliation** CopyBankEntryReconciliationPtr(BankEntryReconciliation** _Arg)
     {
-        BankEntryReconciliation **result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe BankEntryReconciliation** LoadBankEntryReconciliationPtr(BankEntryReconciliation** _Ptr)
     {
-        BankEntryReconciliation **result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void ConstructBankEntryReconciliationAt(BankEntryReconciliationAllocator* allocator, BankEntryReconciliation** _Ptr, BankEntryReconciliation** _UArgs)
@@ -964,14 +946,12 @@ internal partial class Module1
 
     internal static unsafe CashTransactionStruct* GetCashTransactionStructAt(CashTransactionStruct** _It)
     {
-        CashTransactionStruct *result = *_It;
-        return result;
+        return *_It;
     }
 
     internal static unsafe BankEntryReconciliationStruct* GetBankEntryReconciliationStructAt(BankEntryReconciliationStruct** _It)
     {
-        BankEntryReconciliationStruct *result = *_It;
-        return result;
+        return *_It;
     }
 
     internal static unsafe InvoiceAllocationIterator* InitInvoiceAllocationBufferRange(InvoiceAllocationIterator* _This, InvoiceAllocationStruct* buf, uint len)
@@ -994,20 +974,17 @@ internal partial class Module1
 
     internal static unsafe sbyte** GetSByteBufferTarget(sbyte*** _It)
     {
-        sbyte **result = *_It;
-        return result;
+        return *_It;
     }
 
     internal static unsafe char** GetCharBufferTarget(char*** _It)
     {
-        char **result = *_It;
-        return result;
+        return *_It;
     }
 
     internal static unsafe InvoiceAllocationStruct* GetInvoiceAllocationStructAt(InvoiceAllocationStruct** _It)
     {
-        InvoiceAllocationStruct *result = *_It;
-        return result;
+        return *_It;
     }
 
     internal static unsafe void *ScalarDeleteCashSeveralAccountEntry(CashSeveralAccountEntry *obj, uint flags)
