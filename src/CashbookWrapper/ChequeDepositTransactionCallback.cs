@@ -38,7 +38,7 @@ namespace CashbookWrapper
         }
         public virtual unsafe bool IsFinished()
         {
-            // Finished status is taken from the queue's initialized flag.
+            // Finished status is taken from the queue's closed flag.
             var ret = Module1.IsCallbackQueueClosed(mCallback);
             GC.KeepAlive(this);
             return ret;

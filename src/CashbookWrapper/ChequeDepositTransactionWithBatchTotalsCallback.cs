@@ -64,7 +64,7 @@ namespace CashbookWrapper
 
         public virtual unsafe void SetAlwaysFinish(bool value)
         {
-            // The locked flag is what makes IsFinished report completion.
+            // Writes the queue's running flag, which the engine reads.
             Module1.SetCallbackQueueRunning(mCallback, value);
             GC.KeepAlive(this);
         }
