@@ -21,21 +21,21 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReplaceVectorStorage(std.VectorBase* vector, priravio.ChequeDepositEntry** _Newvec, uint _Newsize, uint _Newcapacity)
 	{
-		std.VectorBlock* ptr = (std.VectorBlock*)vector;
-		priravio.ChequeDepositEntry*** ptr2 = (priravio.ChequeDepositEntry***)ptr;
-		priravio.ChequeDepositEntry*** ptr3 = (priravio.ChequeDepositEntry***)((nint)ptr + 4);
-		priravio.ChequeDepositEntry*** ptr4 = (priravio.ChequeDepositEntry***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
-		if (*ptr2 != null)
+		std.VectorBlock* block = (std.VectorBlock*)vector;
+		priravio.ChequeDepositEntry*** first = (priravio.ChequeDepositEntry***)block;
+		priravio.ChequeDepositEntry*** last = (priravio.ChequeDepositEntry***)((nint)block + 4);
+		priravio.ChequeDepositEntry*** end = (priravio.ChequeDepositEntry***)((nint)block + 8);
+		ResetContainerBase((std._Container_base0*)block);
+		if (*first != null)
 		{
-			DestroyRange(vector, *ptr2, *ptr3);
+			DestroyRange(vector, *first, *last);
 			// The capacity in elements is (end of storage - begin) >> 2, because each slot holds a
 			// 4-byte pointer. For example, a 40-byte span gives 10 slots.
-			DeallocateEntries(GetVectorAllocator(vector), *ptr2, (uint)((int)*ptr4 - (int)*ptr2 >> 2));
+			DeallocateEntries(GetVectorAllocator(vector), *first, (uint)((int)*end - (int)*first >> 2));
 		}
-		*ptr2 = _Newvec;
-		*ptr3 = (priravio.ChequeDepositEntry**)((nint)_Newvec + (int)_Newsize * 4);
-		*ptr4 = (priravio.ChequeDepositEntry**)((nint)_Newvec + (int)_Newcapacity * 4);
+		*first = _Newvec;
+		*last = (priravio.ChequeDepositEntry**)((nint)_Newvec + (int)_Newsize * 4);
+		*end = (priravio.ChequeDepositEntry**)((nint)_Newvec + (int)_Newcapacity * 4);
 	}
 
 	/// <summary>
@@ -44,23 +44,23 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetGrowthCapacity(std.VectorBase* vector, uint _Newsize)
 	{
-		uint ptr = GetVectorCount(vector);
-		uint ptr2 = GetMaxVectorSize((std.AllocatorTag*)vector);
+		uint capacity = GetVectorCapacity(vector);
+		uint maxSize = GetMaxVectorSize((std.AllocatorTag*)vector);
 		// The test is written as current > max - current/2, so that the sum current + current/2 is
 		// never formed when it could pass max or wrap around. For example, with a max of 100 and a
 		// current of 70, 70 > 65, so 100 is returned.
-		if (ptr > ptr2 - ptr / 2)
+		if (capacity > maxSize - capacity / 2)
 		{
-			return ptr2;
+			return maxSize;
 		}
-		// With a current of 10 the candidate is 15. If the caller needs 20, line 46 returns 20
+		// With a current of 10 the candidate is 15. If the caller needs 20, _Newsize is returned
 		// instead.
-		uint num = ptr + ptr / 2;
-		if (num < _Newsize)
+		uint grownCapacity = capacity + capacity / 2;
+		if (grownCapacity < _Newsize)
 		{
 			return _Newsize;
 		}
-		return num;
+		return grownCapacity;
 	}
 
 	internal static unsafe void DestroyRange(std.VectorBase* vector, priravio.ChequeDepositEntry** _First, priravio.ChequeDepositEntry** _Last)
@@ -125,20 +125,20 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DeallocateAndReset(std.VectorBase* vector)
 	{
-		std.VectorBlock* ptr = (std.VectorBlock*)vector;
-		priravio.ChequeDepositEntry*** ptr2 = (priravio.ChequeDepositEntry***)ptr;
-		priravio.ChequeDepositEntry*** ptr3 = (priravio.ChequeDepositEntry***)((nint)ptr + 4);
-		priravio.ChequeDepositEntry*** ptr4 = (priravio.ChequeDepositEntry***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
+		std.VectorBlock* block = (std.VectorBlock*)vector;
+		priravio.ChequeDepositEntry*** first = (priravio.ChequeDepositEntry***)block;
+		priravio.ChequeDepositEntry*** last = (priravio.ChequeDepositEntry***)((nint)block + 4);
+		priravio.ChequeDepositEntry*** end = (priravio.ChequeDepositEntry***)((nint)block + 8);
+		ResetContainerBase((std._Container_base0*)block);
 		// An empty vector that never allocated has a null begin. There is nothing to destroy or
 		// free in that case.
-		if (*ptr2 != null)
+		if (*first != null)
 		{
-			DestroyRange(vector, *ptr2, *ptr3);
-			DeallocateEntries(GetVectorAllocator(vector), *ptr2, (uint)((int)*ptr4 - (int)*ptr2 >> 2));
-			*ptr2 = null;
-			*ptr3 = null;
-			*ptr4 = null;
+			DestroyRange(vector, *first, *last);
+			DeallocateEntries(GetVectorAllocator(vector), *first, (uint)((int)*end - (int)*first >> 2));
+			*first = null;
+			*last = null;
+			*end = null;
 		}
 	}
 
@@ -147,10 +147,10 @@ internal partial class Module1
 		UninitializedCopyEntries(_First, _Last, _Dest, GetVectorAllocator(vector));
 	}
 
-	internal static unsafe uint GetVectorCount(std.VectorBase* vector)
+	internal static unsafe uint GetVectorCapacity(std.VectorBase* vector)
 	{
-		std.VectorBlock* ptr = (std.VectorBlock*)vector;
-		return (uint)(*(int*)((nint)ptr + 8) - *(int*)ptr >> 2);
+		std.VectorBlock* block = (std.VectorBlock*)vector;
+		return (uint)(*(int*)((nint)block + 8) - *(int*)block >> 2);
 	}
 
 	/// <summary>
@@ -546,18 +546,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe priravio.DunningLetterOpenItemList** GetOpenItemListAt(std.OpenItemListVector* vector, uint _Pos)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vector;
-		if ((uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2) <= _Pos)
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vector;
+		if ((uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2) <= _Pos)
 		{
 			ThrowOpenItemListOutOfRange();
 		}
-		return (priravio.DunningLetterOpenItemList**)(*(int*)ptr + (int)(_Pos * 4u));
+		return (priravio.DunningLetterOpenItemList**)(*(int*)storage + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint GetOpenItemCount(std.OpenItemListVector* vector)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vector;
-		return (uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2);
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vector;
+		return (uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2);
 	}
 
 	internal static unsafe void PushBackOpenItemList(std.OpenItemListVector* vector, priravio.DunningLetterOpenItemList** _Val)
@@ -571,15 +571,15 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AddOpenItemList(std.OpenItemListVector* vector, priravio.DunningLetterOpenItemList** _Val)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vector;
-		priravio.DunningLetterOpenItemList*** ptr2 = (priravio.DunningLetterOpenItemList***)((nint)ptr + 4);
-		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vector;
+		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)storage + 4);
+		if (*(int*)last != *(int*)((nint)storage + 8))
 		{
 			EmplaceOpenItemList(vector, PassOpenItemListPointer(_Val));
 		}
 		else
 		{
-			ReallocateOpenItemList(vector, *ptr2, PassOpenItemListPointer(_Val));
+			ReallocateOpenItemList(vector, *last, PassOpenItemListPointer(_Val));
 		}
 	}
 
@@ -589,11 +589,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void EmplaceOpenItemList(std.OpenItemListVector* vector, priravio.DunningLetterOpenItemList** _Val)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vector;
-		priravio.DunningLetterOpenItemList*** ptr2 = (priravio.DunningLetterOpenItemList***)((nint)ptr + 4);
-		PlaceOpenItemList(GetOpenItemListProxy(vector), PassOpenItemListCursor(*ptr2), PassOpenItemListPointer(_Val));
-		NoOpOpenItemRange(vector, *ptr2, *ptr2);
-		*(int*)ptr2 += 4;
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vector;
+		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)storage + 4);
+		PlaceOpenItemList(GetOpenItemListProxy(vector), PassOpenItemListCursor(*last), PassOpenItemListPointer(_Val));
+		NoOpOpenItemRange(vector, *last, *last);
+		*(int*)last += 4;
 	}
 
 	internal static unsafe void PushBackLetterSession(std.SessionVector* vector, priravio.DunningLetterSession** _Val)
@@ -603,25 +603,25 @@ internal partial class Module1
 
 	internal static unsafe void AddLetterSession(std.SessionVector* vector, priravio.DunningLetterSession** _Val)
 	{
-		std.SessionStorage* ptr = (std.SessionStorage*)vector;
-		priravio.DunningLetterSession*** ptr2 = (priravio.DunningLetterSession***)((nint)ptr + 4);
-		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
+		std.SessionStorage* storage = (std.SessionStorage*)vector;
+		priravio.DunningLetterSession*** last = (priravio.DunningLetterSession***)((nint)storage + 4);
+		if (*(int*)last != *(int*)((nint)storage + 8))
 		{
 			EmplaceLetterSession(vector, PassSessionPointer(_Val));
 		}
 		else
 		{
-			ReallocateLetterSession(vector, *ptr2, PassSessionPointer(_Val));
+			ReallocateLetterSession(vector, *last, PassSessionPointer(_Val));
 		}
 	}
 
 	internal static unsafe void EmplaceLetterSession(std.SessionVector* vector, priravio.DunningLetterSession** _Val)
 	{
-		std.SessionStorage* ptr = (std.SessionStorage*)vector;
-		priravio.DunningLetterSession*** ptr2 = (priravio.DunningLetterSession***)((nint)ptr + 4);
-		PlaceSession(GetSessionProxy(vector), PassSessionCursor(*ptr2), PassSessionPointer(_Val));
-		NoOpSessionRange(vector, *ptr2, *ptr2);
-		*(int*)ptr2 += 4;
+		std.SessionStorage* storage = (std.SessionStorage*)vector;
+		priravio.DunningLetterSession*** last = (priravio.DunningLetterSession***)((nint)storage + 4);
+		PlaceSession(GetSessionProxy(vector), PassSessionCursor(*last), PassSessionPointer(_Val));
+		NoOpSessionRange(vector, *last, *last);
+		*(int*)last += 4;
 	}
 
 	/// <summary>
@@ -630,18 +630,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe priravio.Attribute** GetAttributeAt(std.AttributeVector* vector, uint _Pos)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
-		if ((uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2) <= _Pos)
+		std.AttributeStorage* storage = (std.AttributeStorage*)vector;
+		if ((uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2) <= _Pos)
 		{
 			ThrowAttributeOutOfRange();
 		}
-		return (priravio.Attribute**)(*(int*)ptr + (int)(_Pos * 4u));
+		return (priravio.Attribute**)(*(int*)storage + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint GetAttributeCount(std.AttributeVector* vector)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
-		return (uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2);
+		std.AttributeStorage* storage = (std.AttributeStorage*)vector;
+		return (uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2);
 	}
 
 	internal static unsafe void PushBackAttribute(std.AttributeVector* vector, priravio.Attribute** _Val)
@@ -651,25 +651,25 @@ internal partial class Module1
 
 	internal static unsafe void AddAttribute(std.AttributeVector* vector, priravio.Attribute** _Val)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
-		priravio.Attribute*** ptr2 = (priravio.Attribute***)((nint)ptr + 4);
-		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
+		std.AttributeStorage* storage = (std.AttributeStorage*)vector;
+		priravio.Attribute*** last = (priravio.Attribute***)((nint)storage + 4);
+		if (*(int*)last != *(int*)((nint)storage + 8))
 		{
 			EmplaceAttribute(vector, IdentityAttributeElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateAttribute(vector, *ptr2, IdentityAttributeElementPointer(_Val));
+			ReallocateAttribute(vector, *last, IdentityAttributeElementPointer(_Val));
 		}
 	}
 
 	internal static unsafe void EmplaceAttribute(std.AttributeVector* vector, priravio.Attribute** _Val)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
-		priravio.Attribute*** ptr2 = (priravio.Attribute***)((nint)ptr + 4);
-		ConstructAttributeElement(GetAttributeProxy(vector), IdentityAttributePointer(*ptr2), IdentityAttributeElementPointer(_Val));
-		NoOpAttributeRange(vector, *ptr2, *ptr2);
-		*(int*)ptr2 += 4;
+		std.AttributeStorage* storage = (std.AttributeStorage*)vector;
+		priravio.Attribute*** last = (priravio.Attribute***)((nint)storage + 4);
+		ConstructAttributeElement(GetAttributeProxy(vector), IdentityAttributePointer(*last), IdentityAttributeElementPointer(_Val));
+		NoOpAttributeRange(vector, *last, *last);
+		*(int*)last += 4;
 	}
 
 	internal static unsafe void PushBackShortAccount(std.ShortAccountVector* vector, priravio.PersonalAccountShort** _Val)
@@ -679,25 +679,25 @@ internal partial class Module1
 
 	internal static unsafe void AddShortAccount(std.ShortAccountVector* vector, priravio.PersonalAccountShort** _Val)
 	{
-		std.ShortAccountStorage* ptr = (std.ShortAccountStorage*)vector;
-		priravio.PersonalAccountShort*** ptr2 = (priravio.PersonalAccountShort***)((nint)ptr + 4);
-		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
+		std.ShortAccountStorage* storage = (std.ShortAccountStorage*)vector;
+		priravio.PersonalAccountShort*** last = (priravio.PersonalAccountShort***)((nint)storage + 4);
+		if (*(int*)last != *(int*)((nint)storage + 8))
 		{
 			EmplaceShortAccount(vector, IdentityPersonalAccountElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateShortAccount(vector, *ptr2, IdentityPersonalAccountElementPointer(_Val));
+			ReallocateShortAccount(vector, *last, IdentityPersonalAccountElementPointer(_Val));
 		}
 	}
 
 	internal static unsafe void EmplaceShortAccount(std.ShortAccountVector* vector, priravio.PersonalAccountShort** _Val)
 	{
-		std.ShortAccountStorage* ptr = (std.ShortAccountStorage*)vector;
-		priravio.PersonalAccountShort*** ptr2 = (priravio.PersonalAccountShort***)((nint)ptr + 4);
-		ConstructPersonalAccountElement(GetShortAccountProxy(vector), IdentityPersonalAccountPointer(*ptr2), IdentityPersonalAccountElementPointer(_Val));
-		NoOpShortAccountRange(vector, *ptr2, *ptr2);
-		*(int*)ptr2 += 4;
+		std.ShortAccountStorage* storage = (std.ShortAccountStorage*)vector;
+		priravio.PersonalAccountShort*** last = (priravio.PersonalAccountShort***)((nint)storage + 4);
+		ConstructPersonalAccountElement(GetShortAccountProxy(vector), IdentityPersonalAccountPointer(*last), IdentityPersonalAccountElementPointer(_Val));
+		NoOpShortAccountRange(vector, *last, *last);
+		*(int*)last += 4;
 	}
 
 	/// <summary>
@@ -706,18 +706,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe priravio.DunningLetter** GetDunningLetterAt(std.DunningLetterVector* vector, uint _Pos)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
-		if ((uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2) <= _Pos)
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vector;
+		if ((uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2) <= _Pos)
 		{
 			ThrowDunningLetterOutOfRange();
 		}
-		return (priravio.DunningLetter**)(*(int*)ptr + (int)(_Pos * 4u));
+		return (priravio.DunningLetter**)(*(int*)storage + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint GetDunningLetterCount(std.DunningLetterVector* vector)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
-		return (uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2);
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vector;
+		return (uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2);
 	}
 
 	internal static unsafe void PushBackDunningLetter(std.DunningLetterVector* vector, priravio.DunningLetter** _Val)
@@ -727,25 +727,25 @@ internal partial class Module1
 
 	internal static unsafe void AddDunningLetter(std.DunningLetterVector* vector, priravio.DunningLetter** _Val)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
-		priravio.DunningLetter*** ptr2 = (priravio.DunningLetter***)((nint)ptr + 4);
-		if (*(int*)ptr2 != *(int*)((nint)ptr + 8))
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vector;
+		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)storage + 4);
+		if (*(int*)last != *(int*)((nint)storage + 8))
 		{
 			EmplaceDunningLetter(vector, IdentityDunningLetterElementPointer(_Val));
 		}
 		else
 		{
-			ReallocateDunningLetter(vector, *ptr2, IdentityDunningLetterElementPointer(_Val));
+			ReallocateDunningLetter(vector, *last, IdentityDunningLetterElementPointer(_Val));
 		}
 	}
 
 	internal static unsafe void EmplaceDunningLetter(std.DunningLetterVector* vector, priravio.DunningLetter** _Val)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
-		priravio.DunningLetter*** ptr2 = (priravio.DunningLetter***)((nint)ptr + 4);
-		ConstructDunningLetterElement(GetDunningLetterProxy(vector), IdentityDunningLetterPointer(*ptr2), IdentityDunningLetterElementPointer(_Val));
-		NoOpDunningLetterRange(vector, *ptr2, *ptr2);
-		*(int*)ptr2 += 4;
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vector;
+		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)storage + 4);
+		ConstructDunningLetterElement(GetDunningLetterProxy(vector), IdentityDunningLetterPointer(*last), IdentityDunningLetterElementPointer(_Val));
+		NoOpDunningLetterRange(vector, *last, *last);
+		*(int*)last += 4;
 	}
 
 	/// <summary>
@@ -754,18 +754,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe priravio.DunningLetterErrorList** GetErrorListAt(std.ErrorListVector* vector, uint _Pos)
 	{
-		std.ErrorListStorage* ptr = (std.ErrorListStorage*)vector;
-		if ((uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2) <= _Pos)
+		std.ErrorListStorage* storage = (std.ErrorListStorage*)vector;
+		if ((uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2) <= _Pos)
 		{
 			ThrowErrorListOutOfRange();
 		}
-		return (priravio.DunningLetterErrorList**)(*(int*)ptr + (int)(_Pos * 4u));
+		return (priravio.DunningLetterErrorList**)(*(int*)storage + (int)(_Pos * 4u));
 	}
 
 	internal static unsafe uint GetErrorListCount(std.ErrorListVector* vector)
 	{
-		std.ErrorListStorage* ptr = (std.ErrorListStorage*)vector;
-		return (uint)(*(int*)((nint)ptr + 4) - *(int*)ptr >> 2);
+		std.ErrorListStorage* storage = (std.ErrorListStorage*)vector;
+		return (uint)(*(int*)((nint)storage + 4) - *(int*)storage >> 2);
 	}
 
 	internal static unsafe void* DisposeErrorList(priravio.DunningLetterErrorList* item, uint flags)
@@ -894,12 +894,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasPrimaryPendingFeedback(NativeCashbookBaseStructs.FeedbackSession* session)
 	{
-		NativeCashbookBaseStructs.FeedbackSession* ptr = session;
+		NativeCashbookBaseStructs.FeedbackSession* lockedSession = session;
 		// Nothing between Enter and Leave is expected to throw. An exception there would leave the
 		// section held.
-		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)ptr + 52));
+		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)lockedSession + 52));
 		bool flag = GetSessionIterOffset((std.CriticalSectionHolder*)((nint)session + 8)) > 0u;
-		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)ptr + 52));
+		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)lockedSession + 52));
 		return flag;
 	}
 
@@ -920,10 +920,10 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasSecondaryPendingFeedback(NativeCashbookBaseStructs.FeedbackCache* cache)
 	{
-		NativeCashbookBaseStructs.FeedbackCache* ptr = cache;
-		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)ptr + 52));
+		NativeCashbookBaseStructs.FeedbackCache* lockedCache = cache;
+		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)lockedCache + 52));
 		bool flag = GetVStringListSize((std.FeedbackCounter*)((nint)cache + 8)) > 0u;
-		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)ptr + 52));
+		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)lockedCache + 52));
 		return flag;
 	}
 
@@ -943,18 +943,18 @@ internal partial class Module1
 		{
 			// The count is re-read on every pass. Disposing an element does not change it, because
 			// the slots themselves are not erased.
-			for (uint num = 0u; num < GetAttributeCount(vec); num++)
+			for (uint index = 0u; index < GetAttributeCount(vec); index++)
 			{
-				priravio.Attribute* ptr = *GetAttributeAt(vec, num);
-				if (ptr != null)
+				priravio.Attribute* attribute = *GetAttributeAt(vec, index);
+				if (attribute != null)
 				{
-					DisposeAttribute(ptr, 1u);
+					DisposeAttribute(attribute, 1u);
 				}
 			}
-			std.AttributeVector* ptr2 = vec;
-			if (ptr2 != null)
+			std.AttributeVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				DestroyAttributeVector(ptr2, 1u);
+				DestroyAttributeVector(toDelete, 1u);
 			}
 		}
 	}
@@ -967,18 +967,18 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			for (uint num = 0u; num < GetDunningLetterCount(vec); num++)
+			for (uint index = 0u; index < GetDunningLetterCount(vec); index++)
 			{
-				priravio.DunningLetter* ptr = *GetDunningLetterAt(vec, num);
-				if (ptr != null)
+				priravio.DunningLetter* letter = *GetDunningLetterAt(vec, index);
+				if (letter != null)
 				{
-					DisposeDunningLetter(ptr, 1u);
+					DisposeDunningLetter(letter, 1u);
 				}
 			}
-			std.DunningLetterVector* ptr2 = vec;
-			if (ptr2 != null)
+			std.DunningLetterVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				DestroyLetterVector(ptr2, 1u);
+				DestroyLetterVector(toDelete, 1u);
 			}
 		}
 	}
@@ -990,18 +990,18 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			for (uint num = 0u; num < GetErrorListCount(vec); num++)
+			for (uint index = 0u; index < GetErrorListCount(vec); index++)
 			{
-				priravio.DunningLetterErrorList* ptr = *GetErrorListAt(vec, num);
-				if (ptr != null)
+				priravio.DunningLetterErrorList* errorList = *GetErrorListAt(vec, index);
+				if (errorList != null)
 				{
-					DisposeErrorList(ptr, 1u);
+					DisposeErrorList(errorList, 1u);
 				}
 			}
-			std.ErrorListVector* ptr2 = vec;
-			if (ptr2 != null)
+			std.ErrorListVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				DestroyErrorListVector(ptr2, 1u);
+				DestroyErrorListVector(toDelete, 1u);
 			}
 		}
 	}
@@ -1013,18 +1013,18 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			for (uint num = 0u; num < GetOpenItemCount(vec); num++)
+			for (uint index = 0u; index < GetOpenItemCount(vec); index++)
 			{
-				priravio.DunningLetterOpenItemList* ptr = *GetOpenItemListAt(vec, num);
-				if (ptr != null)
+				priravio.DunningLetterOpenItemList* list = *GetOpenItemListAt(vec, index);
+				if (list != null)
 				{
-					DisposeOpenItemList(ptr, 1u);
+					DisposeOpenItemList(list, 1u);
 				}
 			}
-			std.OpenItemListVector* ptr2 = vec;
-			if (ptr2 != null)
+			std.OpenItemListVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				DestroyOpenItemVector(ptr2, 1u);
+				DestroyOpenItemVector(toDelete, 1u);
 			}
 		}
 	}
