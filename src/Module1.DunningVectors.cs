@@ -130,10 +130,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe priravio.DunningLetterOpenItemList** ReallocateOpenItemList(std.OpenItemListVector* vector, priravio.DunningLetterOpenItemList** _Whereptr, priravio.DunningLetterOpenItemList** _Val)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vector;
-		priravio.DunningLetterOpenItemList*** first = (priravio.DunningLetterOpenItemList***)ptr;
-		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)ptr + 4);
-		priravio.DunningLetterOpenItemList*** end = (priravio.DunningLetterOpenItemList***)((nint)ptr + 8);
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vector;
+		priravio.DunningLetterOpenItemList*** first = (priravio.DunningLetterOpenItemList***)storage;
+		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)storage + 4);
+		priravio.DunningLetterOpenItemList*** end = (priravio.DunningLetterOpenItemList***)((nint)storage + 8);
 		uint whereoff = (uint)((int)_Whereptr - (int)*first >> 2);
 		uint oldsize = (uint)((int)*last - (int)*first >> 2);
 		if (oldsize == GetMaxElementCount((std.VectorAllocator*)vector))
@@ -155,7 +155,7 @@ internal partial class Module1
 		{
 			*dest = *src;
 		}
-		ResetContainerBase((std._Container_base0*)ptr);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -168,10 +168,10 @@ internal partial class Module1
 
 	internal static unsafe priravio.DunningLetterSession** ReallocateLetterSession(std.SessionVector* vector, priravio.DunningLetterSession** _Whereptr, priravio.DunningLetterSession** _Val)
 	{
-		std.SessionStorage* ptr = (std.SessionStorage*)vector;
-		priravio.DunningLetterSession*** first = (priravio.DunningLetterSession***)ptr;
-		priravio.DunningLetterSession*** last = (priravio.DunningLetterSession***)((nint)ptr + 4);
-		priravio.DunningLetterSession*** end = (priravio.DunningLetterSession***)((nint)ptr + 8);
+		std.SessionStorage* storage = (std.SessionStorage*)vector;
+		priravio.DunningLetterSession*** first = (priravio.DunningLetterSession***)storage;
+		priravio.DunningLetterSession*** last = (priravio.DunningLetterSession***)((nint)storage + 4);
+		priravio.DunningLetterSession*** end = (priravio.DunningLetterSession***)((nint)storage + 8);
 		uint whereoff = (uint)((int)_Whereptr - (int)*first >> 2);
 		uint oldsize = (uint)((int)*last - (int)*first >> 2);
 		if (oldsize == GetMaxElementCount((std.VectorAllocator*)vector))
@@ -193,7 +193,7 @@ internal partial class Module1
 		{
 			*dest = *src;
 		}
-		ResetContainerBase((std._Container_base0*)ptr);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -206,10 +206,10 @@ internal partial class Module1
 
 	internal static unsafe priravio.Attribute** ReallocateAttribute(std.AttributeVector* vector, priravio.Attribute** _Whereptr, priravio.Attribute** _Val)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vector;
-		priravio.Attribute*** first = (priravio.Attribute***)ptr;
-		priravio.Attribute*** last = (priravio.Attribute***)((nint)ptr + 4);
-		priravio.Attribute*** end = (priravio.Attribute***)((nint)ptr + 8);
+		std.AttributeStorage* storage = (std.AttributeStorage*)vector;
+		priravio.Attribute*** first = (priravio.Attribute***)storage;
+		priravio.Attribute*** last = (priravio.Attribute***)((nint)storage + 4);
+		priravio.Attribute*** end = (priravio.Attribute***)((nint)storage + 8);
 		uint whereoff = (uint)((int)_Whereptr - (int)*first >> 2);
 		uint oldsize = (uint)((int)*last - (int)*first >> 2);
 		if (oldsize == GetMaxElementCount((std.VectorAllocator*)vector))
@@ -231,7 +231,7 @@ internal partial class Module1
 		{
 			*dest = *src;
 		}
-		ResetContainerBase((std._Container_base0*)ptr);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -244,10 +244,10 @@ internal partial class Module1
 
 	internal static unsafe priravio.PersonalAccountShort** ReallocateShortAccount(std.ShortAccountVector* vector, priravio.PersonalAccountShort** _Whereptr, priravio.PersonalAccountShort** _Val)
 	{
-		std.ShortAccountStorage* ptr = (std.ShortAccountStorage*)vector;
-		priravio.PersonalAccountShort*** first = (priravio.PersonalAccountShort***)ptr;
-		priravio.PersonalAccountShort*** last = (priravio.PersonalAccountShort***)((nint)ptr + 4);
-		priravio.PersonalAccountShort*** end = (priravio.PersonalAccountShort***)((nint)ptr + 8);
+		std.ShortAccountStorage* storage = (std.ShortAccountStorage*)vector;
+		priravio.PersonalAccountShort*** first = (priravio.PersonalAccountShort***)storage;
+		priravio.PersonalAccountShort*** last = (priravio.PersonalAccountShort***)((nint)storage + 4);
+		priravio.PersonalAccountShort*** end = (priravio.PersonalAccountShort***)((nint)storage + 8);
 		uint whereoff = (uint)((int)_Whereptr - (int)*first >> 2);
 		uint oldsize = (uint)((int)*last - (int)*first >> 2);
 		if (oldsize == GetMaxElementCount((std.VectorAllocator*)vector))
@@ -269,7 +269,7 @@ internal partial class Module1
 		{
 			*dest = *src;
 		}
-		ResetContainerBase((std._Container_base0*)ptr);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -282,10 +282,10 @@ internal partial class Module1
 
 	internal static unsafe priravio.DunningLetter** ReallocateDunningLetter(std.DunningLetterVector* vector, priravio.DunningLetter** _Whereptr, priravio.DunningLetter** _Val)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vector;
-		priravio.DunningLetter*** first = (priravio.DunningLetter***)ptr;
-		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)ptr + 4);
-		priravio.DunningLetter*** end = (priravio.DunningLetter***)((nint)ptr + 8);
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vector;
+		priravio.DunningLetter*** first = (priravio.DunningLetter***)storage;
+		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)storage + 4);
+		priravio.DunningLetter*** end = (priravio.DunningLetter***)((nint)storage + 8);
 		uint whereoff = (uint)((int)_Whereptr - (int)*first >> 2);
 		uint oldsize = (uint)((int)*last - (int)*first >> 2);
 		if (oldsize == GetMaxElementCount((std.VectorAllocator*)vector))
@@ -307,7 +307,7 @@ internal partial class Module1
 		{
 			*dest = *src;
 		}
-		ResetContainerBase((std._Container_base0*)ptr);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -326,11 +326,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyOpenItemVector(std.OpenItemListVector* vec, uint flags)
 	{
-		std.OpenItemListStorage* ptr = (std.OpenItemListStorage*)vec;
-		priravio.DunningLetterOpenItemList*** first = (priravio.DunningLetterOpenItemList***)ptr;
-		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)ptr + 4);
-		priravio.DunningLetterOpenItemList*** end = (priravio.DunningLetterOpenItemList***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
+		std.OpenItemListStorage* storage = (std.OpenItemListStorage*)vec;
+		priravio.DunningLetterOpenItemList*** first = (priravio.DunningLetterOpenItemList***)storage;
+		priravio.DunningLetterOpenItemList*** last = (priravio.DunningLetterOpenItemList***)((nint)storage + 4);
+		priravio.DunningLetterOpenItemList*** end = (priravio.DunningLetterOpenItemList***)((nint)storage + 8);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -347,11 +347,11 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyLetterVector(std.DunningLetterVector* vec, uint flags)
 	{
-		std.DunningLetterStorage* ptr = (std.DunningLetterStorage*)vec;
-		priravio.DunningLetter*** first = (priravio.DunningLetter***)ptr;
-		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)ptr + 4);
-		priravio.DunningLetter*** end = (priravio.DunningLetter***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
+		std.DunningLetterStorage* storage = (std.DunningLetterStorage*)vec;
+		priravio.DunningLetter*** first = (priravio.DunningLetter***)storage;
+		priravio.DunningLetter*** last = (priravio.DunningLetter***)((nint)storage + 4);
+		priravio.DunningLetter*** end = (priravio.DunningLetter***)((nint)storage + 8);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -368,11 +368,11 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyAttributeVector(std.AttributeVector* vec, uint flags)
 	{
-		std.AttributeStorage* ptr = (std.AttributeStorage*)vec;
-		priravio.Attribute*** first = (priravio.Attribute***)ptr;
-		priravio.Attribute*** last = (priravio.Attribute***)((nint)ptr + 4);
-		priravio.Attribute*** end = (priravio.Attribute***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
+		std.AttributeStorage* storage = (std.AttributeStorage*)vec;
+		priravio.Attribute*** first = (priravio.Attribute***)storage;
+		priravio.Attribute*** last = (priravio.Attribute***)((nint)storage + 4);
+		priravio.Attribute*** end = (priravio.Attribute***)((nint)storage + 8);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
@@ -389,11 +389,11 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyErrorListVector(std.ErrorListVector* vec, uint flags)
 	{
-		std.ErrorListStorage* ptr = (std.ErrorListStorage*)vec;
-		priravio.DunningLetterErrorList*** first = (priravio.DunningLetterErrorList***)ptr;
-		priravio.DunningLetterErrorList*** last = (priravio.DunningLetterErrorList***)((nint)ptr + 4);
-		priravio.DunningLetterErrorList*** end = (priravio.DunningLetterErrorList***)((nint)ptr + 8);
-		ResetContainerBase((std._Container_base0*)ptr);
+		std.ErrorListStorage* storage = (std.ErrorListStorage*)vec;
+		priravio.DunningLetterErrorList*** first = (priravio.DunningLetterErrorList***)storage;
+		priravio.DunningLetterErrorList*** last = (priravio.DunningLetterErrorList***)((nint)storage + 4);
+		priravio.DunningLetterErrorList*** end = (priravio.DunningLetterErrorList***)((nint)storage + 8);
+		ResetContainerBase((std._Container_base0*)storage);
 		if (*first != null)
 		{
 			FreeRaw(*first, (uint)((int)*end - (int)*first >> 2) * 4u);
