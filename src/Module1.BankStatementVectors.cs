@@ -17,25 +17,25 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNonEmptyLocked(SynchronizedCollection* collection)
 	{
-		SynchronizedCollection* ptr = collection;
+		SynchronizedCollection* lockedCollection = collection;
 		// The lock sits at byte offset 52 and the identification set at offset 8. Both offsets
 		// must match the native layout of the collection.
-		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((byte*)ptr + 52));
-		int num;
+		EnterCriticalSection((_RTL_CRITICAL_SECTION*)((byte*)lockedCollection + 52));
+		int hasEntries;
 		bool result;
 		if (GetIdentificationSetCount((IdentificationSet*)((byte*)collection + 8)) > 0u)
 		{
-			num = 1;
+			hasEntries = 1;
 		}
 		else
 		{
-			num = 0;
+			hasEntries = 0;
 		}
 		// Any nonzero count gives true. An empty set gives false.
-		bool state = num != 0;
+		bool state = hasEntries != 0;
 		// The lock is released only after the result is captured, so the count is never read
 		// without it.
-		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((byte*)ptr + 52));
+		LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((byte*)lockedCollection + 52));
 		result = state;
 		return result;
 	}
@@ -57,25 +57,25 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
+			uint index = 0u;
 			// The count is read again on every pass. The loop therefore relies on deleting an item
 			// leaving the vector's length unchanged.
-			while (num < GetOpenItemCount(vec))
+			while (index < GetOpenItemCount(vec))
 			{
-				InvoiceAllocationOpenItem* ptr = *GetOpenItemAt(vec, num);
-				if (ptr != null)
+				InvoiceAllocationOpenItem* item = *GetOpenItemAt(vec, index);
+				if (item != null)
 				{
 					// Flag 1 runs the item's teardown and also frees its memory.
-					DeleteInvoiceAllocationOpenItem(ptr, 1u);
+					DeleteInvoiceAllocationOpenItem(item, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			InvoiceAllocationVector* ptr2 = vec;
-			if (ptr2 != null)
+			InvoiceAllocationVector* toDelete = vec;
+			if (toDelete != null)
 			{
 				// The vector is released only after all its items, because its slots are read
 				// during the loop.
-				ReleaseInvoiceAllocationVector(ptr2, 1u);
+				ReleaseInvoiceAllocationVector(toDelete, 1u);
 			}
 		}
 	}
@@ -88,20 +88,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < GetStatementEntryCount(vec))
+			uint index = 0u;
+			while (index < GetStatementEntryCount(vec))
 			{
-				BankStatementEntry* ptr = *GetStatementEntryAt(vec, num);
-				if (ptr != null)
+				BankStatementEntry* entry = *GetStatementEntryAt(vec, index);
+				if (entry != null)
 				{
-					DisposeStatementEntry(ptr, 1u);
+					DisposeStatementEntry(entry, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			BankStatementEntryVector* ptr2 = vec;
-			if (ptr2 != null)
+			BankStatementEntryVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseBankStatementEntryVector(ptr2, 1u);
+				ReleaseBankStatementEntryVector(toDelete, 1u);
 			}
 		}
 	}
@@ -114,20 +114,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < FileContentCount(vec))
+			uint index = 0u;
+			while (index < FileContentCount(vec))
 			{
-				FileContent* ptr = *FileContentAt(vec, num);
-				if (ptr != null)
+				FileContent* content = *FileContentAt(vec, index);
+				if (content != null)
 				{
-					ReleaseFileContent(ptr, 1u);
+					ReleaseFileContent(content, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			FileContentVector* ptr2 = vec;
-			if (ptr2 != null)
+			FileContentVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseFileContentVector(ptr2, 1u);
+				ReleaseFileContentVector(toDelete, 1u);
 			}
 		}
 	}
@@ -140,20 +140,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < GetImportPostingSessionCount(vec))
+			uint index = 0u;
+			while (index < GetImportPostingSessionCount(vec))
 			{
-				BankStatementImportPostingSession* ptr = *GetImportPostingSessionAt(vec, num);
-				if (ptr != null)
+				BankStatementImportPostingSession* session = *GetImportPostingSessionAt(vec, index);
+				if (session != null)
 				{
-					DisposeImportPostingSession(ptr, 1u);
+					DisposeImportPostingSession(session, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			BankStatementImportPostingVector* ptr2 = vec;
-			if (ptr2 != null)
+			BankStatementImportPostingVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseImportPostingSessionVector(ptr2, 1u);
+				ReleaseImportPostingSessionVector(toDelete, 1u);
 			}
 		}
 	}
@@ -166,20 +166,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < GetOiIdentificationFieldCount(vec))
+			uint index = 0u;
+			while (index < GetOiIdentificationFieldCount(vec))
 			{
-				BankStatementOIIdentificationField* ptr = *GetOiIdentificationFieldAt(vec, num);
-				if (ptr != null)
+				BankStatementOIIdentificationField* field = *GetOiIdentificationFieldAt(vec, index);
+				if (field != null)
 				{
-					DisposeOiIdentificationField(ptr, 1u);
+					DisposeOiIdentificationField(field, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			BankStatementOIIdentificationFieldVector* ptr2 = vec;
-			if (ptr2 != null)
+			BankStatementOIIdentificationFieldVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseOiIdentificationFieldVector(ptr2, 1u);
+				ReleaseOiIdentificationFieldVector(toDelete, 1u);
 			}
 		}
 	}
@@ -192,20 +192,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < GetIdentificationFieldCount(vec))
+			uint index = 0u;
+			while (index < GetIdentificationFieldCount(vec))
 			{
-				BankStatementIdentificationField* ptr = *GetIdentificationFieldAt(vec, num);
-				if (ptr != null)
+				BankStatementIdentificationField* field = *GetIdentificationFieldAt(vec, index);
+				if (field != null)
 				{
-					DisposeIdentificationField(ptr, 1u);
+					DisposeIdentificationField(field, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			BankStatementIdentificationFieldVector* ptr2 = vec;
-			if (ptr2 != null)
+			BankStatementIdentificationFieldVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseIdentificationFieldVector(ptr2, 1u);
+				ReleaseIdentificationFieldVector(toDelete, 1u);
 			}
 		}
 	}
@@ -218,20 +218,20 @@ internal partial class Module1
 	{
 		if (vec != null)
 		{
-			uint num = 0u;
-			while (num < GetTransferFieldCount(vec))
+			uint index = 0u;
+			while (index < GetTransferFieldCount(vec))
 			{
-				TransferFieldData* ptr = *GetTransferFieldAt(vec, num);
-				if (ptr != null)
+				TransferFieldData* field = *GetTransferFieldAt(vec, index);
+				if (field != null)
 				{
-					ReleaseTransferFieldData(ptr, 1u);
+					ReleaseTransferFieldData(field, 1u);
 				}
-				num += 1u;
+				index += 1u;
 			}
-			TransferFieldDataVector* ptr2 = vec;
-			if (ptr2 != null)
+			TransferFieldDataVector* toDelete = vec;
+			if (toDelete != null)
 			{
-				ReleaseTransferFieldDataVector(ptr2, 1u);
+				ReleaseTransferFieldDataVector(toDelete, 1u);
 			}
 		}
 	}
@@ -708,22 +708,22 @@ internal partial class Module1
 	/// <summary>
 	/// Picks the new capacity: the current value plus half of it, or _Newsize if that is larger.
 	/// For example, 10 becomes 15. With 10 and a _Newsize of 20 the result is 20. The comparison
-	/// with max minus num/2 stops num + num/2 from overflowing a uint; near the maximum, the
-	/// maximum itself is returned.
+	/// with max minus capacity/2 stops capacity + capacity/2 from overflowing a uint; near the
+	/// maximum, the maximum itself is returned.
 	/// </summary>
 	internal unsafe static uint GetTransferFieldDataGrowth(TransferFieldDataVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint num = GetTransferFieldCount2(vector);
-		uint num2 = GetTransferFieldDataMaxSize(vector);
-		if (num > num2 - num / 2)
+		uint capacity = GetTransferFieldCount2(vector);
+		uint maxSize = GetTransferFieldDataMaxSize(vector);
+		if (capacity > maxSize - capacity / 2)
 		{
-			result = num2;
+			result = maxSize;
 		}
 		else
 		{
-			uint num3 = num + num / 2;
-			result = ((num3 >= _Newsize) ? num3 : _Newsize);
+			uint grownCapacity = capacity + capacity / 2;
+			result = ((grownCapacity >= _Newsize) ? grownCapacity : _Newsize);
 		}
 		return result;
 	}
@@ -796,16 +796,16 @@ internal partial class Module1
 	internal unsafe static uint GetImportPostingSessionGrowth(BankStatementImportPostingVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint num = GetBankStatementImportPostingCount(vector);
-		uint num2 = GetImportPostingSessionMaxSize(vector);
-		if (num > num2 - num / 2)
+		uint capacity = GetBankStatementImportPostingCount(vector);
+		uint maxSize = GetImportPostingSessionMaxSize(vector);
+		if (capacity > maxSize - capacity / 2)
 		{
-			result = num2;
+			result = maxSize;
 		}
 		else
 		{
-			uint num3 = num + num / 2;
-			result = ((num3 >= _Newsize) ? num3 : _Newsize);
+			uint grownCapacity = capacity + capacity / 2;
+			result = ((grownCapacity >= _Newsize) ? grownCapacity : _Newsize);
 		}
 		return result;
 	}
@@ -878,16 +878,16 @@ internal partial class Module1
 	internal unsafe static uint GetOiIdentificationFieldGrowth(BankStatementOIIdentificationFieldVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint num = GetBankStatementOIIdentificationFieldCount(vector);
-		uint num2 = GetOiIdentificationFieldMaxSize(vector);
-		if (num > num2 - num / 2)
+		uint capacity = GetBankStatementOIIdentificationFieldCount(vector);
+		uint maxSize = GetOiIdentificationFieldMaxSize(vector);
+		if (capacity > maxSize - capacity / 2)
 		{
-			result = num2;
+			result = maxSize;
 		}
 		else
 		{
-			uint num3 = num + num / 2;
-			result = ((num3 >= _Newsize) ? num3 : _Newsize);
+			uint grownCapacity = capacity + capacity / 2;
+			result = ((grownCapacity >= _Newsize) ? grownCapacity : _Newsize);
 		}
 		return result;
 	}
@@ -960,16 +960,16 @@ internal partial class Module1
 	internal unsafe static uint GetIdentificationFieldGrowth(BankStatementIdentificationFieldVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint num = GetBankStatementIdentificationFieldCount(vector);
-		uint num2 = GetIdentificationFieldMaxSize(vector);
-		if (num > num2 - num / 2)
+		uint capacity = GetBankStatementIdentificationFieldCount(vector);
+		uint maxSize = GetIdentificationFieldMaxSize(vector);
+		if (capacity > maxSize - capacity / 2)
 		{
-			result = num2;
+			result = maxSize;
 		}
 		else
 		{
-			uint num3 = num + num / 2;
-			result = ((num3 >= _Newsize) ? num3 : _Newsize);
+			uint grownCapacity = capacity + capacity / 2;
+			result = ((grownCapacity >= _Newsize) ? grownCapacity : _Newsize);
 		}
 		return result;
 	}
@@ -1043,16 +1043,16 @@ internal partial class Module1
 	internal unsafe static uint GetBankStatementIdentificationGrowth(BankStatementIdentificationVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint num = GetBankStatementIdentificationCount(vector);
-		uint num2 = GetBankStatementIdentificationMaxSize(vector);
-		if (num > num2 - num / 2)
+		uint capacity = GetBankStatementIdentificationCount(vector);
+		uint maxSize = GetBankStatementIdentificationMaxSize(vector);
+		if (capacity > maxSize - capacity / 2)
 		{
-			result = num2;
+			result = maxSize;
 		}
 		else
 		{
-			uint num3 = num + num / 2;
-			result = ((num3 >= _Newsize) ? num3 : _Newsize);
+			uint grownCapacity = capacity + capacity / 2;
+			result = ((grownCapacity >= _Newsize) ? grownCapacity : _Newsize);
 		}
 		return result;
 	}
