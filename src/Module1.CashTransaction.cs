@@ -707,8 +707,8 @@ internal partial class Module1
     {
         var temp = obj;
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
-        int num = (GetCashTransactionListSize((CashTransactionList*)((nint)obj + 8)) > 0U) ? 1 : 0;
-        bool result = num != 0;
+        int hasPending = (GetCashTransactionListSize((CashTransactionList*)((nint)obj + 8)) > 0U) ? 1 : 0;
+        bool result = hasPending != 0;
         LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
         return result;
     }
@@ -736,8 +736,8 @@ internal partial class Module1
     {
         var temp = obj;
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
-        int num = (GetCashTransactionWithBatchTotalsListSize((CashTransactionWithBatchTotalsList*)((nint)obj + 8)) > 0U) ? 1 : 0;
-        bool result = num != 0;
+        int hasPending = (GetCashTransactionWithBatchTotalsListSize((CashTransactionWithBatchTotalsList*)((nint)obj + 8)) > 0U) ? 1 : 0;
+        bool result = hasPending != 0;
         LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
         return result;
     }
@@ -761,8 +761,8 @@ internal partial class Module1
     {
         var temp = obj;
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
-        int num = (GetVStringListSize((FeedbackCounter*)((nint)obj + 8)) > 0U) ? 1 : 0;
-        bool result = num != 0;
+        int hasPending = (GetVStringListSize((FeedbackCounter*)((nint)obj + 8)) > 0U) ? 1 : 0;
+        bool result = hasPending != 0;
         LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
         return result;
     }
@@ -786,8 +786,8 @@ internal partial class Module1
     {
         var temp = obj;
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
-        int num = (GetBankEntryReconciliationListSize((BankEntryReconciliationList*)((nint)obj + 8)) > 0U) ? 1 : 0;
-        bool result = num != 0;
+        int hasPending = (GetBankEntryReconciliationListSize((BankEntryReconciliationList*)((nint)obj + 8)) > 0U) ? 1 : 0;
+        bool result = hasPending != 0;
         LeaveCriticalSection((_RTL_CRITICAL_SECTION*)((nint)temp + 52));
         return result;
     }

@@ -61,9 +61,9 @@ internal partial class Module1
 	{
 		if (vector != null)
 		{
-			for (uint num = 0u; num < SizeChequeDeposits(vector); num++)
+			for (uint index = 0u; index < SizeChequeDeposits(vector); index++)
 			{
-				priravio.ChequeDepositEntry* entry = *GetChequeDepositAt(vector, num);
+				priravio.ChequeDepositEntry* entry = *GetChequeDepositAt(vector, index);
 				if (entry != null)
 				{
 					DeleteChequeDepositEntry(entry);
