@@ -246,34 +246,34 @@ internal partial class Module1
 	/// count GetTransferFieldCount returns (last - first): the two differ whenever the buffer has
 	/// free slots.
 	/// </summary>
-	internal unsafe static uint GetTransferFieldCount2(TransferFieldDataVector* vector)
+	internal unsafe static uint GetTransferFieldCapacity(TransferFieldDataVector* vector)
 	{
 		TransferFieldDataStorage* storage = (TransferFieldDataStorage*)vector;
 		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
 	/// <summary>
-	/// The capacity, (end - first) >> 2, as for GetTransferFieldCount2.
+	/// The capacity, (end - first) >> 2, as for GetTransferFieldCapacity.
 	/// </summary>
-	internal unsafe static uint GetBankStatementImportPostingCount(BankStatementImportPostingVector* vector)
+	internal unsafe static uint GetBankStatementImportPostingCapacity(BankStatementImportPostingVector* vector)
 	{
 		BankStatementImportPostingVectorData* storage = (BankStatementImportPostingVectorData*)vector;
 		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
-	internal unsafe static uint GetBankStatementOIIdentificationFieldCount(BankStatementOIIdentificationFieldVector* vector)
+	internal unsafe static uint GetBankStatementOIIdentificationFieldCapacity(BankStatementOIIdentificationFieldVector* vector)
 	{
 		BankStatementOIIdentificationFieldVectorData* storage = (BankStatementOIIdentificationFieldVectorData*)vector;
 		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
-	internal unsafe static uint GetBankStatementIdentificationFieldCount(BankStatementIdentificationFieldVector* vector)
+	internal unsafe static uint GetBankStatementIdentificationFieldCapacity(BankStatementIdentificationFieldVector* vector)
 	{
 		BankStatementIdentificationFieldVectorData* storage = (BankStatementIdentificationFieldVectorData*)vector;
 		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);
 	}
 
-	internal unsafe static uint GetBankStatementIdentificationCount(BankStatementIdentificationVector* vector)
+	internal unsafe static uint GetBankStatementIdentificationCapacity(BankStatementIdentificationVector* vector)
 	{
 		BankStatementIdentificationStorage* storage = (BankStatementIdentificationStorage*)vector;
 		return (uint)((*(int*)((byte*)storage + 8) - *(int*)storage) >> 2);

@@ -714,7 +714,7 @@ internal partial class Module1
 	internal unsafe static uint GetTransferFieldDataGrowth(TransferFieldDataVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint capacity = GetTransferFieldCount2(vector);
+		uint capacity = GetTransferFieldCapacity(vector);
 		uint maxSize = GetTransferFieldDataMaxSize(vector);
 		if (capacity > maxSize - capacity / 2)
 		{
@@ -796,7 +796,7 @@ internal partial class Module1
 	internal unsafe static uint GetImportPostingSessionGrowth(BankStatementImportPostingVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint capacity = GetBankStatementImportPostingCount(vector);
+		uint capacity = GetBankStatementImportPostingCapacity(vector);
 		uint maxSize = GetImportPostingSessionMaxSize(vector);
 		if (capacity > maxSize - capacity / 2)
 		{
@@ -878,7 +878,7 @@ internal partial class Module1
 	internal unsafe static uint GetOiIdentificationFieldGrowth(BankStatementOIIdentificationFieldVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint capacity = GetBankStatementOIIdentificationFieldCount(vector);
+		uint capacity = GetBankStatementOIIdentificationFieldCapacity(vector);
 		uint maxSize = GetOiIdentificationFieldMaxSize(vector);
 		if (capacity > maxSize - capacity / 2)
 		{
@@ -960,7 +960,7 @@ internal partial class Module1
 	internal unsafe static uint GetIdentificationFieldGrowth(BankStatementIdentificationFieldVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint capacity = GetBankStatementIdentificationFieldCount(vector);
+		uint capacity = GetBankStatementIdentificationFieldCapacity(vector);
 		uint maxSize = GetIdentificationFieldMaxSize(vector);
 		if (capacity > maxSize - capacity / 2)
 		{
@@ -1043,7 +1043,7 @@ internal partial class Module1
 	internal unsafe static uint GetBankStatementIdentificationGrowth(BankStatementIdentificationVector* vector, uint _Newsize)
 	{
 		uint result;
-		uint capacity = GetBankStatementIdentificationCount(vector);
+		uint capacity = GetBankStatementIdentificationCapacity(vector);
 		uint maxSize = GetBankStatementIdentificationMaxSize(vector);
 		if (capacity > maxSize - capacity / 2)
 		{
