@@ -364,7 +364,7 @@ internal partial class Module1
     {
         // This reads the allocated capacity (end minus first), not the count of stored elements,
         // despite the helper's name.
-        uint capacity = GetVectorSize(list);
+        uint capacity = GetVectorCapacity(list);
         uint limit = GetVectorSizeLimit(list);
         // When capacity already exceeds limit minus half of itself, growing by half would pass the
         // limit (or wrap), so growth is capped at the limit. Example: limit 1073741823 and
@@ -506,7 +506,7 @@ internal partial class Module1
         MoveRemittanceElements(first, last, destination, GetVectorBuffer(list));
     }
 
-    internal static unsafe uint GetVectorSize(std.NativeHandleList* list)
+    internal static unsafe uint GetVectorCapacity(std.NativeHandleList* list)
     {
         std.VectorHeader* header = (std.VectorHeader*)list;
         return (uint)(*(AdviceRemittance***)((byte*)header + 8) - *(AdviceRemittance***)header);
