@@ -248,12 +248,9 @@ namespace CashbookWrapper
         {
             priravio.SplitPayment* nativeStruct = (priravio.SplitPayment*)value;
 
-            IntPtr ptr;
-            ptr = (IntPtr)nativeStruct;
-
             // The true flag asks FillProperties to take a change-tracking copy as well, so ResetBo
             // can later go back to the state loaded from the native record.
-            FillProperties(ptr, true);
+            FillProperties((IntPtr)nativeStruct, true);
         }
 
         /// <summary>
@@ -264,11 +261,8 @@ namespace CashbookWrapper
         {
             priravio.SplitPayment* nativeSplitPayment = (priravio.SplitPayment*)value.ReadProperties();
 
-            IntPtr ptr;
-            ptr = (IntPtr)nativeSplitPayment;
-
             // with copy bo
-            FillProperties(ptr, true);
+            FillProperties((IntPtr)nativeSplitPayment, true);
 
             // ReadProperties may return null; destroying is done only for a real pointer, and it
             // must come after FillProperties because the fill reads from that memory.
